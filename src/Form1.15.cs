@@ -8,8 +8,6 @@
  * through ThreadSafe. get_LAN_all decodes a table of length-prefixed records and dispatches each
  * record to those same overloads, so single reads and bulk reads display values the same way.
  */
-using AsrDleCommands;
-using AsrParsers;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -10,7 +10,6 @@
  * antenna queries depend on the type label that Mux_get_Typ_Size writes first.
  */
 using Priretra;
-using Priretra.DleTools;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

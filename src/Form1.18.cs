@@ -387,7 +387,7 @@ namespace Priretra
             // write exactly as many bytes as the counting method adds for the same checkbox.
             byte[] b = new byte[this.get_ReaderStatus_Poll_Request_Amount()];
             int index = 0;
-            switch (this.config.Device)
+            switch (config.Device)
             {
                 // Each checked group appends its fixed request bytes in order, so the byte order
                 // follows the checkbox order in this switch.

@@ -11,7 +11,6 @@ using System.Net.Sockets;
 using System.Media;
 using Microsoft.VisualBasic.Devices;
 using System.Security.Cryptography;
-using static Priretra.UiHandlerEvents;
 using System.Security.Cryptography;
 using static System.Net.Mime.MediaTypeNames;
 using System.Diagnostics.Eventing.Reader;

@@ -13,7 +13,6 @@ using System.Net.NetworkInformation;
 using Microsoft.VisualBasic;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using APR_Demo;
 
 namespace Priretra
 {
@@ -167,10 +166,33 @@ namespace Priretra
         }
 
         /// <summary>
+        /// The model numbers under the names the version and transponder code uses; each is its
+        /// PRIRETRA_DEVICE value.
+        /// </summary>
+        public const int DEVICE_ABR200 = (int)PRIRETRA_DEVICE.ABR200;
+        public const int DEVICE_ABR200bs2 = (int)PRIRETRA_DEVICE.ABR200bs2;
+        public const int DEVICE_APR250 = (int)PRIRETRA_DEVICE.APR250;
+        public const int DEVICE_APR600 = (int)PRIRETRA_DEVICE.APR600;
+        public const int DEVICE_APR800 = (int)PRIRETRA_DEVICE.APR800;
+        public const int DEVICE_AST100 = (int)PRIRETRA_DEVICE.AST100;
+        public const int DEVICE_ASR550 = (int)PRIRETRA_DEVICE.ASR550;
+        public const int DEVICE_ASR550i = (int)PRIRETRA_DEVICE.ASR550i;
+        public const int DEVICE_ASR550bs2 = (int)PRIRETRA_DEVICE.ASR550bs2;
+        public const int DEVICE_ASR650_V1 = (int)PRIRETRA_DEVICE.ASR650_old;
+        public const int DEVICE_ASR650_V2 = (int)PRIRETRA_DEVICE.ASR650;
+        public const int DEVICE_ASR650_V2i = (int)PRIRETRA_DEVICE.ASR650i;
+        public const int DEVICE_AWL200 = (int)PRIRETRA_DEVICE.AWL200;
+        public const int DEVICE_AWR250 = (int)PRIRETRA_DEVICE.AWR250;
+        public const int DEVICE_AWR300 = (int)PRIRETRA_DEVICE.AWR300;
+        public const int DEVICE_HPR = (int)PRIRETRA_DEVICE.HPR_X;
+        public const int DEVICE_RM1 = (int)PRIRETRA_DEVICE.RM1;
+
+        /// <summary>
         /// These flags are static, so they are shared by every Form1 instance. All of them start as
         /// false.
         /// </summary>
         public static bool bol_BouMatic = false;
+        public static bool bol_DrataNex = false;
         public static bool bol_BS2 = false;
         public static bool bol_Debug = false;
         public static bool bol_ShowTryCatchExeption = false;

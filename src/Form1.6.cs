@@ -12,8 +12,6 @@ using System.Windows.Forms;
 using System.Reflection;
 using System.Security.Principal;
 using Microsoft.VisualBasic.Devices;
-using Priretra.StreamlineReader;
-using Priretra.CircularBuffer;
 
 namespace Priretra
 {

@@ -659,7 +659,7 @@ namespace Priretra
             int i = 0;
             // Walks the columns in order and applies each known address to its setting on the demo
             // form.
-            for (i = 0; i < str_ConfigurationAddressValue.Length; i++)
+            for (i = 0; i < str_ConfigurationAddressValue.GetLength(1); i++)
             {
 
                 // The first null address marks the end of the data the loader filled in.
@@ -671,98 +671,98 @@ namespace Priretra
                 Adress = Convert.ToInt32(str_ConfigurationAddressValue[0, i]);
                 switch (Adress)
                 {
-                    case (Int32)STANDARD_CONFIG_INDEX.TransponderTypes:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_TAG_TYPES:
                         // Most values are parsed as a byte, so only 0 to 255 is accepted. For
                         // example, "300" throws an OverflowException and the whole load is
                         // reported as corrupted.
                         get_TransponderTypes(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.OperatingMode:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_MODE:
                         get_Operating_Mode(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.OperatingModeDelaytime:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_DELAYTIME:
                         get_Operating_Mode_Delaytime(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.OperatingModeTimeout:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_TIMEOUT:
                         get_Operating_Mode_Timeout(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.ZeroTagOutput:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_ZERO_TAG_OUTPUT:
                         get_Zero_Tag_Output(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.DeviceAddress:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_NODE:
                         get_Device_Address(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.Timing:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_TIMING:
                         get_Timing(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.BaudRateIndex:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_BAUDRATE:
                         get_Baudrate(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.PowerOnTuning:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_POWER_ON_TUNING:
                         get_Power_on_Tuning(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.BackgroundTuning:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_BACKGROUNG_TUNING:
                         get_Backround_Tuning(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.OutputFormat:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_OUTPUT_FORMAT:
                         get_Output_Format(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.StartChar:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_ISO_24631_STX:
                         get_Start_character(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.CustomOutputFormat_0:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_CUSTOMFORMAT_0:
                         get_Custom_Format_0(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.CustomOutputFormat_1:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_CUSTOMFORMAT_1:
                         get_Custom_Format_1(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.CustomOutputFormat_2:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_CUSTOMFORMAT_2:
                         get_Custom_Format_2(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.SyncMode:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_SYNCHRONIZATION:
                         get_Sync_mode(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.SyncWirelessLevel:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_WIRELESS_SYNC_LEVEL:
                         get_Wirelesssync_Level(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.SyncWiredDegree:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_SYNC_WIRED_DEGREE:
                         get_Wiredsync_Degree(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.BTMode:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_BT_MODE:
                         get_BT_Mode(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.BTPeerAddress:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_BT_PEER_ADDRESS:
                         // The peer address is passed on as the raw text, with no number
                         // conversion.
                         get_BT_PeerAddress(str_ConfigurationAddressValue[1, i]);
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.MuxAntennaEnable:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_MUX_ANTENNA_ENABLE:
                         // Antenna enable is parsed as a 16-bit unsigned value, 0 to 65535, unlike
                         // the byte-sized settings.
                         get_Mux_Antenna_Enable(Convert.ToUInt16(str_ConfigurationAddressValue[1, i]));
                         break;
 
-                    case (Int32)STANDARD_CONFIG_INDEX.MuxSpeed:
+                    case (Int32)STANDARD_CONFIG_INDEX.CFG_MUX_ANTENNA_SPEED:
                         get_Mux_Speed(Convert.ToByte(str_ConfigurationAddressValue[1, i]));
                         break;
 

@@ -856,7 +856,7 @@ namespace Priretra
         /// both as the thousands mark and as the decimal mark. Example: -2505 with divider 10 and 1
         /// decimal gives "-250.5".
         /// </summary>
-        public static string Convert_Float_to_String(float flt_Value, int int_Divider, int int_DecimalPlaces, bool bol_ThousandsSeparator) {
+        public static string Convert_Float_to_String(float flt_Value, float int_Divider, int int_DecimalPlaces, bool bol_ThousandsSeparator) {
             string str_Temp = "";
 
             // The sign is taken off first, so the rounding and truncation below always work on a
