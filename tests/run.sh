@@ -1,0 +1,8 @@
+#!/usr/bin/env bash
+# Builds everything and runs the xunit tests under Mono inside a virtual X display.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build ASR-PC-Demo.sln -c Release
+packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+MONO_IOMAP=all xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+  tests/Priretra.Tests/bin/Release/net48/Priretra.Tests.dll -parallel none "$@"
