@@ -20,12 +20,13 @@ namespace Priretra
         public const string FILENAME_VERSION_INFO = "ASR-PC-DemoVersion.txt";
         /// <summary>
         /// Zugriffspfad auf dem Update Server für die Software in der FILENAME_VERSION_INFO Datei steht.
+        /// The environment variable ASR_PC_DEMO_UPDATE_FOLDER points it elsewhere.
         /// </summary>
-        public const string FOLDER_REMOTE_UPDATE = @"https://updates.example/updates/ASR-PC-Demo";
+        public static readonly string FOLDER_REMOTE_UPDATE = Environment.GetEnvironmentVariable("ASR_PC_DEMO_UPDATE_FOLDER") ?? @"https://updates.example/updates/ASR-PC-Demo";
         /// <summary>
         /// Der Dateiname im <see cref="FOLDER_REMOTE_UPDATE"/> für den Punkt der Softwareupdates
         /// </summary>
-        public const string URL_VERSION_INFO = FOLDER_REMOTE_UPDATE + "/" + FILENAME_VERSION_INFO;
+        public static readonly string URL_VERSION_INFO = FOLDER_REMOTE_UPDATE + "/" + FILENAME_VERSION_INFO;
         /// <summary>
         /// Der Header für den Aufbau der FILENAME_VERSION_INFO Datel vom Sub-Software Webpunkt
         /// </summary>

@@ -80,7 +80,7 @@ namespace Priretra
 
 			try
 			{
-				myWebClient.DownloadStringAsync(new Uri("https://updates.example/updates/ASR-PC-Demo/ASR-PC-DemoVersion.txt"));
+				myWebClient.DownloadStringAsync(new Uri(QDefs.URL_VERSION_INFO));
 
 			}
 			catch (Exception ex1)
@@ -208,7 +208,7 @@ namespace Priretra
 			if (string.IsNullOrEmpty(m_strRemoteZipFile)) return;
 			if (!string.IsNullOrEmpty(QUtl.GetDirectoryNameFromUrl(m_strRemoteZipFile))) return;
 
-			string strVersionInfo = QUtl.GetDirectoryNameFromUrl("https://updates.example/updates/ASR-PC-Demo/ASR-PC-DemoVersion.txt");
+			string strVersionInfo = QUtl.GetDirectoryNameFromUrl(QDefs.URL_VERSION_INFO);
 			if (!string.IsNullOrEmpty(strVersionInfo))
 				m_strRemoteZipFile = Path.Combine(strVersionInfo, m_strRemoteZipFile);
 		}
