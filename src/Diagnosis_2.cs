@@ -1354,6 +1354,7 @@ namespace Priretra
                 case SOURCE_FDX:
                 case SOURCE_HDX:
                 case SOURCE_RSSI:
+                case SOURCE_RSSI_SLOW:
                 case SOURCE_FDX_ADV:
                     try
                     {

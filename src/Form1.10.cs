@@ -513,7 +513,7 @@ namespace Priretra
       }
       if (num == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 81, ref j);
+        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 82, ref j);
       }
       if (num == 0)
       {
@@ -861,7 +861,7 @@ namespace Priretra
       }
       if (num == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 81, ref j);
+        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 82, ref j);
       }
       if (num == 0)
       {

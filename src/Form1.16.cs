@@ -759,7 +759,7 @@ namespace Priretra
             int reVal = new int();
             do
             {
-                for (byte i = 1; i <= int_MuxSize; i++)
+                for (byte i = 0; i < int_MuxSize; i++)
                 {
                     reVal = get_Mux_Antenna_State(i, true);
 

@@ -285,6 +285,7 @@ namespace Priretra
             comboBox_BT_History.Name = "comboBox_BT_History";
             comboBox_BT_History.Size = new System.Drawing.Size(175, 24);
             comboBox_BT_History.TabIndex = 3;
+            comboBox_BT_History.SelectedIndexChanged += new System.EventHandler(comboBox_BT_History_SelectedIndexChanged);
             // 
             // txt_BT_PeerName
             // 
@@ -301,6 +302,7 @@ namespace Priretra
             txt_BT_PeerAddress.Name = "txt_BT_PeerAddress";
             txt_BT_PeerAddress.Size = new System.Drawing.Size(127, 22);
             txt_BT_PeerAddress.TabIndex = 1;
+            txt_BT_PeerAddress.TextChanged += new System.EventHandler(txt_BT_Peer_Address_TextChanged);
             // 
             // btn_get_BT_PeerAddress
             // 
@@ -876,6 +878,7 @@ namespace Priretra
             radioButton_WLAN_Protocol_TCP_Server.TabStop = true;
             radioButton_WLAN_Protocol_TCP_Server.Text = "TCP Server (Slave)";
             radioButton_WLAN_Protocol_TCP_Server.UseVisualStyleBackColor = true;
+            radioButton_WLAN_Protocol_TCP_Server.CheckedChanged += new System.EventHandler(radioButton_WLAN_Protocol_CheckedChanged);
             // 
             // radioButton_WLAN_Protocol_UDP
             // 
@@ -888,6 +891,7 @@ namespace Priretra
             radioButton_WLAN_Protocol_UDP.TabStop = true;
             radioButton_WLAN_Protocol_UDP.Text = "UDP";
             radioButton_WLAN_Protocol_UDP.UseVisualStyleBackColor = true;
+            radioButton_WLAN_Protocol_UDP.CheckedChanged += new System.EventHandler(radioButton_WLAN_Protocol_CheckedChanged);
             // 
             // radioButton_WLAN_Protocol_TCP_Client
             // 
@@ -900,6 +904,7 @@ namespace Priretra
             radioButton_WLAN_Protocol_TCP_Client.TabStop = true;
             radioButton_WLAN_Protocol_TCP_Client.Text = "TCP Client (Master)";
             radioButton_WLAN_Protocol_TCP_Client.UseVisualStyleBackColor = true;
+            radioButton_WLAN_Protocol_TCP_Client.CheckedChanged += new System.EventHandler(radioButton_WLAN_Protocol_CheckedChanged);
             // 
             // btn_get_WLAN_Protocol
             // 

@@ -530,6 +530,7 @@ namespace Priretra
 			this.radioButton_LAN_Protocol_TCP_Server.TabStop = true;
 			this.radioButton_LAN_Protocol_TCP_Server.Text = "TCP Server (Slave)";
 			this.radioButton_LAN_Protocol_TCP_Server.UseVisualStyleBackColor = true;
+			this.radioButton_LAN_Protocol_TCP_Server.CheckedChanged += new System.EventHandler(this.radioButton_LAN_Protocol_CheckedChanged);
 
 			this.radioButton_LAN_Protocol_UDP.AutoSize = true;
 			this.radioButton_LAN_Protocol_UDP.Location = new System.Drawing.Point(8, 23);
@@ -540,6 +541,7 @@ namespace Priretra
 			this.radioButton_LAN_Protocol_UDP.TabStop = true;
 			this.radioButton_LAN_Protocol_UDP.Text = "UDP";
 			this.radioButton_LAN_Protocol_UDP.UseVisualStyleBackColor = true;
+			this.radioButton_LAN_Protocol_UDP.CheckedChanged += new System.EventHandler(this.radioButton_LAN_Protocol_CheckedChanged);
 
 			this.radioButton_LAN_Protocol_TCP_Client.AutoSize = true;
 			this.radioButton_LAN_Protocol_TCP_Client.Location = new System.Drawing.Point(8, 70);
@@ -550,6 +552,7 @@ namespace Priretra
 			this.radioButton_LAN_Protocol_TCP_Client.TabStop = true;
 			this.radioButton_LAN_Protocol_TCP_Client.Text = "TCP Client (Master)";
 			this.radioButton_LAN_Protocol_TCP_Client.UseVisualStyleBackColor = true;
+			this.radioButton_LAN_Protocol_TCP_Client.CheckedChanged += new System.EventHandler(this.radioButton_LAN_Protocol_CheckedChanged);
 
 			this.btn_get_LAN_Protocol.Location = new System.Drawing.Point(191, 63);
 			this.btn_get_LAN_Protocol.Margin = new System.Windows.Forms.Padding(4);
@@ -628,7 +631,7 @@ namespace Priretra
 			this.lab_Mux_TypSize.Name = "lab_Mux_TypSize";
 			this.lab_Mux_TypSize.Size = new System.Drawing.Size(131, 31);
 			this.lab_Mux_TypSize.TabIndex = 110;
-			this.lab_Mux_TypSize.Text = "No MUX.";
+			this.lab_Mux_TypSize.Text = MuxTyp.NoMux;
 
 			this.groupBox_Mux_Speed.Controls.Add(this.lab_Mux_Speed_Info);
 			this.groupBox_Mux_Speed.Controls.Add(this.btn_set_Mux_Speed);

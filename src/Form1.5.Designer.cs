@@ -16,7 +16,7 @@ namespace Priretra
             this.checkBox_ReaderStatus_AWR300_Status.TabIndex = 1;
             this.checkBox_ReaderStatus_AWR300_Status.Text = "poll";
             this.checkBox_ReaderStatus_AWR300_Status.UseVisualStyleBackColor = true;
-            this.checkBox_ReaderStatus_AWR300_Status.CheckedChanged += new System.EventHandler(this.trackBar_ReaderStatus_PollSpeed_Scroll);
+            this.checkBox_ReaderStatus_AWR300_Status.CheckedChanged += new System.EventHandler(this.checkBox_ReaderStatus_Poll_CheckedChanged);
             // 
             // btn_ReaderStatus_AWR300_Status
             // 

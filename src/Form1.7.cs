@@ -282,7 +282,7 @@ namespace Priretra
                 // refresh_comboBox_get_last_ID_Visible compares this label's text with
                 // MuxTyp.NoMux, so the text written here decides whether the last-ID selector is
                 // shown.
-                ThreadSafe.Set_Label_Text(lab_Mux_TypSize, "No MUX.");
+                ThreadSafe.Set_Label_Text(lab_Mux_TypSize, MuxTyp.NoMux);
             }
         }
 

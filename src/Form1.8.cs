@@ -571,7 +571,7 @@ namespace Priretra
                 // by the older ';'-separated loader below.
                 if (Load_Settings_from_File(myFile.FileName) == false)
                 {
-                    load_Config_from_File(myFile.FileName);
+                    errorcode = load_Config_from_File(myFile.FileName);
                 }
             }
             // Runs whether or not a file was chosen, so the reader label repaints and the info

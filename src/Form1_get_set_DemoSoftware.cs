@@ -638,7 +638,7 @@ namespace Priretra
             if (checkBox_Transponder_H4002.Checked)
                 byt_Transponder |= 0x08;
             if (checkBox_Transponder_FDX_ADV.Checked)
-                byt_Transponder |= TAG_READ_MASK_HDX_ADV;
+                byt_Transponder |= TAG_READ_MASK_FDX_ADV;
             if (checkBox_Transponder_HDX_ADV.Checked)
                 byt_Transponder |= TAG_READ_MASK_HDX_ADV;
             if (checkBox_Transponder_HDX_MRS_1.Checked)

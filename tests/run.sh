@@ -4,5 +4,6 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build ASR-PC-Demo.sln -c Release
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+export ASR_PC_DEMO_UPDATE_FOLDER=${ASR_PC_DEMO_UPDATE_FOLDER:-http://127.0.0.1:18765}
 MONO_IOMAP=all xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-  tests/Priretra.Tests/bin/Release/net48/Priretra.Tests.dll -parallel none "$@"
+  tests/Priretra.Tests/bin/Release/net48/Priretra.Tests.dll -parallel none -noshadow "$@"
