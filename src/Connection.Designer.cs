@@ -124,7 +124,7 @@ namespace Priretra
             // 
             // numericUpDown_DevicePort
             // 
-            this.numericUpDown_DevicePort.Maximum = new decimal(new int[] { 32767, 0, 0, 0 });
+            this.numericUpDown_DevicePort.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             this.numericUpDown_DevicePort.Location = new System.Drawing.Point(110, 120);
             this.numericUpDown_DevicePort.Name = "numericUpDown_DevicePort";
             this.numericUpDown_DevicePort.Size = new System.Drawing.Size(160, 20);
@@ -140,7 +140,7 @@ namespace Priretra
             // 
             // numericUpDown_LocalPort
             // 
-            this.numericUpDown_LocalPort.Maximum = new decimal(new int[] { 32767, 0, 0, 0 });
+            this.numericUpDown_LocalPort.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             this.numericUpDown_LocalPort.Location = new System.Drawing.Point(110, 147);
             this.numericUpDown_LocalPort.Name = "numericUpDown_LocalPort";
             this.numericUpDown_LocalPort.Size = new System.Drawing.Size(160, 20);

@@ -118,7 +118,6 @@ namespace Priretra
         /// <summary>
         /// Writes the controls back to Form1.config. An empty port name or IP address keeps the
         /// old value, because the config file is rejected at the next start when a field is empty.
-        /// For the same reason the port fields stop at 32767: initConfig reads them as Int16.
         /// </summary>
         private void apply_Config()
         {
