@@ -10,7 +10,6 @@
  * antenna queries depend on the type label that Mux_get_Typ_Size writes first.
  */
 using Priretra;
-using Priretra.DleTools;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -760,7 +759,7 @@ namespace Priretra
             int reVal = new int();
             do
             {
-                for (byte i = 1; i <= int_MuxSize; i++)
+                for (byte i = 0; i < int_MuxSize; i++)
                 {
                     reVal = get_Mux_Antenna_State(i, true);
 
