@@ -284,12 +284,12 @@ namespace Priretra
         /// Reply timeout of a short request. SearchConnection probes every port at 6 baud rates
         /// with one ConnectDevice each, so a silent port costs 6 x 300 ms.
         /// </summary>
-        public const int REPLY_TIMEOUT_MS = 300;
+        private const int REPLY_TIMEOUT_MS = 300;
         /// <summary>
         /// Reply timeout of requests the reader needs time for (tuning, samples, EEPROM, tags):
         /// also covers 520 bytes at 4800 baud.
         /// </summary>
-        public const int REPLY_TIMEOUT_LONG_MS = 3000;
+        private const int REPLY_TIMEOUT_LONG_MS = 3000;
 
         public readonly int DRE_OK = 0;
         public int LastRxTrafficTime = -1;      // DateTime.Now.Second of the last received byte

@@ -28,7 +28,9 @@ namespace ReaderStandIn
         public string DeviceName = "StandIn";
         public byte HardwareRevision = (byte)'B';
 
-        public readonly int[] Config = new int[256];        // RAM, index = configuration number
+        // RAM, index = configuration number (Form1.STANDARD_CONFIG_INDEX): 49 mode, 54 node, 56 baud code,
+        // 58 wireless sync level, 66 sync mode, 69 RF power %, 71 RSSI output, 81/82 RX sensitivity
+        public readonly int[] Config = new int[256];
         public readonly int[] Eeprom = new int[256];
 
         public bool RfOn = true;
