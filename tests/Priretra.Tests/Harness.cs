@@ -1,4 +1,8 @@
+using System;
 using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 
 namespace Priretra.Tests
 {
@@ -8,5 +12,92 @@ namespace Priretra.Tests
     internal static class Harness
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Harness).Assembly.Location), "../../../../.."));
+
+        public static bool WaitFor(Func<bool> condition, int int_TimeoutMs = 10000)
+        {
+            for (DateTime end = DateTime.Now.AddMilliseconds(int_TimeoutMs); DateTime.Now < end; Thread.Sleep(50))
+            {
+                if (condition()) return true;
+            }
+            return condition();
+        }
+    }
+
+    /// <summary>
+    /// The program as Program.Main starts it: a settings file in its place, Form1 built and run on its own
+    /// UI thread. Tests act on it through the UI thread, as a user would.
+    /// </summary>
+    internal sealed class RunningProgram : IDisposable
+    {
+        public static readonly string ConfigFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Priretra", "ASR-PC-Demo", "ASR-PC-Demo.cfg");
+        public static readonly string DataFolder = Path.Combine(Path.GetTempPath(), "asr-pc-demo-tests");
+
+        public Form1 Form;
+        private readonly Thread ui;
+
+        /// <summary>
+        /// The 30 lines of the settings file as the program writes them, for a reader on TCP 127.0.0.1:port.
+        /// </summary>
+        public static string[] Settings(int int_Port = 1, string str_Access = "complete", bool bol_Connected = false, int int_Device = 13)
+        {
+            Version v = typeof(Form1).Assembly.GetName().Version;
+            Directory.CreateDirectory(DataFolder);
+            return new string[] { "ASR-PC-Demo V" + v.Major + "." + v.Minor + "." + v.Build, str_Access, "Tcp Client", bol_Connected.ToString(),
+                "COM1", "9600", "8", "None", "One", "127.0.0.1", int_Port.ToString(), "2000", "English", "255",
+                "000000000000;", "000000000000;", "000000000000;", "000000000000;", "000000000000;", int_Device.ToString(),
+                "False", "False", "False", "True", "False", "False", DataFolder, DataFolder, DataFolder, "False" };
+        }
+
+        public RunningProgram(string[] str_Settings)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(ConfigFile));
+            if (str_Settings == null) File.Delete(ConfigFile);
+            else File.WriteAllLines(ConfigFile, str_Settings);
+
+            ManualResetEvent built = new ManualResetEvent(false);
+            ui = new Thread(() => { Form = new Form1(); built.Set(); Application.Run(Form); });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            if (!built.WaitOne(60000)) throw new TimeoutException("Form1 was not built");
+        }
+
+        public void Do(Action action) { Form.Invoke(action); }
+
+        public T Do<T>(Func<T> func) { return (T)Form.Invoke(func); }
+
+        /// <summary>A control or other field of the main window, by its name.</summary>
+        public T Get<T>(string str_Name)
+        {
+            return (T)typeof(Form1).GetField(str_Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
+        }
+
+        public string Text(string str_Control) { return Do(() => Get<Control>(str_Control).Text); }
+
+        /// <summary>Clicks a button or menu item as the user does.</summary>
+        public void Click(string str_Name)
+        {
+            Do(() =>
+            {
+                object item = Get<object>(str_Name);
+                if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
+                else ((Button)item).PerformClick();
+            });
+        }
+
+        /// <summary>Brings a tab page to the front, as a click on its tab does.</summary>
+        public void ShowTab(string str_TabPage)
+        {
+            Do(() => Get<TabControl>("tabConfiguration").SelectedTab = Get<TabPage>(str_TabPage));
+        }
+
+        public void Dispose()
+        {
+            if (ui.IsAlive)
+            {
+                try { Do(() => Form.Close()); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
+                ui.Join(20000);
+            }
+        }
     }
 }
