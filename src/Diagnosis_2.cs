@@ -2635,8 +2635,7 @@ namespace Priretra
         }
         /// <summary>
         /// Widens the window to 1024 px to reveal the spectrum box at x = 786, or shrinks it back
-        /// to 800 px. ActiveForm is the form holding focus, which is this one when the user clicks
-        /// the box.
+        /// to 800 px.
         /// </summary>
         private void checkBox_DFT_CheckedChanged(object sender, EventArgs e)
         {
@@ -2644,11 +2643,11 @@ namespace Priretra
 
             if (checkBox_DFT.Checked)
             {
-                ActiveForm.Size = new System.Drawing.Size(1024, 570);
+                Size = new System.Drawing.Size(1024, 570);
             }
             else
             {
-                ActiveForm.Size = new System.Drawing.Size(800, 570);
+                Size = new System.Drawing.Size(800, 570);
             }
 
         }
