@@ -86,6 +86,10 @@ namespace ReaderStandIn
             Model = model;
             factory_Defaults();
             Array.Copy(Eeprom, Config, Config.Length);
+            // The ADV tags carry the animal code of the tag in the field: FDX-ADV blocks 0-3 as the
+            // ISO 11785 telegram, HDX-ADV blocks 14-15 as the 64-bit ISO 11784 code.
+            Array.Copy(iso_Telegram(iso_Code(TagCountry, TagId)), FdxAdv.Memory, 16);
+            Array.Copy(iso_Code(TagCountry, TagId), 0, HdxAdv.Memory, 14 * 4, 8);
             byte[] mac = { 0x02, 0x00, 0x00, 0x00, 0x00, 0x01 };
             Records[P.MODULE_LAN] = new Dictionary<byte, byte[]>
             {
@@ -223,7 +227,7 @@ namespace ReaderStandIn
                 double v;
                 switch (kind)
                 {
-                    case P.SAMPLE_HDX: v = (TagInField ? 80 : 10) * Math.Sin(2 * Math.PI * t / (bit == 1 ? 8.0 : 8.65)); break;
+                    case P.SAMPLE_HDX: v = hdx_Period(TagInField ? (bit == 1 ? 124200 : 134200) : 100000 + t * 37 % 60000) - 128; break;
                     case P.SAMPLE_RSSI: v = NoiseHdx_mV / 4 + (TagInField && t % 128 < 64 ? 90 : 0) + (t * 37 % 11) - 128; break;
                     case P.SAMPLE_FDX_ADV: v = a * (0.8 + 0.2 * bit) * Math.Sin(2 * Math.PI * t / (4 + divider)); break;
                     default: v = a * Math.Sin(2 * Math.PI * t / (4 + divider)); break;
@@ -237,6 +241,45 @@ namespace ReaderStandIn
                 for (int j = 0; j < 4; j++) Array.Copy(be(levels[j], 2), 0, s, P.SAMPLE_SIZE + 2 * j, 2);
             }
             return s;
+        }
+
+        /// <summary>
+        /// HDX sample byte: the measured period of one received oscillation, f = 31134400 / (byte + 168) Hz.
+        /// </summary>
+        private static int hdx_Period(int hz) { return 31134400 / hz - 168; }
+
+        /// <summary>
+        /// ISO 11784 code, least significant byte first: bits 0-37 ID, 38-47 country, 63 animal flag.
+        /// </summary>
+        private static byte[] iso_Code(short country, long id)
+        {
+            ulong code = ((ulong)id & 0x3FFFFFFFFFUL) | ((ulong)(country & 0x3FF) << 38) | (1UL << 63);
+            return BitConverter.GetBytes(code);
+        }
+
+        /// <summary>
+        /// ISO 11785 telegram (128 bits, least significant bit first): header 00000000001, then the
+        /// 8 code bytes, the CRC-CCITT of the code and 3 extension bytes, each byte followed by a 1 bit.
+        /// </summary>
+        private static byte[] iso_Telegram(byte[] code)
+        {
+            ushort crc = 0;
+            foreach (byte b in code)
+            {
+                crc ^= b;
+                for (int k = 0; k < 8; k++) crc = (ushort)((crc & 1) != 0 ? (crc >> 1) ^ 0x8408 : crc >> 1);
+            }
+            byte[] t = new byte[16];
+            Action<int> one = bit => t[bit / 8] |= (byte)(1 << (bit % 8));
+            one(10);
+            int pos = 11;
+            foreach (byte g in cat(code, new byte[] { (byte)crc, (byte)(crc >> 8), 0, 0, 0 }))
+            {
+                for (int k = 0; k < 8; k++) if ((g >> k & 1) != 0) one(pos + k);
+                one(pos + 8);
+                pos += 9;
+            }
+            return t;
         }
 
         /// <summary>
