@@ -388,9 +388,9 @@ namespace Priretra
                                     }
                                     default:
                                         // No worker is started for an unrecognised code, so the
-                                        // running flag stays false.
+                                        // running flag stays false and the caption stays Start.
                                         MessageBox.Show("Autodiagnsis: Error(unknown device)");
-                                        break;
+                                        return;
                                 }
                                 break;
                         }
