@@ -1,0 +1,317 @@
+extern alias standin;
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using StandIn = standin::ReaderStandIn.Reader;
+
+namespace Priretra.Tests
+{
+    /// <summary>
+    /// The tool windows as Form1 opens them from its menus, against the reader stand-in (ASR650, intern
+    /// access, connected over TCP at start).
+    /// </summary>
+    public class ToolWindowTests : IClassFixture<ToolWindowTests.Program>
+    {
+        public sealed class Program : IDisposable
+        {
+            public readonly StandIn Reader = new StandIn("ASR650");
+            internal readonly RunningProgram Run;
+
+            public Program()
+            {
+                Reader.Start(0);
+                Run = new RunningProgram(RunningProgram.Settings(Reader.Port, "private priretra", true, 13));
+                Assert.True(Harness.WaitFor(() => Run.Get<byte>("byt_ConnectionStatus") == 4, 30000), "not connected");
+            }
+
+            public void Dispose()
+            {
+                Run.Dispose();
+                Reader.Stop();
+            }
+        }
+
+        private readonly Program p;
+        private readonly RunningProgram run;
+        private readonly StandIn reader;
+
+        public ToolWindowTests(Program program)
+        {
+            p = program;
+            run = program.Run;
+            reader = program.Reader;
+        }
+
+        [Fact]
+        public void Diagnosis_scope_shows_the_readers_samples_of_each_source()
+        {
+            Diagnosis_2 window = open_Diagnosis();
+            DleProtocol dle = new DleProtocol();
+            Assert.Equal(0, dle.Connect_TcpClient("127.0.0.1", reader.Port));
+            Assert.Equal(0, dle.ConnectDevice(240, 255));
+            try
+            {
+                foreach (string str_Source in new[] { "FDX", "HDX", "RSSI", "FDX_ADV" })
+                {
+                    run.Do(() => Find<RadioButton>(window, "radioButton_Sample_" + str_Source).PerformClick());
+                    run.Do(() => Find<Button>(window, "btn_Start_Stop").PerformClick());
+                    ushort delay = run.Do(() => (ushort)(Find<TrackBar>(window, "trackBar_Delay").Value * 100));
+                    byte divider = (byte)Field(window, "byt_DiagnoseFrequenzDivider");
+                    byte[] expected = new byte[512];
+                    int result = str_Source == "FDX" ? dle.get_FDX_Sample(delay, divider, 0, 0, ref expected)
+                               : str_Source == "HDX" ? dle.get_HDX_Sample(delay, divider, ref expected)
+                               : str_Source == "RSSI" ? dle.get_RSSI_Sample(delay, divider, ref expected)
+                               : dle.get_FDX_ADV_Sample(delay, divider, ref expected);
+                    Assert.Equal(0, result);
+
+                    Assert.True(Harness.WaitFor(() => Points().SequenceEqual(expected.Take(512))), str_Source + " samples not shown");
+                    run.Do(() => Find<Button>(window, "btn_Start_Stop").PerformClick());
+                    Assert.Equal("Start", run.Do(() => Find<Button>(window, "btn_Start_Stop").Text));
+                }
+            }
+            finally
+            {
+                dle.Disconnect();
+                run.Do(() => window.Close());
+            }
+        }
+
+        [Fact]
+        public void Diagnosis_records_plays_back_saves_and_opens_again()
+        {
+            string file = Path.Combine(RunningProgram.DataFolder, "diagnosis_" + Guid.NewGuid().ToString("N") + ".dat");
+            Diagnosis_2 window = open_Diagnosis();
+            Button record = run.Do(() => Find<Button>(window, "btn_File_Operation_Record"));
+            Button play = run.Do(() => Find<Button>(window, "btn_File_Operation_Play"));
+            run.Do(() => Find<RadioButton>(window, "radioButton_Sample_FDX").PerformClick());
+            run.Do(() => Find<Button>(window, "btn_Start_Stop").PerformClick());
+            run.Do(() => record.PerformClick());
+            Assert.True(Harness.WaitFor(() => (int)Field(window, "int_Samples_Amount") >= 3));
+            run.Do(() => record.PerformClick());
+            Assert.True(Harness.WaitFor(() => run.Do(() => record.Text) == "Record"));
+            run.Do(() => Find<Button>(window, "btn_Start_Stop").PerformClick());
+            int int_Rows = (int)Field(window, "int_Samples_Amount");
+            byte[,] recorded = (byte[,])((byte[,])Field(window, "Sampels")).Clone();
+
+            run.Do(() => play.PerformClick());
+            Assert.True(Harness.WaitFor(() => run.Do(() => play.Text) == "Stop"));
+            Assert.True(Harness.WaitFor(() => run.Do(() => play.Text) == "Play", 20000));
+            Assert.Equal(Row(recorded, int_Rows - 1), Points());
+
+            Click_Modal(() => Find<Button>(window, "btn_File_Operation_Save_File").PerformClick());
+            Answer(file);
+            Assert.True(Harness.WaitFor(() => File.Exists(file)));
+            string[] lines = File.ReadAllLines(file);
+            Assert.Equal(new[] { Diagnosis_2.str_Diagnosis_Version, Diagnosis_2.SOURCE_FDX_STR }, lines.Take(2));
+            Assert.Equal(int_Rows, lines.Length - 2);
+
+            run.Do(() => window.Close());
+            window = open_Diagnosis();
+            Click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
+            Answer(file);
+            Assert.True(Harness.WaitFor(() => run.Do(() => window.Text) == file));
+            Assert.Equal(int_Rows, (int)Field(window, "int_Samples_Amount"));
+            Assert.Equal(Row(recorded, int_Rows - 1, 515), Row((byte[,])Field(window, "Sampels"), int_Rows - 1, 515));
+            run.Do(() => window.Close());
+        }
+
+        [Fact]
+        public void Diagnosis_rejects_a_file_of_unknown_source()
+        {
+            string file = Path.Combine(RunningProgram.DataFolder, "unknown_" + Guid.NewGuid().ToString("N") + ".dat");
+            File.WriteAllLines(file, new[] { Diagnosis_2.str_Diagnosis_Version, "Spectrum Diagnosis", string.Concat(Enumerable.Repeat("7,", 515)) });
+            Diagnosis_2 window = open_Diagnosis();
+            try
+            {
+                Click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
+                Answer(file);
+                Assert.Equal("Wrong Source", Answer());
+                Assert.Equal(0, (int)Field(window, "int_Sample_Source"));
+                Assert.Equal(1, (int)Field(window, "int_Samples_Amount"));
+                Assert.Equal(0, ((byte[,])Field(window, "Sampels"))[0, 0]);
+            }
+            finally
+            {
+                run.Do(() => window.Close());
+            }
+        }
+
+        [Fact]
+        public void AutoDiagnosis_run_writes_its_folder_for_an_ASR650_and_an_ABR200()
+        {
+            string[] samples = { "FDX Sample 1.dat", "FDX Sample 2.dat", "FDX Sample 3.dat", "HDX Sample.dat", "RSSI Sample.dat", "Reader Configuration.asr", "Reader Status.txt" };
+            Auto_Diagnosis window = open_AutoDiagnosis();
+
+            string folder = auto_Diagnosis_Run(window);
+            Assert.Equal(samples.Concat(new[] { "HDX Sample (RF-off).dat", "RSSI Sample (RF-off).dat", "Tuning.dat" }).OrderBy(f => f), Files(folder));
+            Assert.Equal(string.Join(",", Enumerable.Range(0, 64).Select(cp => reader.Amplitude_mV(cp, 0))) + ",", File.ReadAllLines(Path.Combine(folder, "Tuning.dat"))[2]);
+            Assert.Contains("Device Version:\t\t" + reader.Version, File.ReadAllText(Path.Combine(folder, "Reader Status.txt")));
+            Assert.Equal(Diagnosis_2.SOURCE_HDX_STR, File.ReadAllLines(Path.Combine(folder, "HDX Sample.dat"))[1]);
+            Assert.True(reader.RfOn);
+
+            string str_Version = reader.Version;
+            reader.Version = "ABR200 V2.41";
+            run.Click("aBR200ToolStripMenuItem");
+            try
+            {
+                folder = auto_Diagnosis_Run(window);
+                Assert.Equal(samples.OrderBy(f => f), Files(folder));
+                Assert.Contains("Device Version:\t\tABR200 V2.41", File.ReadAllText(Path.Combine(folder, "Reader Status.txt")));
+            }
+            finally
+            {
+                reader.Version = str_Version;
+                run.Click("aSR650ToolStripMenuItem");
+                run.Do(() => window.Close());
+            }
+        }
+
+        [Fact]
+        public void AutoDiagnosis_cancel_stops_the_run()
+        {
+            Auto_Diagnosis window = open_AutoDiagnosis();
+            Button start = run.Do(() => Find<Button>(window, "btn_Start"));
+            string parent = Directory.CreateDirectory(Path.Combine(RunningProgram.DataFolder, Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                run.Do(() => Find<NumericUpDown>(window, "numericUpDown_Samples").Value = 100);
+                Click_Modal(() => start.PerformClick());
+                Answer(parent);
+                Assert.True(Harness.WaitFor(() => run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text).Contains("get Reader-Config")));
+                run.Do(() => start.PerformClick());
+
+                Assert.True(Harness.WaitFor(() => !(bool)typeof(Auto_Diagnosis).GetField("bool_MyThread_is_Running", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), 30000));
+                Assert.Equal("Start", run.Do(() => start.Text));
+                Assert.DoesNotContain("finished", run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text));
+                Assert.DoesNotContain("RSSI Sample (RF-off).dat", Files(Directory.GetDirectories(parent).Single()));
+            }
+            finally
+            {
+                run.Do(() => window.Close());
+            }
+        }
+
+        [Fact]
+        public void AutoDiagnosis_starts_no_run_for_a_model_without_a_sequence()
+        {
+            Auto_Diagnosis window = open_AutoDiagnosis();
+            Button start = run.Do(() => Find<Button>(window, "btn_Start"));
+            string parent = Directory.CreateDirectory(Path.Combine(RunningProgram.DataFolder, Guid.NewGuid().ToString("N"))).FullName;
+            run.Click("hPRXToolStripMenuItem");
+            try
+            {
+                Click_Modal(() => start.PerformClick());
+                Answer(parent);
+                Assert.Equal("Autodiagnsis: Error(unknown device)", Answer());
+                Assert.Equal("Start", run.Do(() => start.Text));
+                Assert.Empty(Directory.GetFiles(parent, "*", SearchOption.AllDirectories));
+            }
+            finally
+            {
+                run.Click("aSR650ToolStripMenuItem");
+                run.Do(() => window.Close());
+            }
+        }
+
+        private Auto_Diagnosis open_AutoDiagnosis()
+        {
+            run.Click("auto_diagnosis_toolStripMenuItem");
+            Assert.True(Harness.WaitFor(() => run.Do(() => run.Form.MyAutoDiagnosis != null && run.Form.MyAutoDiagnosis.Visible)));
+            return run.Form.MyAutoDiagnosis;
+        }
+
+        /// <summary>
+        /// Start, a new folder chosen in the folder dialog, the run to its end; returns the run folder made in it.
+        /// </summary>
+        private string auto_Diagnosis_Run(Auto_Diagnosis window)
+        {
+            string parent = Directory.CreateDirectory(Path.Combine(RunningProgram.DataFolder, Guid.NewGuid().ToString("N"))).FullName;
+            Click_Modal(() => Find<Button>(window, "btn_Start").PerformClick());
+            Answer(parent);
+            Assert.True(Harness.WaitFor(() => run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text).Contains("Auto Diagnosis finished"), 60000),
+                run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text));
+            Assert.True(Harness.WaitFor(() => run.Do(() => Find<Button>(window, "btn_Start").Text) == "Start"));
+            return Directory.GetDirectories(parent).Single();
+        }
+
+        private static string[] Files(string folder)
+        {
+            return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f).ToArray();
+        }
+
+        private Diagnosis_2 open_Diagnosis()
+        {
+            run.Click("diagnosisToolStripMenuItem");
+            Assert.True(Harness.WaitFor(() => run.Do(() => run.Form.MyDiagnosis_2 != null && run.Form.MyDiagnosis_2.Visible)));
+            return run.Form.MyDiagnosis_2;
+        }
+
+        /// <summary>The frame the scope draws.</summary>
+        private static byte[] Points()
+        {
+            return (byte[])((byte[])typeof(Diagnosis_2).GetField("Points", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clone();
+        }
+
+        private static object Field(object obj, string str_Name)
+        {
+            return obj.GetType().GetField(str_Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
+        }
+
+        /// <summary>One recorded frame: its 512 samples, or n values of the row.</summary>
+        private static byte[] Row(byte[,] table, int int_Row, int n = 512)
+        {
+            return Enumerable.Range(0, n).Select(i => table[int_Row, i]).ToArray();
+        }
+
+        /// <summary>A click that opens a modal dialog, made without waiting for the dialog to close.</summary>
+        private void Click_Modal(Action click)
+        {
+            run.Form.BeginInvoke(click);
+        }
+
+        /// <summary>
+        /// Answers the dialog that the program shows next, as the user does: a file dialog gets str_Path and
+        /// its Open/Save button, a folder dialog gets str_Path and OK, a message box is closed. Returns the
+        /// message box text.
+        /// </summary>
+        private string Answer(string str_Path = null)
+        {
+            Form dialog = null;
+            Assert.True(Harness.WaitFor(() => (dialog = run.Do(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f =>
+                f.GetType().Name == "DialogForm" || f.GetType().Name == "MessageBoxForm"))) != null), "no dialog opened");
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            if (dialog.GetType().Name == "MessageBoxForm")
+            {
+                string str_Text = (string)dialog.GetType().GetField("msgbox_text", flags).GetValue(dialog);
+                dialog.Invoke(new Action(dialog.Close));
+                Assert.True(Harness.WaitFor(() => run.Do(() => !Application.OpenForms.Cast<Form>().Contains(dialog))));
+                return str_Text;
+            }
+            object owner = dialog.GetType().GetField("owner", flags).GetValue(dialog);
+            dialog.Invoke(new Action(() =>
+            {
+                if (owner is FolderBrowserDialog)
+                {
+                    ((FolderBrowserDialog)owner).SelectedPath = str_Path;
+                    ((Button)typeof(FolderBrowserDialog).GetField("okButton", flags).GetValue(owner)).PerformClick();
+                }
+                else
+                {
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = str_Path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(owner)).PerformClick();
+                }
+            }));
+            Assert.True(Harness.WaitFor(() => run.Do(() => !Application.OpenForms.Cast<Form>().Contains(dialog))), "dialog not closed");
+            return null;
+        }
+
+        /// <summary>A control of a tool window, by its name.</summary>
+        private static T Find<T>(Form form, string str_Name) where T : Control
+        {
+            return (T)form.Controls.Find(str_Name, true)[0];
+        }
+    }
+}
