@@ -154,9 +154,12 @@ namespace Priretra
             int_WriteToBlock |= (1 << e.RowIndex);
 
             // Parsing and formatting again leaves the byte columns in the helper's own hex form,
-            // which the write pass parses back with the same helper.
+            // which the write pass parses back with the same helper. Only a changed text is
+            // assigned: Mono raises CellValueChanged for every assignment, which would call this
+            // handler again without end.
             byte i = MyTools.Convert_HEX_to_BYTE(dataGridView_TagData.CurrentCell.Value.ToString());
-            dataGridView_TagData.CurrentCell.Value = MyTools.Convert_BYTE_to_HEX(i);
+            if (dataGridView_TagData.CurrentCell.Value.ToString() != MyTools.Convert_BYTE_to_HEX(i))
+                dataGridView_TagData.CurrentCell.Value = MyTools.Convert_BYTE_to_HEX(i);
         }
 
         /// <summary>
@@ -346,6 +349,9 @@ namespace Priretra
         private void refresh_DataGrid_and_Labels()
         {
             object[] ob;
+            // Rows read from the tag are no edit; Mono raises CellValueChanged for every cell of an
+            // added row, so the handler is off while the rows are added.
+            dataGridView_TagData.CellValueChanged -= dataGridView_TagData_CellValueChanged;
             
             // A single block maps straight across: aDataUserConfig[3] lands in Byte3 and
             // aDataUserConfig[0] in Byte0.
@@ -430,6 +436,7 @@ namespace Priretra
                 object[] ob0 = new object[] { "00h", "ISO 11784 / 85 128-bit TTF data", MyTools.Convert_BYTE_to_HEX(aDataBlock_0_1[3]), MyTools.Convert_BYTE_to_HEX(aDataBlock_0_1[2]), MyTools.Convert_BYTE_to_HEX(aDataBlock_0_1[1]), MyTools.Convert_BYTE_to_HEX(aDataBlock_0_1[0]), false };
                 ThreadSafe.Set_DataGridView_AddRow(dataGridView_TagData, ob0);
             }
+            dataGridView_TagData.CellValueChanged += dataGridView_TagData_CellValueChanged;
 
             // UID bytes are shown in array order 0 to 5, separated by spaces.
             ThreadSafe.Set_Label_Text(lab_ISO14223_Uid,

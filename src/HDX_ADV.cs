@@ -124,9 +124,11 @@ namespace Priretra
 
             // Round-trips the entry through a byte so the cell shows the same hex form as freshly
             // read bytes; how input that is not hex is treated depends on
-            // MyTools.Convert_HEX_to_BYTE.
+            // MyTools.Convert_HEX_to_BYTE. Only a changed text is assigned: Mono raises
+            // CellValueChanged for every assignment, which would call this handler again without end.
             byte byt_Tmp_Value = MyTools.Convert_HEX_to_BYTE(dataGridView_TagData.CurrentCell.Value.ToString());
-            dataGridView_TagData.CurrentCell.Value = MyTools.Convert_BYTE_to_HEX(byt_Tmp_Value);
+            if (dataGridView_TagData.CurrentCell.Value.ToString() != MyTools.Convert_BYTE_to_HEX(byt_Tmp_Value))
+                dataGridView_TagData.CurrentCell.Value = MyTools.Convert_BYTE_to_HEX(byt_Tmp_Value);
         }
 
         /// <summary>
@@ -424,6 +426,9 @@ namespace Priretra
         /// </summary>
         private void refresh_DataGrid_and_Labels()
         {
+            // Rows read from the tag are no edit; Mono raises CellValueChanged for every cell of an
+            // added row, so the handler is off while the rows are added.
+            dataGridView_TagData.CellValueChanged -= dataGridView_TagData_CellValueChanged;
             // Each row holds, in column order: the block number counted from 1, a description,
             // bytes 3, 2, 1 and 0 in the Byte3 to Byte0 columns, and the status checkbox. Bytes
             // 0-3 of a pair array form the first block of the pair and bytes 4-7 the second.
@@ -525,6 +530,7 @@ namespace Priretra
                                                                     MyTools.Convert_BYTE_to_HEX(aDataBlock_14_15[5]),
                                                                     MyTools.Convert_BYTE_to_HEX(aDataBlock_14_15[4]), true };
             Set_DataGridView_AddRow(dataGridView_TagData, oValue);
+            dataGridView_TagData.CellValueChanged += dataGridView_TagData_CellValueChanged;
 
             // Shows all 8 bytes of blocks 14 and 15 from byte 7 down to byte 0, the reverse of
             // array order. For example, bytes b0 to b7 appear as b7 b6 b5 b4 b3 b2 b1 b0, matching
@@ -596,7 +602,9 @@ namespace Priretra
                     oValue[6] = false;
                     break;
             }
+            dataGridView_TagData.CellValueChanged -= dataGridView_TagData_CellValueChanged;
             Set_DataGridView_AddRow(dataGridView_TagData, oValue);
+            dataGridView_TagData.CellValueChanged += dataGridView_TagData_CellValueChanged;
         }
 
         /// <summary>
