@@ -242,6 +242,126 @@ namespace Priretra.Tests
             return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f).ToArray();
         }
 
+        [Fact]
+        public void FdxAdv_window_reads_decodes_writes_and_locks_the_tag()
+        {
+            run.Click("fDXADVTagReadWriteToolStripMenuItem");
+            FDX_ADV window = run.Form.MyFdxAdvReadWrite;
+            DataGridView grid = run.Do(() => Find<DataGridView>(window, "dataGridView_TagData"));
+            TextBox info = run.Do(() => Find<TextBox>(window, "txt_Info"));
+            StandIn.AdvTag tag = reader.FdxAdv;
+            try
+            {
+                click_and_Wait(window, "btn_Read_Tag", info, "Info: read FDX-ADV Tag: success");
+                Assert.True(Harness.WaitFor(() => run.Do(() => Find<Label>(window, "lab_ISO11785_Nid").Text) == reader.TagId.ToString()));
+                Assert.Equal(string.Join(" ", tag.Uid.Select(b => b.ToString("X2"))), run.Do(() => Find<Label>(window, "lab_ISO14223_Uid").Text));
+                Assert.Equal(reader.TagCountry.ToString(), run.Do(() => Find<Label>(window, "lab_ISO11785_CountryCode").Text));
+                Assert.Equal(17, run.Do(() => grid.RowCount));
+
+                string str_Text = "Cow 4711, born 2024, barn 3";
+                run.Do(() => Find<TextBox>(window, "txt_MemoryText").Text = str_Text);
+                run.Do(() => Find<Button>(window, "btn_Text_to_Memory").PerformClick());
+                click_and_Wait(window, "btn_Write_Tag", info, "Info: write FDX-ADV Tag: success");
+                Assert.Equal(str_Text.PadRight(48), System.Text.Encoding.ASCII.GetString(tag.Memory, 4 * 4, 48));
+
+                Edit(grid, "06h", 5, "5a");
+                click_and_Wait(window, "btn_Write_Tag", info, "Info: write FDX-ADV Tag: success");
+                Assert.Equal(0x5A, tag.Memory[6 * 4]);
+
+                run.Do(() => Row(grid, "06h").Cells[6].Value = true);
+                click_and_Wait(window, "btn_Lock_Blocks", info, "Info: lock Blocks: success");
+                Assert.True(tag.Locked[6]);
+                Assert.False(tag.Locked[5]);
+
+                click_and_Wait(window, "btn_Read_Tag", info, "Info: read FDX-ADV Tag: success");
+                Assert.True(Harness.WaitFor(() => run.Do(() => grid.RowCount) == 17));
+                Edit(grid, "05h", 2, "E1");
+                click_and_Wait(window, "btn_Write_Tag", info, "Info: write FDX-ADV Tag: success");
+                Assert.Equal(0xE1, tag.Memory[5 * 4 + 3]);
+                Edit(grid, "06h", 5, "A5");
+                click_and_Wait(window, "btn_Write_Tag", info, "Info: write FDX-ADV Tag: failed");
+                Assert.Equal(0x5A, tag.Memory[6 * 4]);
+            }
+            finally
+            {
+                run.Do(() => window.Close());
+            }
+        }
+
+        [Fact]
+        public void HdxAdv_window_reads_decodes_writes_and_locks_the_tag()
+        {
+            run.Click("hDXADVTagReadWriteToolStripMenuItem");
+            HDX_ADV window = run.Form.MyHdxAdvReadWrite;
+            DataGridView grid = run.Do(() => Find<DataGridView>(window, "dataGridView_TagData"));
+            TextBox info = run.Do(() => Find<TextBox>(window, "txt_Info"));
+            Button start = run.Do(() => Find<Button>(window, "btn_Start_Read_Tag"));
+            StandIn.AdvTag tag = reader.HdxAdv;
+            try
+            {
+                run.Do(() => start.PerformClick());
+                Assert.True(Harness.WaitFor(() => run.Do(() => grid.RowCount) == 16));
+                Assert.Equal(string.Join(" ", tag.Uid.Select(b => b.ToString("X2"))), run.Do(() => Find<Label>(window, "lab_ISO14223_Uid").Text));
+                run.Do(() => start.PerformClick());
+                Assert.True(Harness.WaitFor(() => !(bool)typeof(HDX_ADV).GetField("bool_ThreadIsRunning", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
+
+                click_and_Wait(window, "btn_Read_Tag", info, "Info: read HDX-ADV Tag: success");
+                Assert.True(Harness.WaitFor(() => run.Do(() => Find<Label>(window, "lab_ISO11785_Nid").Text) == reader.TagId.ToString()));
+                Assert.Equal(reader.TagCountry.ToString(), run.Do(() => Find<Label>(window, "lab_ISO11785_CountryCode").Text));
+                Assert.Equal(string.Join("", tag.Uid.Take(4).Reverse().Select(b => b.ToString("X2"))),
+                    run.Do(() => string.Concat(Enumerable.Range(2, 4).Select(c => Row(grid, "1").Cells[c].Value))));
+
+                string str_Text = "Cow 4711, born 2024";
+                run.Do(() => Find<TextBox>(window, "txt_MemoryText").Text = str_Text);
+                run.Do(() => Find<Button>(window, "btn_Text_to_Memory").PerformClick());
+                click_and_Wait(window, "btn_Write_Tag", info, "Info: write HDX-ADV Tag: success");
+                Assert.Equal(str_Text.PadRight(40), System.Text.Encoding.ASCII.GetString(tag.Memory, 4 * 4, 40));
+
+                run.Do(() => Row(grid, "8").Cells[6].Value = true);
+                click_and_Wait(window, "btn_Lock_Blocks", info, "Info: lock Blocks: success");
+                Assert.True(tag.Locked[7]);
+                Assert.False(tag.Locked[6]);
+
+                click_and_Wait(window, "btn_Read_Tag", info, "Info: read HDX-ADV Tag: success");
+                Assert.True(Harness.WaitFor(() => run.Do(() => grid.RowCount) == 16));
+                Edit(grid, "7", 5, "e1");
+                click_and_Wait(window, "btn_Write_Tag", info, "Info: write HDX-ADV Tag: success");
+                Assert.Equal(0xE1, tag.Memory[6 * 4]);
+                Edit(grid, "8", 5, "A5");
+                click_and_Wait(window, "btn_Write_Tag", info, "Info: write HDX-ADV Tag: failed");
+                Assert.Equal((byte)str_Text[12], tag.Memory[7 * 4]);
+            }
+            finally
+            {
+                run.Do(() => window.Close());
+            }
+        }
+
+        /// <summary>Clicks a button of a tag window and waits for the window's info line to start with str_Info.</summary>
+        private void click_and_Wait(Form window, string str_Button, TextBox info, string str_Info)
+        {
+            run.Do(() => info.Text = "");
+            run.Do(() => Find<Button>(window, str_Button).PerformClick());
+            Assert.True(Harness.WaitFor(() => run.Do(() => info.Text).StartsWith(str_Info)), run.Do(() => info.Text));
+        }
+
+        private static DataGridViewRow Row(DataGridView grid, string str_Block)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == str_Block);
+        }
+
+        /// <summary>Types a value into a cell of the tag grid, as the user does.</summary>
+        private void Edit(DataGridView grid, string str_Block, int int_Column, string str_Value)
+        {
+            run.Do(() =>
+            {
+                grid.CurrentCell = Row(grid, str_Block).Cells[int_Column];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = str_Value;
+                grid.EndEdit();
+            });
+        }
+
         private Diagnosis_2 open_Diagnosis()
         {
             run.Click("diagnosisToolStripMenuItem");
