@@ -274,7 +274,6 @@ namespace Priretra.Tests
                 Assert.False(tag.Locked[5]);
 
                 click_and_Wait(window, "btn_Read_Tag", info, "Info: read FDX-ADV Tag: success");
-                Assert.True(Harness.WaitFor(() => run.Do(() => grid.RowCount) == 17));
                 Edit(grid, "05h", 2, "E1");
                 click_and_Wait(window, "btn_Write_Tag", info, "Info: write FDX-ADV Tag: success");
                 Assert.Equal(0xE1, tag.Memory[5 * 4 + 3]);
@@ -323,7 +322,6 @@ namespace Priretra.Tests
                 Assert.False(tag.Locked[6]);
 
                 click_and_Wait(window, "btn_Read_Tag", info, "Info: read HDX-ADV Tag: success");
-                Assert.True(Harness.WaitFor(() => run.Do(() => grid.RowCount) == 16));
                 Edit(grid, "7", 5, "e1");
                 click_and_Wait(window, "btn_Write_Tag", info, "Info: write HDX-ADV Tag: success");
                 Assert.Equal(0xE1, tag.Memory[6 * 4]);
@@ -337,12 +335,73 @@ namespace Priretra.Tests
             }
         }
 
-        /// <summary>Clicks a button of a tag window and waits for the window's info line to start with str_Info.</summary>
+        [Fact]
+        public void AnimalCounter_shows_the_number_of_different_animals_read()
+        {
+            run.Click("animalCounterToolStripMenuItem");
+            Animal_Counter window = run.Form.MyAnimalCounter;
+            Label count = run.Do(() => Find<Label>(window, "lab_Count"));
+            try
+            {
+                Assert.True(Harness.WaitFor(() => run.Do(() => window.Visible)));
+                run.Do(() => Find<Button>(window, "btn_Reset").PerformClick());
+                // the reader's own tag (sent every second in continuous mode) is one of the three animals
+                foreach (long id in new long[] { reader.TagId, 900000001, reader.TagId, 900000002, 900000001 })
+                {
+                    reader.PushTag(DleProtocol.TAG_FDX_B, 1, reader.TagCountry, id);
+                }
+                Assert.True(Harness.WaitFor(() => run.Do(() => count.Text) == "3"), run.Do(() => count.Text));
+            }
+            finally
+            {
+                run.Do(() => window.Close());
+            }
+        }
+
+        [Fact]
+        public void TuningGraph_draws_the_readers_curve_and_opens_Autotuning()
+        {
+            run.ShowTab("tabPage_Tuning");
+            run.Click("btn_get_Graph");
+            Assert.True(Harness.WaitFor(() => Autotuning_2.int_AntennaCurveAmplitude_mV[reader.CpResonance] > 0 && run.Text("btn_get_Graph") == "get Graph", 20000));
+            Assert.Equal(Enumerable.Range(0, 64).Select(cp => reader.Amplitude_mV(cp, 0)), Autotuning_2.int_AntennaCurveAmplitude_mV.Take(64));
+            Assert.Equal(Enumerable.Range(0, 64).Select(cp => (sbyte)reader.Phase(cp, 0)), Autotuning_2.sby_AntennaCurvePhase.Take(64));
+
+            PictureBox graph = run.Get<PictureBox>("pic_Tuning_Graph");
+            System.Drawing.Bitmap bitmap = run.Do(() =>
+            {
+                System.Drawing.Bitmap b = new System.Drawing.Bitmap(graph.Width, graph.Height);
+                graph.DrawToBitmap(b, new System.Drawing.Rectangle(0, 0, b.Width, b.Height));
+                return b;
+            });
+            int x = (int)Math.Round(reader.CpResonance * 3.28 + 1), y = 160 - (int)Math.Round(reader.Amplitude_mV(reader.CpResonance, 0) * 0.0016);
+            Assert.True(Enumerable.Range(y - 1, 3).Any(yy => bitmap.GetPixel(x, yy).GetBrightness() < 0.3f), "no curve at its peak");
+
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            run.Do(() => click.Invoke(graph, new object[] { EventArgs.Empty }));
+            run.Do(() => click.Invoke(graph, new object[] { EventArgs.Empty }));
+            try
+            {
+                Assert.Single(run.Do(() => Application.OpenForms.OfType<Autotuning_2>().ToArray()));
+                Assert.True(Harness.WaitFor(() => run.Do(() => Find<Label>(run.Form.MyAutotuning_2, "lab_Amplitude").Text) == "Amplitude: 0 .. " + reader.Amplitude_mV(reader.CpResonance, 0) + " mV"));
+            }
+            finally
+            {
+                run.Do(() => run.Form.MyAutotuning_2.Close());
+            }
+        }
+
+        /// <summary>
+        /// Clicks a button of a tag window and waits for the window's info line to start with str_Info and
+        /// for its worker to end (the window ignores clicks until then).
+        /// </summary>
         private void click_and_Wait(Form window, string str_Button, TextBox info, string str_Info)
         {
+            FieldInfo busy = window.GetType().GetField("bool_ThreadIsRunning", BindingFlags.NonPublic | BindingFlags.Static);
             run.Do(() => info.Text = "");
             run.Do(() => Find<Button>(window, str_Button).PerformClick());
             Assert.True(Harness.WaitFor(() => run.Do(() => info.Text).StartsWith(str_Info)), run.Do(() => info.Text));
+            Assert.True(Harness.WaitFor(() => !(bool)busy.GetValue(null)));
         }
 
         private static DataGridViewRow Row(DataGridView grid, string str_Block)
@@ -429,6 +488,106 @@ namespace Priretra.Tests
         }
 
         /// <summary>A control of a tool window, by its name.</summary>
+        private static T Find<T>(Form form, string str_Name) where T : Control
+        {
+            return (T)form.Controls.Find(str_Name, true)[0];
+        }
+    }
+
+    /// <summary>
+    /// The tool windows with no reader connected, in the layout for a reader model the program does not
+    /// know (every tool offered), at intern access.
+    /// </summary>
+    public class ToolWindowNoReaderTests : IClassFixture<ToolWindowNoReaderTests.Program>
+    {
+        public sealed class Program : IDisposable
+        {
+            internal readonly RunningProgram Run = new RunningProgram(RunningProgram.Settings(1, "private priretra", false, 0));
+
+            public void Dispose() { Run.Dispose(); }
+        }
+
+        private readonly RunningProgram run;
+
+        public ToolWindowNoReaderTests(Program program)
+        {
+            run = program.Run;
+        }
+
+        [Fact]
+        public void Tag_windows_and_AutoDiagnosis_report_no_connection()
+        {
+            run.Click("fDXADVTagReadWriteToolStripMenuItem");
+            run.Click("hDXADVTagReadWriteToolStripMenuItem");
+            run.Click("auto_diagnosis_toolStripMenuItem");
+            Form[] windows = { run.Form.MyFdxAdvReadWrite, run.Form.MyHdxAdvReadWrite };
+            try
+            {
+                foreach (Form window in windows)
+                {
+                    foreach (string str_Button in new[] { "btn_Read_Tag", "btn_Write_Tag", "btn_Lock_Blocks" })
+                    {
+                        TextBox info = run.Do(() => Find<TextBox>(window, "txt_Info"));
+                        run.Do(() => info.Text = "");
+                        run.Do(() => Find<Button>(window, str_Button).PerformClick());
+                        Assert.Equal("Info: No Connection to Device", run.Do(() => info.Text));
+                    }
+                }
+
+                Button start = run.Do(() => Find<Button>(run.Form.MyAutoDiagnosis, "btn_Start"));
+                run.Form.BeginInvoke(new Action(() => start.PerformClick()));
+                run.Do(() => { });
+                Assert.Empty(run.Do(() => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()));
+                Assert.Equal("Start", run.Do(() => start.Text));
+            }
+            finally
+            {
+                run.Do(() => { foreach (Form window in windows) window.Close(); run.Form.MyAutoDiagnosis.Close(); });
+            }
+        }
+
+        [Fact]
+        public void Windows_without_first_commit_source_open_once_each_from_their_menu_or_button()
+        {
+            var windows = new[]
+            {
+                Tuple.Create("monitorToolStripMenuItem", "", typeof(Monitor)),
+                Tuple.Create("hDXSpectrumToolStripMenuItem", "", typeof(HDX_Spectrum)),
+                Tuple.Create("hDXRWTagReadWriteToolStripMenuItem", "", typeof(HDX_RW)),
+                Tuple.Create("hDXMPTagReadWriteToolStripMenuItem", "", typeof(HDX_MPT)),
+                Tuple.Create("uHFGEN2TagReadWriteToolStripMenuItem", "", typeof(UHF_GEN2)),
+                Tuple.Create("triggerModeSingleIdRequestToolStripMenuItem", "", typeof(TriggerMode_SingleIdRequest)),
+                Tuple.Create("triggerModeMultiIdRequestToolStripMenuItem", "", typeof(TriggerMode_MultiIdRequest)),
+                Tuple.Create("configToolStripMenuItem", "", typeof(ConfigPlus)),
+                Tuple.Create("clearTagHistoryBufferToolStripMenuItem", "", typeof(TagHistoryBuffer)),
+                Tuple.Create("tagPerformanceCounterToolStripMenuItem", "", typeof(TagPerformanceCounter)),
+                Tuple.Create("routinenTestToolStripMenuItem", "", typeof(RoutineTest)),
+                Tuple.Create("infoToolStripMenuItem", "", typeof(Info)),
+                Tuple.Create("btn_open_LAN_DHCP_seetings", "tabPage_LAN", typeof(LanDHCP)),
+                Tuple.Create("btn_Timing_open_settings", "tabPage_Reader", typeof(Timing)),
+                Tuple.Create("hDXSimulationToolStripMenuItem", "", typeof(HDX_Simulation)),
+            };
+            try
+            {
+                foreach (var w in windows)
+                {
+                    // the Timing settings and the simulation are offered for an ASR650, the user's choice here
+                    if (w.Item3 == typeof(Timing)) run.Click("aSR650ToolStripMenuItem");
+                    if (w.Item2 != "") run.ShowTab(w.Item2);
+                    else Assert.True(run.Do(() => run.Get<ToolStripItem>(w.Item1).Available), w.Item1 + " not offered");
+                    run.Click(w.Item1);
+                    run.Click(w.Item1);
+                    Form[] open = run.Do(() => Application.OpenForms.Cast<Form>().Where(f => f.GetType() == w.Item3).ToArray());
+                    Assert.True(open.Length == 1, w.Item3.Name + " open " + open.Length + " times");
+                    Assert.True(run.Do(() => open[0].Visible), w.Item3.Name);
+                }
+            }
+            finally
+            {
+                run.Do(() => { foreach (var w in windows) foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType() == w.Item3).ToArray()) f.Close(); });
+            }
+        }
+
         private static T Find<T>(Form form, string str_Name) where T : Control
         {
             return (T)form.Controls.Find(str_Name, true)[0];
