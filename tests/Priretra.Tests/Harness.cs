@@ -1,8 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
 namespace Priretra.Tests
 {
@@ -62,6 +64,8 @@ namespace Priretra.Tests
             if (!built.WaitOne(60000)) throw new TimeoutException("Form1 was not built");
         }
 
+        public bool IsRunning { get { return ui.IsAlive; } }
+
         public void Do(Action action) { Form.Invoke(action); }
 
         public T Do<T>(Func<T> func) { return (T)Form.Invoke(func); }
@@ -83,6 +87,38 @@ namespace Priretra.Tests
                 if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
                 else ((Button)item).PerformClick();
             });
+        }
+
+        /// <summary>Clicks a button or menu item that opens a modal dialog; answer it with Answer, then wait on the result.</summary>
+        public IAsyncResult ClickModal(string str_Name)
+        {
+            return Form.BeginInvoke(new Action(() => Click(str_Name)));
+        }
+
+        /// <summary>
+        /// Waits for a file dialog or message box of the program (from any thread) and answers it as the user
+        /// does: a file dialog gets the path and its Open/Save button, a message box is closed. Returns the
+        /// message box text ("" for a file dialog).
+        /// </summary>
+        public string Answer(string str_Path = null)
+        {
+            Form dialog = null;
+            Assert.True(Harness.WaitFor(() => (dialog = Do(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f =>
+                f.GetType().Name == "DialogForm" || f.GetType().Name == "MessageBoxForm"))) != null), "no dialog opened");
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            if (dialog.GetType().Name == "MessageBoxForm")
+            {
+                string str_Text = (string)dialog.GetType().GetField("msgbox_text", flags).GetValue(dialog);
+                dialog.Invoke(new Action(dialog.Close));
+                return str_Text;
+            }
+            FileDialog owner = (FileDialog)dialog.GetType().GetField("owner", flags).GetValue(dialog);
+            dialog.Invoke(new Action(() =>
+            {
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = str_Path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(owner)).PerformClick();
+            }));
+            return "";
         }
 
         /// <summary>Brings a tab page to the front, as a click on its tab does.</summary>
