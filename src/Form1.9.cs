@@ -64,11 +64,11 @@ namespace Priretra
                     // the value "5". Later colons stay in the value, and unlike the device line no
                     // space is removed. An empty line or a line without a colon makes Remove(-1)
                     // throw, which the inner catch turns into false.
+                    try
+                    {
                     int int_Substring = str_Help.IndexOf(':');
                     str_ID = str_Help.Remove(int_Substring);
                     str_Data = str_Help.Remove(0, int_Substring + 1);
-                    try
-                    {
                         // Enum.Parse is case-sensitive here and throws for a key that is not a
                         // FILE_CONFIG member, so an unknown key aborts the whole load rather than
                         // reaching the default branch. The value conversions also throw on

@@ -13,6 +13,21 @@ namespace Priretra
 {
     public static class ThreadSafe
     {
+        /// <summary>
+        /// Under Mono a control belongs to the thread that creates its window handle, and while it
+        /// has none InvokeRequired is false on every thread: a helper called from a worker would
+        /// set the property there and create the handle on the worker. Creating every handle on
+        /// the UI thread before any worker starts keeps all controls on it.
+        /// </summary>
+        public static void Create_Handles(Control obj_Control)
+        {
+            IntPtr ptr_Handle = obj_Control.Handle;
+            foreach (Control obj_Child in obj_Control.Controls)
+            {
+                Create_Handles(obj_Child);
+            }
+        }
+
         #region Set
 
         public static void Set_TextBox_Text(TextBox obj_TextBox, string str_Text)

@@ -11,7 +11,7 @@ namespace Priretra.Tests
     /// <summary>
     /// Where the tests find the project's files: the test assembly sits in tests/Priretra.Tests/bin/Release/net48.
     /// </summary>
-    internal static class Harness
+    public static class Harness
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Harness).Assembly.Location), "../../../../.."));
 
@@ -29,7 +29,7 @@ namespace Priretra.Tests
     /// The program as Program.Main starts it: a settings file in its place, Form1 built and run on its own
     /// UI thread. Tests act on it through the UI thread, as a user would.
     /// </summary>
-    internal sealed class RunningProgram : IDisposable
+    public sealed class RunningProgram : IDisposable
     {
         public static readonly string ConfigFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Priretra", "ASR-PC-Demo", "ASR-PC-Demo.cfg");
         public static readonly string DataFolder = Path.Combine(Path.GetTempPath(), "asr-pc-demo-tests");
@@ -134,6 +134,9 @@ namespace Priretra.Tests
                 try { Do(() => Form.Close()); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
                 ui.Join(20000);
             }
+            // The connection thread outlives the window by up to one reader call; it must not touch the
+            // closed window's controls while the next test runs.
+            Harness.WaitFor(() => !Form.bool_MyConnectionThreadIsRunning, 30000);
         }
     }
 }
