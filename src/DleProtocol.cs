@@ -351,6 +351,7 @@ namespace Priretra
                         int n = 0;
                         try { n = port.Read(buf, 0, buf.Length); }
                         catch (TimeoutException) { continue; }
+                        if (n == 0) Thread.Sleep(10);           // a hung-up line reads 0 at once
                         rx_Bytes(buf, n);
                     }
                 });

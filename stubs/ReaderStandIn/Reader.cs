@@ -625,7 +625,12 @@ namespace ReaderStandIn
                 byte[] buf = new byte[256];
                 while (running && serial.IsOpen)
                 {
-                    try { receive(l, buf, serial.Read(buf, 0, buf.Length)); }
+                    try
+                    {
+                        int n = serial.Read(buf, 0, buf.Length);
+                        if (n == 0) Thread.Sleep(10);           // a hung-up line reads 0 at once
+                        receive(l, buf, n);
+                    }
                     catch (TimeoutException) { }
                 }
             });
