@@ -101,8 +101,8 @@ namespace Priretra.Tests
             Assert.True(Harness.WaitFor(() => run.Do(() => play.Text) == "Play", 20000));
             Assert.Equal(Row(recorded, int_Rows - 1), Points());
 
-            Click_Modal(() => Find<Button>(window, "btn_File_Operation_Save_File").PerformClick());
-            Answer(file);
+            click_Modal(() => Find<Button>(window, "btn_File_Operation_Save_File").PerformClick());
+            answer_File(file);
             Assert.True(Harness.WaitFor(() => File.Exists(file)));
             string[] lines = File.ReadAllLines(file);
             Assert.Equal(new[] { Diagnosis_2.str_Diagnosis_Version, Diagnosis_2.SOURCE_FDX_STR }, lines.Take(2));
@@ -110,8 +110,8 @@ namespace Priretra.Tests
 
             run.Do(() => window.Close());
             window = open_Diagnosis();
-            Click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
-            Answer(file);
+            click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
+            answer_File(file);
             Assert.True(Harness.WaitFor(() => run.Do(() => window.Text) == file));
             Assert.Equal(int_Rows, (int)Field(window, "int_Samples_Amount"));
             Assert.Equal(Row(recorded, int_Rows - 1, 515), Row((byte[,])Field(window, "Sampels"), int_Rows - 1, 515));
@@ -126,9 +126,9 @@ namespace Priretra.Tests
             Diagnosis_2 window = open_Diagnosis();
             try
             {
-                Click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
-                Answer(file);
-                Assert.Equal("Wrong Source", Answer());
+                click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
+                answer_File(file);
+                Assert.Equal("Wrong Source", run.Answer());
                 Assert.Equal(0, (int)Field(window, "int_Sample_Source"));
                 Assert.Equal(1, (int)Field(window, "int_Samples_Amount"));
                 Assert.Equal(0, ((byte[,])Field(window, "Sampels"))[0, 0]);
@@ -178,8 +178,8 @@ namespace Priretra.Tests
             try
             {
                 run.Do(() => Find<NumericUpDown>(window, "numericUpDown_Samples").Value = 100);
-                Click_Modal(() => start.PerformClick());
-                Answer(parent);
+                click_Modal(() => start.PerformClick());
+                answer_Folder(parent);
                 Assert.True(Harness.WaitFor(() => run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text).Contains("get Reader-Config")));
                 run.Do(() => start.PerformClick());
 
@@ -203,9 +203,9 @@ namespace Priretra.Tests
             run.Click("hPRXToolStripMenuItem");
             try
             {
-                Click_Modal(() => start.PerformClick());
-                Answer(parent);
-                Assert.Equal("Autodiagnsis: Error(unknown device)", Answer());
+                click_Modal(() => start.PerformClick());
+                answer_Folder(parent);
+                Assert.Equal("Autodiagnsis: Error(unknown device)", run.Answer());
                 Assert.Equal("Start", run.Do(() => start.Text));
                 Assert.Empty(Directory.GetFiles(parent, "*", SearchOption.AllDirectories));
             }
@@ -229,8 +229,8 @@ namespace Priretra.Tests
         private string auto_Diagnosis_Run(Auto_Diagnosis window)
         {
             string parent = Directory.CreateDirectory(Path.Combine(RunningProgram.DataFolder, Guid.NewGuid().ToString("N"))).FullName;
-            Click_Modal(() => Find<Button>(window, "btn_Start").PerformClick());
-            Answer(parent);
+            click_Modal(() => Find<Button>(window, "btn_Start").PerformClick());
+            answer_Folder(parent);
             Assert.True(Harness.WaitFor(() => run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text).Contains("Auto Diagnosis finished"), 60000),
                 run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text));
             Assert.True(Harness.WaitFor(() => run.Do(() => Find<Button>(window, "btn_Start").Text) == "Start"));
@@ -445,46 +445,32 @@ namespace Priretra.Tests
             return Enumerable.Range(0, n).Select(i => table[int_Row, i]).ToArray();
         }
 
-        /// <summary>A click that opens a modal dialog, made without waiting for the dialog to close.</summary>
-        private void Click_Modal(Action click)
+        /// <summary>A click on a tool window that opens a modal dialog, made without waiting for the dialog.</summary>
+        private void click_Modal(Action click)
         {
             run.Form.BeginInvoke(click);
         }
 
-        /// <summary>
-        /// Answers the dialog that the program shows next, as the user does: a file dialog gets str_Path and
-        /// its Open/Save button, a folder dialog gets str_Path and OK, a message box is closed. Returns the
-        /// message box text.
-        /// </summary>
-        private string Answer(string str_Path = null)
+        /// <summary>Answers the program's file dialog (Harness) and waits until it has closed.</summary>
+        private void answer_File(string str_Path)
+        {
+            run.Answer(str_Path);
+            Assert.True(Harness.WaitFor(() => run.Do(() => !Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "DialogForm"))), "file dialog not closed");
+        }
+
+        /// <summary>Answers the program's folder dialog as the user does: the folder, then OK.</summary>
+        private void answer_Folder(string str_Path)
         {
             Form dialog = null;
-            Assert.True(Harness.WaitFor(() => (dialog = run.Do(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f =>
-                f.GetType().Name == "DialogForm" || f.GetType().Name == "MessageBoxForm"))) != null), "no dialog opened");
+            Assert.True(Harness.WaitFor(() => (dialog = run.Do(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"))) != null), "no folder dialog");
             BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
-            if (dialog.GetType().Name == "MessageBoxForm")
-            {
-                string str_Text = (string)dialog.GetType().GetField("msgbox_text", flags).GetValue(dialog);
-                dialog.Invoke(new Action(dialog.Close));
-                Assert.True(Harness.WaitFor(() => run.Do(() => !Application.OpenForms.Cast<Form>().Contains(dialog))));
-                return str_Text;
-            }
-            object owner = dialog.GetType().GetField("owner", flags).GetValue(dialog);
+            FolderBrowserDialog owner = (FolderBrowserDialog)dialog.GetType().GetField("owner", flags).GetValue(dialog);
             dialog.Invoke(new Action(() =>
             {
-                if (owner is FolderBrowserDialog)
-                {
-                    ((FolderBrowserDialog)owner).SelectedPath = str_Path;
-                    ((Button)typeof(FolderBrowserDialog).GetField("okButton", flags).GetValue(owner)).PerformClick();
-                }
-                else
-                {
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = str_Path;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(owner)).PerformClick();
-                }
+                owner.SelectedPath = str_Path;
+                ((Button)typeof(FolderBrowserDialog).GetField("okButton", flags).GetValue(owner)).PerformClick();
             }));
-            Assert.True(Harness.WaitFor(() => run.Do(() => !Application.OpenForms.Cast<Form>().Contains(dialog))), "dialog not closed");
-            return null;
+            Assert.True(Harness.WaitFor(() => run.Do(() => !Application.OpenForms.Cast<Form>().Contains(dialog))), "folder dialog not closed");
         }
 
         /// <summary>A control of a tool window, by its name.</summary>
