@@ -34,13 +34,11 @@ namespace Priretra.Tests
             }
         }
 
-        private readonly Program p;
         private readonly RunningProgram run;
         private readonly StandIn reader;
 
         public ToolWindowTests(Program program)
         {
-            p = program;
             run = program.Run;
             reader = program.Reader;
         }
@@ -116,6 +114,7 @@ namespace Priretra.Tests
             Assert.Equal(int_Rows, (int)Field(window, "int_Samples_Amount"));
             Assert.Equal(Row(recorded, int_Rows - 1, 515), Row((byte[,])Field(window, "Sampels"), int_Rows - 1, 515));
             run.Do(() => window.Close());
+            File.Delete(file);
         }
 
         [Fact]
@@ -136,6 +135,7 @@ namespace Priretra.Tests
             finally
             {
                 run.Do(() => window.Close());
+                File.Delete(file);
             }
         }
 
@@ -145,7 +145,8 @@ namespace Priretra.Tests
             string[] samples = { "FDX Sample 1.dat", "FDX Sample 2.dat", "FDX Sample 3.dat", "HDX Sample.dat", "RSSI Sample.dat", "Reader Configuration.asr", "Reader Status.txt" };
             Auto_Diagnosis window = open_AutoDiagnosis();
 
-            string folder = auto_Diagnosis_Run(window);
+            string parent = new_Folder(), folder = auto_Diagnosis_Run(window, parent);
+            string parent_ABR200 = new_Folder();
             Assert.Equal(samples.Concat(new[] { "HDX Sample (RF-off).dat", "RSSI Sample (RF-off).dat", "Tuning.dat" }).OrderBy(f => f), Files(folder));
             Assert.Equal(string.Join(",", Enumerable.Range(0, 64).Select(cp => reader.Amplitude_mV(cp, 0))) + ",", File.ReadAllLines(Path.Combine(folder, "Tuning.dat"))[2]);
             Assert.Contains("Device Version:\t\t" + reader.Version, File.ReadAllText(Path.Combine(folder, "Reader Status.txt")));
@@ -157,7 +158,7 @@ namespace Priretra.Tests
             run.Click("aBR200ToolStripMenuItem");
             try
             {
-                folder = auto_Diagnosis_Run(window);
+                folder = auto_Diagnosis_Run(window, parent_ABR200);
                 Assert.Equal(samples.OrderBy(f => f), Files(folder));
                 Assert.Contains("Device Version:\t\tABR200 V2.41", File.ReadAllText(Path.Combine(folder, "Reader Status.txt")));
             }
@@ -166,6 +167,8 @@ namespace Priretra.Tests
                 reader.Version = str_Version;
                 run.Click("aSR650ToolStripMenuItem");
                 run.Do(() => window.Close());
+                Directory.Delete(parent, true);
+                Directory.Delete(parent_ABR200, true);
             }
         }
 
@@ -174,7 +177,7 @@ namespace Priretra.Tests
         {
             Auto_Diagnosis window = open_AutoDiagnosis();
             Button start = run.Do(() => Find<Button>(window, "btn_Start"));
-            string parent = Directory.CreateDirectory(Path.Combine(RunningProgram.DataFolder, Guid.NewGuid().ToString("N"))).FullName;
+            string parent = new_Folder();
             try
             {
                 run.Do(() => Find<NumericUpDown>(window, "numericUpDown_Samples").Value = 100);
@@ -191,6 +194,7 @@ namespace Priretra.Tests
             finally
             {
                 run.Do(() => window.Close());
+                Directory.Delete(parent, true);
             }
         }
 
@@ -199,7 +203,7 @@ namespace Priretra.Tests
         {
             Auto_Diagnosis window = open_AutoDiagnosis();
             Button start = run.Do(() => Find<Button>(window, "btn_Start"));
-            string parent = Directory.CreateDirectory(Path.Combine(RunningProgram.DataFolder, Guid.NewGuid().ToString("N"))).FullName;
+            string parent = new_Folder();
             run.Click("hPRXToolStripMenuItem");
             try
             {
@@ -213,33 +217,8 @@ namespace Priretra.Tests
             {
                 run.Click("aSR650ToolStripMenuItem");
                 run.Do(() => window.Close());
+                Directory.Delete(parent, true);
             }
-        }
-
-        private Auto_Diagnosis open_AutoDiagnosis()
-        {
-            run.Click("auto_diagnosis_toolStripMenuItem");
-            Assert.True(Harness.WaitFor(() => run.Do(() => run.Form.MyAutoDiagnosis != null && run.Form.MyAutoDiagnosis.Visible)));
-            return run.Form.MyAutoDiagnosis;
-        }
-
-        /// <summary>
-        /// Start, a new folder chosen in the folder dialog, the run to its end; returns the run folder made in it.
-        /// </summary>
-        private string auto_Diagnosis_Run(Auto_Diagnosis window)
-        {
-            string parent = Directory.CreateDirectory(Path.Combine(RunningProgram.DataFolder, Guid.NewGuid().ToString("N"))).FullName;
-            click_Modal(() => Find<Button>(window, "btn_Start").PerformClick());
-            answer_Folder(parent);
-            Assert.True(Harness.WaitFor(() => run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text).Contains("Auto Diagnosis finished"), 60000),
-                run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text));
-            Assert.True(Harness.WaitFor(() => run.Do(() => Find<Button>(window, "btn_Start").Text) == "Start"));
-            return Directory.GetDirectories(parent).Single();
-        }
-
-        private static string[] Files(string folder)
-        {
-            return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f).ToArray();
         }
 
         [Fact]
@@ -421,6 +400,37 @@ namespace Priretra.Tests
             });
         }
 
+        private Auto_Diagnosis open_AutoDiagnosis()
+        {
+            run.Click("auto_diagnosis_toolStripMenuItem");
+            Assert.True(Harness.WaitFor(() => run.Do(() => run.Form.MyAutoDiagnosis != null && run.Form.MyAutoDiagnosis.Visible)));
+            return run.Form.MyAutoDiagnosis;
+        }
+
+        /// <summary>
+        /// Start, the (new, empty) parent folder chosen in the folder dialog, the run to its end; returns the
+        /// run folder made in it.
+        /// </summary>
+        private string auto_Diagnosis_Run(Auto_Diagnosis window, string parent)
+        {
+            click_Modal(() => Find<Button>(window, "btn_Start").PerformClick());
+            answer_Folder(parent);
+            Assert.True(Harness.WaitFor(() => run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text).Contains("Auto Diagnosis finished"), 60000),
+                run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text));
+            Assert.True(Harness.WaitFor(() => run.Do(() => Find<Button>(window, "btn_Start").Text) == "Start"));
+            return Directory.GetDirectories(parent).Single();
+        }
+
+        private static string new_Folder()
+        {
+            return Directory.CreateDirectory(Path.Combine(RunningProgram.DataFolder, Guid.NewGuid().ToString("N"))).FullName;
+        }
+
+        private static string[] Files(string folder)
+        {
+            return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f).ToArray();
+        }
+
         private Diagnosis_2 open_Diagnosis()
         {
             run.Click("diagnosisToolStripMenuItem");
@@ -474,7 +484,7 @@ namespace Priretra.Tests
         }
 
         /// <summary>A control of a tool window, by its name.</summary>
-        private static T Find<T>(Form form, string str_Name) where T : Control
+        internal static T Find<T>(Form form, string str_Name) where T : Control
         {
             return (T)form.Controls.Find(str_Name, true)[0];
         }
@@ -513,14 +523,14 @@ namespace Priretra.Tests
                 {
                     foreach (string str_Button in new[] { "btn_Read_Tag", "btn_Write_Tag", "btn_Lock_Blocks" })
                     {
-                        TextBox info = run.Do(() => Find<TextBox>(window, "txt_Info"));
+                        TextBox info = run.Do(() => ToolWindowTests.Find<TextBox>(window, "txt_Info"));
                         run.Do(() => info.Text = "");
-                        run.Do(() => Find<Button>(window, str_Button).PerformClick());
+                        run.Do(() => ToolWindowTests.Find<Button>(window, str_Button).PerformClick());
                         Assert.Equal("Info: No Connection to Device", run.Do(() => info.Text));
                     }
                 }
 
-                Button start = run.Do(() => Find<Button>(run.Form.MyAutoDiagnosis, "btn_Start"));
+                Button start = run.Do(() => ToolWindowTests.Find<Button>(run.Form.MyAutoDiagnosis, "btn_Start"));
                 run.Form.BeginInvoke(new Action(() => start.PerformClick()));
                 run.Do(() => { });
                 Assert.Empty(run.Do(() => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()));
@@ -572,11 +582,6 @@ namespace Priretra.Tests
             {
                 run.Do(() => { foreach (var w in windows) foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType() == w.Item3).ToArray()) f.Close(); });
             }
-        }
-
-        private static T Find<T>(Form form, string str_Name) where T : Control
-        {
-            return (T)form.Controls.Find(str_Name, true)[0];
         }
     }
 }
