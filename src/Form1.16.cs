@@ -722,9 +722,9 @@ namespace Priretra
         /// <summary>
         /// Takes the channel count from the type label, so a type query must already have set it.
         /// With no recognised type it unchecks the poll box and ends. Otherwise it keeps calling
-        /// get_Mux_Antenna_State for indexes 1 through the count, passing true as the enable flag.
-        /// It sleeps int_TIMEOUT_FAKTOR milliseconds between antennas. The grid is not cleared
-        /// between passes, so rows keep accumulating while polling runs.
+        /// get_Mux_Antenna_State for indexes 0 to count - 1, passing true as the enable flag.
+        /// It sleeps int_TIMEOUT_FAKTOR milliseconds between antennas. Each pass starts with an
+        /// empty grid, so it keeps one row per antenna, in antenna order.
         /// </summary>
         private void Mux_poll_Thread()
         {
@@ -759,6 +759,7 @@ namespace Priretra
             int reVal = new int();
             do
             {
+                Set_DataGridView_ClearRows(dataGridView_Mux);
                 for (byte i = 0; i < int_MuxSize; i++)
                 {
                     reVal = get_Mux_Antenna_State(i, true);

@@ -133,6 +133,7 @@ namespace Priretra
             // The designer controls must exist before any of the following steps set their
             // visibility or text.
             InitializeComponent();
+            ThreadSafe.Create_Handles(this);
 
             // load information from resource file and complete variables
             g_str_Version = g_str_Version + Assembly.GetExecutingAssembly().GetName().Version.Major.ToString()
