@@ -1043,6 +1043,8 @@ namespace Priretra
             checkBox_ReaderStatus_ASR650_PowerSupplyCurrent.Checked = false;
             checkBox_ReaderStatus_ASR650_Temperature.Checked = false;
             checkBox_ReaderStatus_ASR650_Antenna.Checked = false;
+            checkBox_ReaderStatus_ASR650_Synchronisation.Checked = false;
+            checkBox_ReaderStatus_RM1.Checked = false;
             checkBox_ReaderStatus_AST100_PowerSupplyVoltage.Checked = false;
             checkBox_ReaderStatus_AST100_Temperature.Checked = false;
             checkBox_ReaderStatus_AWR300_PowerSupplyVoltage.Checked = false;
