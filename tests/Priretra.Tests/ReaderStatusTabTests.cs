@@ -108,6 +108,38 @@ namespace Priretra.Tests
         }
 
         [Fact]
+        public void Get_all_fills_the_panel_of_the_model_chosen_in_the_Device_menu()
+        {
+            reader_State(50);
+            clear_Panel();
+            try
+            {
+                P.Click("aBR200ToolStripMenuItem");
+                P.ShowTab("tabPage_ReaderStatus");
+                f.Succeed("btn_ReaderStatus_get_all");
+                Assert.Equal("7.40 V", P.Text("txt_ReaderStatus_ABR200_PowerSupplyVoltage_U_Bat"));
+                Assert.Equal("37.0 °C", P.Text("txt_ReaderStatus_ABR200_Temperature_T_Uc"));
+
+                P.Click("aSR550ToolStripMenuItem");
+                P.ShowTab("tabPage_ReaderStatus");
+                f.Succeed("btn_ReaderStatus_get_all");
+                Assert.Equal("200 mA", P.Text("txt_ReaderStatus_ASR550_PowerSupplyCurrent_I_Rf"));
+                Assert.Equal("50 Ω", P.Text("txt_ReaderStatus_ASR550_Antenna_Impedance"));
+
+                P.Click("hPRXToolStripMenuItem");                // HPR-X shows the RM1 panel
+                P.ShowTab("tabPage_ReaderStatus");
+                f.Succeed("btn_ReaderStatus_get_all");
+                Assert.Equal("2.30 W", P.Text("txt_ReaderStatus_RM1_Power"));
+                Assert.Equal("36.0°C", P.Text("txt_ReaderStatus_RM1_Temp"));
+            }
+            finally
+            {
+                P.Click("aSR650ToolStripMenuItem");
+                P.ShowTab("tabPage_ReaderStatus");
+            }
+        }
+
+        [Fact]
         public void Poll_keeps_updating_until_unticked_and_stops_on_a_tab_change()
         {
             reader_State(50);
