@@ -66,9 +66,9 @@ namespace Priretra
                     // throw, which the inner catch turns into false.
                     try
                     {
-                    int int_Substring = str_Help.IndexOf(':');
-                    str_ID = str_Help.Remove(int_Substring);
-                    str_Data = str_Help.Remove(0, int_Substring + 1);
+                        int int_Substring = str_Help.IndexOf(':');
+                        str_ID = str_Help.Remove(int_Substring);
+                        str_Data = str_Help.Remove(0, int_Substring + 1);
                         // Enum.Parse is case-sensitive here and throws for a key that is not a
                         // FILE_CONFIG member, so an unknown key aborts the whole load rather than
                         // reaching the default branch. The value conversions also throw on

@@ -103,13 +103,14 @@ namespace Priretra.Tests
         public string Answer(string str_Path = null)
         {
             Form dialog = null;
-            Assert.True(Harness.WaitFor(() => (dialog = Do(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f =>
-                f.GetType().Name == "DialogForm" || f.GetType().Name == "MessageBoxForm"))) != null), "no dialog opened");
+            Assert.True(Harness.WaitFor(() => (dialog = Do(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible &&
+                (f.GetType().Name == "DialogForm" || f.GetType().Name == "MessageBoxForm")))) != null), "no dialog opened");
             BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
             if (dialog.GetType().Name == "MessageBoxForm")
             {
                 string str_Text = (string)dialog.GetType().GetField("msgbox_text", flags).GetValue(dialog);
                 dialog.Invoke(new Action(dialog.Close));
+                Harness.WaitFor(() => !Do(() => dialog.Visible));
                 return str_Text;
             }
             FileDialog owner = (FileDialog)dialog.GetType().GetField("owner", flags).GetValue(dialog);
@@ -118,6 +119,7 @@ namespace Priretra.Tests
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = str_Path;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(owner)).PerformClick();
             }));
+            Harness.WaitFor(() => !Do(() => dialog.Visible));
             return "";
         }
 
