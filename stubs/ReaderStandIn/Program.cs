@@ -1,8 +1,9 @@
 /*
  * Command line of the plain stand-in for the tag reader device (see Reader.cs):
  *   mono ReaderStandIn.exe <port> [--model ABR200|ASR550|ASR650V1|ASR650|AWR300|APR600|RM1|HPR-X]
- *        [--serial /dev/ttyX --baud N] [--node N] [--mux 0|2|4|8|16] [--alarm] [--debug]
- * Listens on TCP and UDP 127.0.0.1:<port> until it is stopped.
+ *        [--serial /dev/ttyX --baud N [--peer /dev/ttyY]] [--node N] [--mux 0|2|4|8|16] [--alarm] [--debug]
+ * Listens on TCP and UDP 127.0.0.1:<port> until it is stopped. --peer: the program's end of a
+ * pseudo-terminal pair whose other end is --serial (see Reader.StartSerial).
  */
 using System;
 using System.Threading;
@@ -15,7 +16,7 @@ namespace ReaderStandIn
         {
             try
             {
-                string model = "ASR650", device = null;
+                string model = "ASR650", device = null, peer = null;
                 int baud = 9600;
                 Reader reader = null;
                 int port = int.Parse(args[0]);
@@ -26,6 +27,7 @@ namespace ReaderStandIn
                         case "--model": model = args[++i]; break;
                         case "--serial": device = args[++i]; break;
                         case "--baud": baud = int.Parse(args[++i]); break;
+                        case "--peer": peer = args[++i]; break;
                     }
                 }
                 reader = new Reader(model);
@@ -40,7 +42,7 @@ namespace ReaderStandIn
                     }
                 }
                 reader.Start(port);
-                if (device != null) reader.StartSerial(device, baud);
+                if (device != null) reader.StartSerial(device, baud, peer);
                 Console.WriteLine("Reader stand-in " + reader.Version + ", node " + reader.Node + ", listening on 127.0.0.1:" + reader.Port
                                   + (device != null ? ", " + device + " at " + baud + " baud" : ""));
                 Thread.Sleep(Timeout.Infinite);
@@ -49,7 +51,7 @@ namespace ReaderStandIn
             catch (Exception e)
             {
                 Console.Error.WriteLine(e.Message);
-                Console.Error.WriteLine("usage: ReaderStandIn.exe <port> [--model M] [--serial DEV --baud N] [--node N] [--mux N] [--alarm] [--debug]");
+                Console.Error.WriteLine("usage: ReaderStandIn.exe <port> [--model M] [--serial DEV --baud N [--peer DEV]] [--node N] [--mux N] [--alarm] [--debug]");
                 return 1;
             }
         }

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using P = Priretra.DleProtocol;
@@ -613,9 +614,11 @@ namespace ReaderStandIn
         }
 
         /// <summary>
-        /// Also answers on a serial device, at this baud rate only (8N1).
+        /// Also answers on a serial device, at this baud rate only (8N1). A pseudo-terminal pair
+        /// (socat) carries bytes at any rate: there peer names the program's end, and bytes count
+        /// only while that end is set to the same rate as this one, as on a real line.
         /// </summary>
-        public void StartSerial(string device, int baud)
+        public void StartSerial(string device, int baud, string peer = null)
         {
             serial = new SerialPort(device, baud, Parity.None, 8, StopBits.One) { ReadTimeout = 100 };
             serial.Open();
@@ -625,10 +628,32 @@ namespace ReaderStandIn
                 byte[] buf = new byte[256];
                 while (running && serial.IsOpen)
                 {
-                    try { receive(l, buf, serial.Read(buf, 0, buf.Length)); }
+                    try
+                    {
+                        int n = serial.Read(buf, 0, buf.Length);
+                        if (peer == null || line_Speed(peer) == line_Speed(device)) receive(l, buf, n);
+                    }
                     catch (TimeoutException) { }
                 }
             });
+        }
+
+        [DllImport("libc")] private static extern int open(string path, int flags);
+        [DllImport("libc")] private static extern int close(int fd);
+        [DllImport("libc")] private static extern int tcgetattr(int fd, byte[] termios);
+        [DllImport("libc")] private static extern uint cfgetospeed(byte[] termios);
+
+        /// <summary>
+        /// The speed code (termios) a terminal device is set to, -1 when it cannot be read.
+        /// </summary>
+        private static long line_Speed(string device)
+        {
+            int fd = open(device, 0x900);                           // O_RDONLY | O_NOCTTY | O_NONBLOCK
+            if (fd < 0) return -1;
+            byte[] termios = new byte[64];
+            long speed = tcgetattr(fd, termios) == 0 ? cfgetospeed(termios) : -1;
+            close(fd);
+            return speed;
         }
 
         public void Stop()
