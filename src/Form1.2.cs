@@ -133,6 +133,7 @@ namespace Priretra
             // The designer controls must exist before any of the following steps set their
             // visibility or text.
             InitializeComponent();
+            ThreadSafe.Create_Handles(this);
 
             // load information from resource file and complete variables
             g_str_Version = g_str_Version + Assembly.GetExecutingAssembly().GetName().Version.Major.ToString()
@@ -575,8 +576,8 @@ namespace Priretra
                 }
                 
                 config.DeviceIP = aStrTemp[9];
-                config.DevicePort = Convert.ToInt16(aStrTemp[10]);
-                config.LocalPort = Convert.ToInt16(aStrTemp[11]);
+                config.DevicePort = Convert.ToInt32(aStrTemp[10]);
+                config.LocalPort = Convert.ToInt32(aStrTemp[11]);
                 config.Language = aStrTemp[12];
                 // DeviceNode is read as a Byte, so the stored text must be a number from 0 to 255.
                 config.DeviceNode = Convert.ToByte(aStrTemp[13]);

@@ -631,7 +631,8 @@ namespace ReaderStandIn
                     try
                     {
                         int n = serial.Read(buf, 0, buf.Length);
-                        if (peer == null || line_Speed(peer) == line_Speed(device)) receive(l, buf, n);
+                        if (n == 0) Thread.Sleep(10);           // a hung-up line reads 0 at once
+                        else if (peer == null || line_Speed(peer) == line_Speed(device)) receive(l, buf, n);
                     }
                     catch (TimeoutException) { }
                 }
