@@ -33,6 +33,7 @@ namespace Priretra.Tests
                 StandInEnd = Path.Combine(Path.GetTempPath(), "asr-pc-demo-standin-ttyUSB" + n);
                 socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=" + ProgramEnd + ",raw,echo=0 PTY,link=" + StandInEnd + ",raw,echo=0") { UseShellExecute = false });
                 Assert.True(Harness.WaitFor(() => File.Exists(ProgramEnd) && File.Exists(StandInEnd)), "socat made no pseudo-terminal pair");
+                Reader.Config[49] = Reader.Eeprom[49] = 1;            // requested-ID mode: no continuous tags
                 Reader.Start(0);
                 Reader.StartSerial(StandInEnd, BaudRate, ProgramEnd);
             }
@@ -62,7 +63,7 @@ namespace Priretra.Tests
 
         private static bool Connected(RunningProgram program, StandIn reader)
         {
-            return program.Get<byte>("byt_ConnectionStatus") == 4 && program.Text("txt_Reader_Version") == reader.Version;
+            return program.Text("lab_Connection2") == "Connected - Add:255" && program.Text("txt_Reader_Version") == reader.Version;
         }
 
         [Fact]
