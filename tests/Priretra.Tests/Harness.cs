@@ -32,7 +32,7 @@ namespace Priretra.Tests
     public sealed class RunningProgram : IDisposable
     {
         public static readonly string ConfigFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Priretra", "ASR-PC-Demo", "ASR-PC-Demo.cfg");
-        public static readonly string DataFolder = Path.Combine(Path.GetTempPath(), "asr-pc-demo-tests");
+        public static readonly string DataFolder = Path.Combine(Path.GetTempPath(), "asr-pc-demo-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
 
         public Form1 Form;
         private readonly Thread ui;
