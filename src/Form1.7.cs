@@ -412,9 +412,10 @@ namespace Priretra
                     return;
                 }
 
-                // The header time has no milliseconds, unlike the per-tag timestamps.
-                str_LogTime = System.Convert.ToString(curTime.Hour).PadLeft(2, '0') + ":" + System.Convert.ToString(curTime.Minute).PadLeft(2, '0') + ":" + System.Convert.ToString(curTime.Second).PadLeft(2, '0');
-                sw_LogFile.WriteLine("LogFile " + str_Date + " " + str_LogTime + " " + g_str_Version + " " + g_str_DeviceVersion + " #" + g_str_DeviceSerialNumber);
+                // The header time has no milliseconds, unlike the per-tag timestamps, so it has a
+                // string of its own and the first tag keeps its milliseconds.
+                string str_HeaderTime = System.Convert.ToString(curTime.Hour).PadLeft(2, '0') + ":" + System.Convert.ToString(curTime.Minute).PadLeft(2, '0') + ":" + System.Convert.ToString(curTime.Second).PadLeft(2, '0');
+                sw_LogFile.WriteLine("LogFile " + str_Date + " " + str_HeaderTime + " " + g_str_Version + " " + g_str_DeviceVersion + " #" + g_str_DeviceSerialNumber);
                 // The column line lists the optional fields in the same order they are appended to
                 // each record below.
                 sw_LogFile.Write("CC NID");

@@ -158,7 +158,26 @@ namespace Priretra
         }
 
         /// <summary>
-        /// Opens Explorer on the device folder, which uses the same version #serial name as the
+        /// Opens the folder in the desktop's file manager: Explorer on Windows, xdg-open on Linux, where
+        /// the path's backslashes become slashes. Where no file manager is installed nothing opens and
+        /// the click goes on.
+        /// </summary>
+        private void Open_Folder(string str_Path)
+        {
+            try
+            {
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + str_Path.Replace('\\', '/') + "\"");
+                else
+                    System.Diagnostics.Process.Start("explorer.exe", str_Path);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Opens the device folder in the file manager, which uses the same version #serial name as the
         /// logging loop. If that folder does not exist, it opens the base log folder instead;
         /// nothing opens when the base folder is missing. It then shows the debug monitor.
         /// </summary>
@@ -170,12 +189,12 @@ namespace Priretra
                 str_Path = str_Path + @"\" + g_str_DeviceVersion + " #" + g_str_DeviceSerialNumber;
                 if (Directory.Exists(str_Path))
                 {
-                    System.Diagnostics.Process.Start("explorer.exe", str_Path);
+                    Open_Folder(str_Path);
                 }
                 else
                 {
                     str_Path = config.FilePathLogFile;
-                    System.Diagnostics.Process.Start("explorer.exe", str_Path);
+                    Open_Folder(str_Path);
                 }
             }
 
@@ -196,7 +215,7 @@ namespace Priretra
         }
 
         /// <summary>
-        /// Does the same as the log-file button: opens the log folder in Explorer, then creates or
+        /// Does the same as the log-file button: opens the log folder in the file manager, then creates or
         /// restores the debug monitor.
         /// </summary>
         private void btn_DeBugInfoMonitor_Click(object sender, EventArgs e)
@@ -207,12 +226,12 @@ namespace Priretra
                 str_Path = str_Path + @"\" + g_str_DeviceVersion + " #" + g_str_DeviceSerialNumber;
                 if (Directory.Exists(str_Path))
                 {
-                    System.Diagnostics.Process.Start("explorer.exe", str_Path);
+                    Open_Folder(str_Path);
                 }
                 else
                 {
                     str_Path = config.FilePathLogFile;
-                    System.Diagnostics.Process.Start("explorer.exe", str_Path);
+                    Open_Folder(str_Path);
                 }
             }
             if (MyTools.IsFormAlreadyOpen(typeof(DeBugInfo_Monitor)) == null)
