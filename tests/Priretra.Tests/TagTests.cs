@@ -60,12 +60,19 @@ namespace Priretra.Tests
 
         private bool Shows(string str_Control, string str_Text) { return Harness.WaitFor(() => program.Text(str_Control) == str_Text); }
 
+        /// <summary>Clicks a button whose reader call runs on a worker thread and waits for its result in the Info line.</summary>
+        private void Run(string str_Button)
+        {
+            string str_Info = program.Do(() => { program.Get<Button>(str_Button).PerformClick(); return program.Text("txt_Info_Box"); });
+            Assert.True(Shows("txt_Info_Box", str_Info + " success"), str_Info);
+        }
+
         /// <summary>Sets the stand-in's operating mode and reads it with the General tab's "get", as a user does.</summary>
         private void Mode(int int_Mode, string str_Radio)
         {
             reader.Config[49] = int_Mode;
             program.ShowTab("tabPage_Reader");
-            program.Click("btn_get_Mode");
+            Run("btn_get_Mode");
             Assert.True(Harness.WaitFor(() => program.Do(() => program.Get<RadioButton>(str_Radio).Checked)));
             program.ShowTab("tabPage_Main");
         }
@@ -108,16 +115,14 @@ namespace Priretra.Tests
             Mode(1, "radioButton_Mode_Requested_ID_output");
             Assert.Equal("get Last ID", program.Text("btn_get_ID"));
             reader.TagId = connected.NewId();
-            program.Click("btn_get_ID");
+            Run("btn_get_ID");
             Assert.True(Shows("txt_Received_Tag_Id", reader.TagId.ToString().PadLeft(12, '0')));
-            Assert.True(Harness.WaitFor(() => program.Text("txt_Info_Box") == "Info: get last ID: success"));
 
             Mode(2, "radioButton_Mode_Trigger_Mode");
             Assert.Equal("get Single ID", program.Text("btn_get_ID"));
             reader.TagId = connected.NewId();
-            program.Click("btn_get_ID");
+            Run("btn_get_ID");
             Assert.True(Shows("txt_Received_Tag_Id", reader.TagId.ToString().PadLeft(12, '0')));
-            Assert.True(Harness.WaitFor(() => program.Text("txt_Info_Box") == "Info: get single ID: success"));
             Mode(1, "radioButton_Mode_Requested_ID_output");
         }
 
@@ -135,7 +140,7 @@ namespace Priretra.Tests
                 program.Get<NumericUpDown>("numericUpDown_TagOutput_Amount").Value = 3;
                 program.Get<NumericUpDown>("numericUpDown_TagOutput_Delay").Value = 35;
             });
-            program.Click("btn_TagOutput_Start");                   // the reader sends the EID three times
+            Run("btn_TagOutput_Start");                   // the reader sends the EID three times
             program.ShowTab("tabPage_TagList");
             Assert.True(Shows("lab_TagList_Counter", "3"));
             reader.PushTag(DleProtocol.TAG_HDX, 2, 999, lng_Id);
@@ -178,10 +183,10 @@ namespace Priretra.Tests
         {
             reader.DebugOption = true;
             program.ShowTab("tabPage_LAN");
-            program.Click("btn_set_LAN_DeBug_Active");
+            Run("btn_set_LAN_DeBug_Active");
             try
             {
-                Assert.True(Harness.WaitFor(() => reader.DebugActive));
+                Assert.True(reader.DebugActive);
                 Assert.True(Harness.WaitFor(() => program.Do(() => program.Get<Button>("btn_DeBugInfoMonitor").Visible)));
 
                 program.Click("btn_DeBugInfoMonitor");
@@ -195,8 +200,8 @@ namespace Priretra.Tests
             }
             finally
             {
-                program.Click("btn_set_LAN_DeBug_Deactive");
-                Assert.True(Harness.WaitFor(() => !reader.DebugActive));
+                Run("btn_set_LAN_DeBug_Deactive");
+                Assert.False(reader.DebugActive);
             }
         }
     }
