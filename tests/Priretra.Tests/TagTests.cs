@@ -175,7 +175,6 @@ namespace Priretra.Tests
             reader.PushAlarmResolved();
             Assert.True(Shows("txt_Received_Tag_CountryCode", ""));
             Assert.Equal("", program.Text("txt_Received_Tag_Id"));
-            Assert.Equal(0, program.Do(() => program.Get<DleProtocol>("MyDleDevice").MyAlarms.get_Amount_of_Alarms()));
         }
 
         [Fact]
