@@ -20,12 +20,15 @@ namespace Priretra.Tests
         {
             public readonly StandIn Reader = new StandIn("ASR650");
             internal readonly RunningProgram Program;
-            public readonly string Opened = Path.Combine(RunningProgram.DataFolder, "xdg-open.log");
+            public readonly string Folder = Path.Combine(RunningProgram.DataFolder, "logs " + Guid.NewGuid().ToString("N"));
+            public readonly string Opened;
 
             public Connected()
             {
                 // the desktop's opener, for the log button
                 Environment.SetEnvironmentVariable("PATH", Path.Combine(Harness.Root, "stubs", "xdg-open") + ":" + Environment.GetEnvironmentVariable("PATH"));
+                Directory.CreateDirectory(Folder);
+                Opened = Path.Combine(Folder, "xdg-open.log");
                 Environment.SetEnvironmentVariable("XDG_OPEN_STANDIN_LOG", Opened);
                 Reader.Config[49] = 1;
                 Reader.SerialNr = 3200000000 + DateTime.Now.Ticks % 100000000;
@@ -38,13 +41,14 @@ namespace Priretra.Tests
             {
                 Program.Dispose();
                 Reader.Stop();
+                Directory.Delete(Folder, true);
             }
         }
 
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
         private readonly StandIn reader;
         private readonly RunningProgram program;
-        private readonly string str_Opened;
+        private readonly string str_Opened, str_Logs;
         private static long lng_Id = 700000000000 + DateTime.Now.Ticks % 100000000 * 1000;
 
         public LogFileTests(Connected fixture)
@@ -52,6 +56,7 @@ namespace Priretra.Tests
             reader = fixture.Reader;
             program = fixture.Program;
             str_Opened = fixture.Opened;
+            str_Logs = fixture.Folder;
         }
 
         private static T Field<T>(object obj, string str_Name) { return (T)obj.GetType().GetField(str_Name, Private).GetValue(obj); }
@@ -69,7 +74,7 @@ namespace Priretra.Tests
         /// </summary>
         private string Log(bool bol_On, bool bol_Known = false, bool bol_Double = false, bool bol_Stamp = false, bool bol_Ant = false, bool bol_Bkg = false)
         {
-            string str_Folder = Path.Combine(RunningProgram.DataFolder, "log " + Guid.NewGuid().ToString("N"));
+            string str_Folder = Path.Combine(str_Logs, Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(str_Folder);
             program.Click("logFileToolStripMenuItem");
             Log_File window = program.Do(() => program.Form.MyLogFile);

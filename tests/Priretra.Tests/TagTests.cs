@@ -42,8 +42,10 @@ namespace Priretra.Tests
 
             public void Dispose()
             {
+                string str_Folder = Path.Combine(Form1.config.FilePathLogFile, Program.Form.g_str_DeviceVersion + " #" + Program.Form.g_str_DeviceSerialNumber);
                 Program.Dispose();
                 Reader.Stop();
+                if (Directory.Exists(str_Folder)) Directory.Delete(str_Folder, true);     // the debug file
             }
         }
 
