@@ -22,11 +22,12 @@ namespace Priretra.Tests
             internal readonly RunningProgram Program;
             public readonly string Folder = Path.Combine(RunningProgram.DataFolder, "logs " + Guid.NewGuid().ToString("N"));
             public readonly string Opened;
+            private readonly string str_Path = Environment.GetEnvironmentVariable("PATH");
 
             public Connected()
             {
                 // the desktop's opener, for the log button
-                Environment.SetEnvironmentVariable("PATH", Path.Combine(Harness.Root, "stubs", "xdg-open") + ":" + Environment.GetEnvironmentVariable("PATH"));
+                Environment.SetEnvironmentVariable("PATH", Path.Combine(Harness.Root, "stubs", "xdg-open") + ":" + str_Path);
                 Directory.CreateDirectory(Folder);
                 Opened = Path.Combine(Folder, "xdg-open.log");
                 Environment.SetEnvironmentVariable("XDG_OPEN_STANDIN_LOG", Opened);
@@ -34,7 +35,7 @@ namespace Priretra.Tests
                 Reader.SerialNr = 3200000000 + DateTime.Now.Ticks % 100000000;
                 Reader.Start(0);
                 Program = new RunningProgram(RunningProgram.Settings(Reader.Port, "complete", true));
-                Assert.True(Harness.WaitFor(() => Program.Do(() => Program.Get<RadioButton>("radioButton_Mode_Requested_ID_output").Checked), 30000), "not connected");
+                Assert.True(Harness.WaitFor(() => Program.Do(() => Program.Get<RadioButton>("radioButton_Mode_Requested_ID_output").Checked), 30000), "not connected: " + Program.Text("lab_Connection2") + " " + File.ReadAllLines(RunningProgram.ConfigFile)[10]);
             }
 
             public void Dispose()
@@ -42,6 +43,8 @@ namespace Priretra.Tests
                 Program.Dispose();
                 Reader.Stop();
                 Directory.Delete(Folder, true);
+                Environment.SetEnvironmentVariable("PATH", str_Path);
+                Environment.SetEnvironmentVariable("XDG_OPEN_STANDIN_LOG", null);
             }
         }
 

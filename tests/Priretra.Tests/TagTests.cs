@@ -34,7 +34,7 @@ namespace Priretra.Tests
                 Reader.Start(0);
                 Program = new RunningProgram(RunningProgram.Settings(Reader.Port, "private priretra", true));
                 Program.Form.TagReceived += sbyt_Type => { lock (Received) Received.Add(sbyt_Type); };
-                Assert.True(Harness.WaitFor(() => Program.Do(() => Program.Get<RadioButton>("radioButton_Mode_Requested_ID_output").Checked), 30000), "not connected");
+                Assert.True(Harness.WaitFor(() => Program.Do(() => Program.Get<RadioButton>("radioButton_Mode_Requested_ID_output").Checked), 30000), "not connected: " + Program.Text("lab_Connection2") + " " + File.ReadAllLines(RunningProgram.ConfigFile)[10]);
             }
 
             /// <summary>An animal ID not seen before in this run.</summary>
