@@ -26,8 +26,8 @@ namespace Priretra.Tests
     }
 
     /// <summary>
-    /// The program as Program.Main starts it: a settings file in its place, Form1 built and run on its own
-    /// UI thread. Tests act on it through the UI thread, as a user would.
+    /// The program as Program.Main starts it: a settings file in its place, Form1 built and run on a UI
+    /// thread. Tests act on it through the UI thread, as a user would.
     /// </summary>
     public sealed class RunningProgram : IDisposable
     {
@@ -35,7 +35,36 @@ namespace Priretra.Tests
         public static readonly string DataFolder = Path.Combine(Path.GetTempPath(), "asr-pc-demo-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
 
         public Form1 Form;
-        private readonly Thread ui;
+
+        /// <summary>
+        /// One UI thread runs every program the tests start, one after the other: Mono's WinForms hands
+        /// asynchronous completions (such as the update check's download) to the first UI thread of a process
+        /// only. Form1 ends the message loop when it closes (Application.Exit); the thread starts it again.
+        /// </summary>
+        private static Control ui;
+
+        private static Control UiThread()
+        {
+            lock (typeof(RunningProgram))
+            {
+                if (ui == null)
+                {
+                    ManualResetEvent ready = new ManualResetEvent(false);
+                    Thread thread = new Thread(() =>
+                    {
+                        ui = new Control();
+                        IntPtr handle = ui.Handle;
+                        ready.Set();
+                        while (true) Application.Run();
+                    });
+                    thread.SetApartmentState(ApartmentState.STA);
+                    thread.IsBackground = true;
+                    thread.Start();
+                    ready.WaitOne();
+                }
+                return ui;
+            }
+        }
 
         /// <summary>
         /// The 30 lines of the settings file as the program writes them, for a reader on TCP 127.0.0.1:port.
@@ -56,15 +85,10 @@ namespace Priretra.Tests
             if (str_Settings == null) File.Delete(ConfigFile);
             else File.WriteAllLines(ConfigFile, str_Settings);
 
-            ManualResetEvent built = new ManualResetEvent(false);
-            ui = new Thread(() => { Form = new Form1(); built.Set(); Application.Run(Form); });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.IsBackground = true;
-            ui.Start();
-            if (!built.WaitOne(60000)) throw new TimeoutException("Form1 was not built");
+            Form = (Form1)UiThread().Invoke(new Func<Form1>(() => new Form1()));
         }
 
-        public bool IsRunning { get { return ui.IsAlive; } }
+        public bool IsRunning { get { return !Form.IsDisposed; } }
 
         public void Do(Action action) { Form.Invoke(action); }
 
@@ -131,10 +155,10 @@ namespace Priretra.Tests
 
         public void Dispose()
         {
-            if (ui.IsAlive)
+            if (IsRunning)
             {
                 try { Do(() => Form.Close()); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
-                ui.Join(20000);
+                Harness.WaitFor(() => !IsRunning, 20000);
             }
             // The connection thread outlives the window by up to one reader call; it must not touch the
             // closed window's controls while the next test runs.

@@ -1,8 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
-using System.Threading;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Priretra.Tests
@@ -32,46 +34,60 @@ namespace Priretra.Tests
         }
 
         /// <summary>
-        /// The update check as Form1_Load and the update window run it, against the update-server stand-in
-        /// (stubs/update-server) at the address tests/run.sh sets in ASR_PC_DEMO_UPDATE_FOLDER.
+        /// The online update as a user runs it, against the update-server stand-in (stubs/update-server) at the
+        /// address tests/run.sh sets in ASR_PC_DEMO_UPDATE_FOLDER: the start finds the newer version and shows the
+        /// update button; the update window installs a package whose PackageID matches, closing the program and
+        /// starting the installer, and refuses one whose PackageID does not.
         /// </summary>
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
-        public void UpdateCheck_FindsTheNewerVersionAndAcceptsOnlyAZipThatMatchesItsPackageID(bool bol_BadId)
+        public void OnlineUpdate_InstallsOnlyAPackageThatMatchesItsPackageID(bool bol_BadId)
         {
             Uri folder = new Uri(QDefs.FOLDER_REMOTE_UPDATE);
             Assert.Equal("127.0.0.1", folder.Host);
             string served = Path.Combine(Path.GetTempPath(), "update-server-" + Guid.NewGuid().ToString("N"));
             Run("bash", Path.Combine(Harness.Root, "stubs/update-server/make.sh") + " 99.0.0.0 " + served + (bol_BadId ? " --bad-id" : "")).WaitForExit();
             Process server = Run("python3", "-m http.server " + folder.Port + " --bind 127.0.0.1 --directory " + served);
+            string str_InstallerRan = Path.Combine(QDefs.GetFolder_storeSetup(), "installer-ran.txt");
+            File.Delete(str_InstallerRan);
             try
             {
-                QOnlineUpdate updater = new QOnlineUpdate();
-                AutoResetEvent done = new AutoResetEvent(false);
-                updater.DownloadVersionInfoCompleted += (s, e) => done.Set();
-                updater.DownloadSetupPackageCompleted += (s, e) => done.Set();
-                for (int i = 0; i < 50; i++)
+                Assert.True(Harness.WaitFor(() => { try { return new WebClient().DownloadString(QDefs.URL_VERSION_INFO) != ""; } catch (WebException) { return false; } }));
+                using (RunningProgram program = new RunningProgram(RunningProgram.Settings()))
                 {
-                    updater.DownloadRemoteVersionInfoAsync();
-                    Assert.True(done.WaitOne(10000));
-                    if (updater.Exception == null) break;
-                    Thread.Sleep(100);                      // the server is still starting
-                }
-                Assert.Null(updater.Exception);
-                Assert.True(updater.IsNewerVersionAvailable());
-                Assert.Equal(new Version(99, 0, 0, 0), updater.GetRemoteVersion());
+                    Assert.True(Harness.WaitFor(() => program.Do(() => program.Get<Button>("btn_updateAvailable").Visible)), "no update button " + program.Get<QOnlineUpdate>("myUpdater").Exception);
+                    IAsyncResult click = program.ClickModal("btn_updateAvailable");
+                    QFormOnlineUpdate window = null;
+                    Assert.True(Harness.WaitFor(() => (window = program.Do(() => Application.OpenForms.OfType<QFormOnlineUpdate>().FirstOrDefault())) != null));
+                    Assert.True(Harness.WaitFor(() => program.Do(() => Field<Label>(window, "label_remoteVersion").Text.Contains("99.0.0.0"))), "no remote version");
+                    program.Do(() => Field<Button>(window, "button_installUpdate").PerformClick());
 
-                updater.DownloadSetupZipAsync();
-                Assert.True(done.WaitOne(10000));
-                Assert.Null(updater.Exception);
-                Assert.Equal(!bol_BadId, updater.vCS(updater.LocalZipFile, updater.PackageID));
+                    if (bol_BadId)
+                    {
+                        Assert.True(Harness.WaitFor(() => program.Do(() => Field<RichTextBox>(window, "richTextBox_info").Text.Contains("PackageID invalid"))), program.Do(() => Field<RichTextBox>(window, "richTextBox_info").Text));
+                        program.Do(() => window.Close());
+                        program.Form.EndInvoke(click);
+                        Assert.True(program.IsRunning);
+                    }
+                    else
+                    {
+                        Assert.True(Harness.WaitFor(() => !program.IsRunning, 20000), "the program did not close for the update");
+                        Assert.True(Harness.WaitFor(() => File.Exists(str_InstallerRan), 20000), "the installer did not run");
+                    }
+                }
+                Assert.Equal(!bol_BadId, File.Exists(str_InstallerRan));
             }
             finally
             {
                 server.Kill();
                 Directory.Delete(served, true);
             }
+        }
+
+        private static T Field<T>(Form form, string str_Name)
+        {
+            return (T)form.GetType().GetField(str_Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
         private static Process Run(string str_File, string str_Arguments)

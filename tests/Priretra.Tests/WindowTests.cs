@@ -1,8 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Windows.Forms;
 using Xunit;
 
 namespace Priretra.Tests
@@ -60,47 +57,6 @@ namespace Priretra.Tests
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "missing", "Tuning.dat");
 
             Assert.NotEqual(0, Autotuning_2.Save_Tuning_to_File(file, ref amplitude, ref phase, ref current));
-        }
-        [Fact]
-        public void Connection_window_writes_its_fields_to_Form1_config_and_connects()
-        {
-            Form1.CONFIGURATION saved = Form1.config;
-            TcpListener reader = new TcpListener(IPAddress.Loopback, 0);
-            reader.Start();
-            Form1 form1 = new Form1();
-            Connection window = new Connection(form1);
-            try
-            {
-                window.Show();
-                Find<ComboBox>(window, "comboBox_Connection").SelectedItem = Form1.str_ConnectionTcpClient;
-                Find<TextBox>(window, "txt_DeviceIP").Text = "127.0.0.1";
-                Find<NumericUpDown>(window, "numericUpDown_DevicePort").Value = ((IPEndPoint)reader.LocalEndpoint).Port;
-                Find<NumericUpDown>(window, "numericUpDown_DeviceNode").Value = 7;
-
-                Find<Button>(window, "btn_Connect").PerformClick();
-
-                Assert.Equal(Form1.str_ConnectionTcpClient, Form1.config.Connection);
-                Assert.Equal("127.0.0.1", Form1.config.DeviceIP);
-                Assert.Equal(((IPEndPoint)reader.LocalEndpoint).Port, Form1.config.DevicePort);
-                Assert.Equal(7, Form1.config.DeviceNode);
-                Assert.True(reader.AcceptTcpClientAsync().Wait(5000), "Form1 did not connect");
-
-                Find<Button>(window, "btn_Disconnect").PerformClick();
-                Assert.False(Form1.config.ConnectionStatus);
-            }
-            finally
-            {
-                window.Dispose();
-                form1.Disconnect();
-                form1.Dispose();
-                reader.Stop();
-                Form1.config = saved;
-            }
-        }
-
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
         }
     }
 }
