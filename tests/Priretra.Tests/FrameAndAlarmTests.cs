@@ -1,9 +1,49 @@
+extern alias standin;
+using System.Linq;
 using Xunit;
+using StandIn = standin::ReaderStandIn.Reader;
 
 namespace Priretra.Tests
 {
     public class FrameAndAlarmTests
     {
+        /// <summary>
+        /// A reader frame whose text holds SOM, DLE and EOM bytes, escaped on the wire, as the reader stand-in sends it.
+        /// </summary>
+        private static byte[] Frame(out byte[] byt_Payload)
+        {
+            byt_Payload = new byte[] { DleProtocol.EVT_DEBUG, (byte)'a', 0x02, 0x10, 0x03, (byte)'b' };
+            return new StandIn("ASR650").debug_Frame("a\u0002\u0010\u0003b");
+        }
+
+        private static DleRxHandlerHost Parse(byte[] byt_Frame)
+        {
+            DleRxHandlerHost parser = new DleRxHandlerHost();
+            foreach (byte b in byt_Frame) parser.update(b);
+            return parser;
+        }
+
+        [Fact]
+        public void ReplyFrame_CompletesWithTheEscapedBytesThrough()
+        {
+            byte[] payload;
+            DleRxHandlerHost parser = Parse(Frame(out payload));
+
+            Assert.True(parser.NewMessageComplite);
+            Assert.Equal(DleProtocol.DLE_REPLY, parser.CMD);
+            Assert.Equal(payload, parser.Data.Take(parser.Data.Length - 1));      // Data ends with the CRC byte
+        }
+
+        [Fact]
+        public void ReplyFrame_WithABadCrcIsDropped()
+        {
+            byte[] payload;
+            byte[] frame = Frame(out payload);
+            frame[frame.Length - 2] ^= 0x01;                                      // the CRC byte
+
+            Assert.False(Parse(frame).NewMessageComplite);
+        }
+
         [Fact]
         public void WriteAlarms_FillsCodesAndTextsFromTheRecordList()
         {
