@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Priretra.Tests
 {
-    public class OnlineUpdateTests
+    public class UpdateTests
     {
         [Fact]
         public void QText_FindsKeysIgnoringCaseAndReadsASectionUpToTheNextHeader()
@@ -82,6 +82,39 @@ namespace Priretra.Tests
             {
                 server.Kill();
                 Directory.Delete(served, true);
+            }
+        }
+
+        /// <summary>
+        /// ? ▸ Update ASR650 starts the vendor's updater (here its stand-in, stubs/FwUpdater) from the program's
+        /// "ASR Update" folder with the port and baud rate, and says so when the updater is missing.
+        /// </summary>
+        [Fact]
+        public void FirmwareUpdate_StartsTheUpdaterWithThePortAndBaudRate()
+        {
+            string str_Folder = Path.Combine(Application.StartupPath, "ASR Update");
+            string[] settings = RunningProgram.Settings();
+            settings[4] = "COM7";
+            settings[5] = "115200";
+            try
+            {
+                using (RunningProgram program = new RunningProgram(settings))
+                {
+                    IAsyncResult click = program.ClickModal("updateASR650ToolStripMenuItem");
+                    Assert.StartsWith("File not found!", program.Answer());
+                    program.Form.EndInvoke(click);
+
+                    Directory.CreateDirectory(str_Folder);
+                    Run("mcs", "-out:\"" + Path.Combine(str_Folder, "ASR650_V2.35.0.exe") + "\" " + Path.Combine(Harness.Root, "stubs/FwUpdater/FwUpdater.cs")).WaitForExit();
+                    program.Click("updateASR650ToolStripMenuItem");
+                    string str_Ran = Path.Combine(str_Folder, "fw-updater-ran.txt");
+                    Assert.True(Harness.WaitFor(() => File.Exists(str_Ran)), "the updater did not run");
+                    Assert.Equal("ASR650_V2.35.0.exe -c7 -b115200", File.ReadAllText(str_Ran).Trim());
+                }
+            }
+            finally
+            {
+                if (Directory.Exists(str_Folder)) Directory.Delete(str_Folder, true);
             }
         }
 
