@@ -335,24 +335,5 @@ namespace Priretra
         }
 
         #endregion
-
-        #region Handles
-
-        /// <summary>
-        /// Creates the window handles of a control and of all controls in it on the calling (UI)
-        /// thread. Under Mono, InvokeRequired is false for a control that has no handle yet, even on
-        /// another thread, so a helper called from a worker would change such a control directly
-        /// and create its handle on the worker; the UI thread could then no longer reach it.
-        /// </summary>
-        public static void Create_Handles(Control obj_Control)
-        {
-            IntPtr ptr_Handle = obj_Control.Handle;
-            foreach (Control obj_Child in obj_Control.Controls)
-            {
-                Create_Handles(obj_Child);
-            }
-        }
-
-        #endregion
     }
 }
