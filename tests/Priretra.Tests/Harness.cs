@@ -157,7 +157,9 @@ namespace Priretra.Tests
         {
             if (IsRunning)
             {
-                try { Do(() => Form.Close()); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
+                // Form1_Close does not wait for the connection thread, which may still be showing a tag
+                // when the window is gone; in one test process that outlives the window, disconnect first.
+                try { Do(() => Form.Disconnect()); Do(() => Form.Close()); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
                 Harness.WaitFor(() => !IsRunning, 20000);
             }
             // The connection thread outlives the window by up to one reader call; it must not touch the
