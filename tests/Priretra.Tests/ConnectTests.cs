@@ -145,6 +145,7 @@ namespace Priretra.Tests
         public void ConfigFile_SavedThenLoadedBack_InBothFormats()
         {
             string str_File = Path.Combine(RunningProgram.DataFolder, "settings.asr");
+            File.Delete(str_File);                                  // no overwrite question
             program.Do(() => program.Get<TextBox>("txt_Operation_Mode_Delaytime").Text = "250");
             IAsyncResult save = program.ClickModal("saveFileToolStripMenuItem");
             program.Answer(str_File);
