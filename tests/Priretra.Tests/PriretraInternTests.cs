@@ -107,7 +107,7 @@ namespace Priretra.Tests
             Assert.Equal("01 02 03 04 ", P.Text("txt_FDX_ADV"));
             P.Do(() => { P.Get<NumericUpDown>("numericUpDown_FDX_ADV_ReadBlock_Start").Value = 1; P.Get<NumericUpDown>("numericUpDown_FDX_ADV_ReadBlock_Size").Value = 2; });
             P.Click("btn_FDX_ADV_Read_Block");
-            Assert.Equal("12 34 00 00 00 00 00 00 ", P.Text("txt_FDX_ADV"));
+            Assert.Equal("33 40 80 45 01 02 36 3C ", P.Text("txt_FDX_ADV"));     // part of the ISO 11785 telegram in blocks 0-3
             Reader.FdxAdv.Locked[2] = true;
             P.Click("btn_FDX_ADV_Get_System_Information");
             Reader.FdxAdv.Locked[2] = false;
