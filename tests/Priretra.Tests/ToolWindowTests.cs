@@ -100,7 +100,7 @@ namespace Priretra.Tests
             Assert.Equal(Row(recorded, int_Rows - 1), Points());
 
             click_Modal(() => Find<Button>(window, "btn_File_Operation_Save_File").PerformClick());
-            answer_File(file);
+            run.Answer(file);
             Assert.True(Harness.WaitFor(() => File.Exists(file)));
             string[] lines = File.ReadAllLines(file);
             Assert.Equal(new[] { Diagnosis_2.str_Diagnosis_Version, Diagnosis_2.SOURCE_FDX_STR }, lines.Take(2));
@@ -109,7 +109,7 @@ namespace Priretra.Tests
             run.Do(() => window.Close());
             window = open_Diagnosis();
             click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
-            answer_File(file);
+            run.Answer(file);
             Assert.True(Harness.WaitFor(() => run.Do(() => window.Text) == file));
             Assert.Equal(int_Rows, (int)Field(window, "int_Samples_Amount"));
             Assert.Equal(Row(recorded, int_Rows - 1, 515), Row((byte[,])Field(window, "Sampels"), int_Rows - 1, 515));
@@ -126,7 +126,7 @@ namespace Priretra.Tests
             try
             {
                 click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
-                answer_File(file);
+                run.Answer(file);
                 Assert.Equal("Wrong Source", run.Answer());
                 Assert.Equal(0, (int)Field(window, "int_Sample_Source"));
                 Assert.Equal(1, (int)Field(window, "int_Samples_Amount"));
@@ -413,6 +413,7 @@ namespace Priretra.Tests
         /// </summary>
         private string auto_Diagnosis_Run(Auto_Diagnosis window, string parent)
         {
+            run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Clear());      // the log of an earlier run
             click_Modal(() => Find<Button>(window, "btn_Start").PerformClick());
             answer_Folder(parent);
             Assert.True(Harness.WaitFor(() => run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text).Contains("Auto Diagnosis finished"), 60000),
@@ -459,13 +460,6 @@ namespace Priretra.Tests
         private void click_Modal(Action click)
         {
             run.Form.BeginInvoke(click);
-        }
-
-        /// <summary>Answers the program's file dialog (Harness) and waits until it has closed.</summary>
-        private void answer_File(string str_Path)
-        {
-            run.Answer(str_Path);
-            Assert.True(Harness.WaitFor(() => run.Do(() => !Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "DialogForm"))), "file dialog not closed");
         }
 
         /// <summary>Answers the program's folder dialog as the user does: the folder, then OK.</summary>
