@@ -86,6 +86,10 @@ namespace Priretra.Tests
             else File.WriteAllLines(ConfigFile, str_Settings);
 
             Form = (Form1)UiThread().Invoke(new Func<Form1>(() => new Form1()));
+            // Form1_Close does not wait for the connection thread, which may still be showing a tag when
+            // the window is gone; the program's process ends then, the test process goes on: disconnect
+            // first, whoever closes the window (a test, Quit, or another program's Application.Exit).
+            Form.FormClosing += (sender, e) => Form.Disconnect();
         }
 
         public bool IsRunning { get { return !Form.IsDisposed; } }
@@ -157,9 +161,7 @@ namespace Priretra.Tests
         {
             if (IsRunning)
             {
-                // Form1_Close does not wait for the connection thread, which may still be showing a tag
-                // when the window is gone; in one test process that outlives the window, disconnect first.
-                try { Do(() => Form.Disconnect()); Do(() => Form.Close()); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
+                try { Do(() => Form.Close()); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
                 Harness.WaitFor(() => !IsRunning, 20000);
             }
             // The connection thread outlives the window by up to one reader call; it must not touch the

@@ -174,6 +174,9 @@ namespace Priretra.Tests
             program.ShowTab("tabPage_Main");
             reader.PushAlarm(1100, "10.2 V");
             Assert.True(Shows("txt_Received_Tag_CountryCode", "Low Input Power Low"));
+            // the program clears its alarm store once it has shown the alarm; a resolve before that is lost
+            Alarm alarms = program.Get<DleProtocol>("MyDleDevice").MyAlarms;
+            Assert.True(Harness.WaitFor(() => alarms.get_Amount_of_Alarms() == 0));
             reader.PushAlarmResolved();
             Assert.True(Shows("txt_Received_Tag_CountryCode", ""));
             Assert.Equal("", program.Text("txt_Received_Tag_Id"));
