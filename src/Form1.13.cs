@@ -794,12 +794,12 @@ namespace Priretra
             if (byt_Power > trackBar_RF_Power.Maximum) { byt_Power = Convert.ToByte(trackBar_RF_Power.Maximum); }
             ThreadSafe.Set_TrackBar_Value(trackBar_RF_Power, byt_Power);
 
-            // V1 ranges: 0–39 selects step 1 and 60–79 selects step 3. Steps 2 and 4 are bounded
-            // by int_DELAYTIME_FAKTOR and int_TIMEOUT_FAKTOR. The values 25 and 75 sent by
-            // get_RF_Power_ASR650_V1_from_Demo land back in their own steps when read.
+            // V1 ranges: 0–39 selects step 1, 40–59 step 2, 60–79 step 3 and 80 up to
+            // int_TIMEOUT_FAKTOR step 4, so each value get_RF_Power_ASR650_V1_from_Demo sends (25,
+            // 50, 75, 100) lands back in its own step when read.
             if (0 <= byt_Power && byt_Power < 40)
             { ThreadSafe.Set_RadioButton_Checked(radioButton_RF_Power_ASR650_V1_Step_1, true); }
-            if (40 <= byt_Power && byt_Power < int_DELAYTIME_FAKTOR)
+            if (40 <= byt_Power && byt_Power < 60)
             { ThreadSafe.Set_RadioButton_Checked(radioButton_RF_Power_ASR650_V1_Step_2, true); }
             if (60 <= byt_Power && byt_Power < 80)
             { ThreadSafe.Set_RadioButton_Checked(radioButton_RF_Power_ASR650_V1_Step_3, true); }

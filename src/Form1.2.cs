@@ -575,8 +575,8 @@ namespace Priretra
                 }
                 
                 config.DeviceIP = aStrTemp[9];
-                config.DevicePort = Convert.ToInt16(aStrTemp[10]);
-                config.LocalPort = Convert.ToInt16(aStrTemp[11]);
+                config.DevicePort = Convert.ToInt32(aStrTemp[10]);
+                config.LocalPort = Convert.ToInt32(aStrTemp[11]);
                 config.Language = aStrTemp[12];
                 // DeviceNode is read as a Byte, so the stored text must be a number from 0 to 255.
                 config.DeviceNode = Convert.ToByte(aStrTemp[13]);

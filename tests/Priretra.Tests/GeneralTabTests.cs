@@ -1,0 +1,376 @@
+extern alias standin;
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using StandIn = standin::ReaderStandIn.Reader;
+
+namespace Priretra.Tests
+{
+    /// <summary>
+    /// General tab (jobs 33-43) on an ASR650 V2 at level complete, as a user runs them: the
+    /// controls set, the button pressed, the result read from the controls and the stand-in.
+    /// </summary>
+    [Collection(Asr650Program.Name)]
+    public class GeneralTabTests
+    {
+        private readonly Asr650Program p;
+        private StandIn reader { get { return p.Reader; } }
+
+        public GeneralTabTests(Asr650Program program) { p = program; }
+
+        [Fact]
+        public void Job35_DeviceName_SetThenGet()
+        {
+            p.Type("txt_DeviceName", "Barn 7");
+            p.Run("tabPage_Reader", "btn_set_DeviceName");
+            Assert.Equal("Barn 7", reader.DeviceName);
+
+            reader.DeviceName = "Stable 2";
+            p.Run("tabPage_Reader", "btn_get_DeviceName");
+            Assert.Equal("Stable 2", p.App.Text("txt_DeviceName"));
+            Assert.Contains("Stable 2", p.App.Do(() => p.App.Form.Text));
+        }
+
+        [Fact]
+        public void Job36_DeviceAddress_SetThenGet()
+        {
+            try
+            {
+                p.Select("comboBox_Device_Address", 7);                 // "10 - 0x0A"
+                p.Run("tabPage_Reader", "btn_set_Device_Address");
+                Assert.Equal(10, reader.Config[54]);
+
+                reader.Config[54] = 23;
+                p.Run("tabPage_Reader", "btn_get_Device_Address");
+                Assert.Equal("23 - 0x17", p.App.Text("comboBox_Device_Address"));
+            }
+            finally
+            {
+                reader.Config[54] = 1;
+            }
+        }
+
+        [Fact]
+        public void Job37_OperatingMode_SetThenGet()
+        {
+            try
+            {
+                p.Tick("radioButton_Mode_Trigger_Mode");
+                p.Type("txt_Operation_Mode_Delaytime", "420");          // whole steps of 50 ms
+                p.Type("txt_Operation_Mode_Timeout", "2000");           // steps of 100 ms
+                p.Run("tabPage_Reader", "btn_set_Mode");
+                Assert.Equal(new[] { 2, 8, 20 }, new[] { reader.Config[49], reader.Config[53], reader.Config[52] });
+                Assert.Equal("400", p.App.Text("txt_Operation_Mode_Delaytime"));
+
+                reader.Config[49] = 1;
+                reader.Config[53] = 3;
+                reader.Config[52] = 7;
+                p.Run("tabPage_Reader", "btn_get_Mode");
+                Assert.True(p.Ticked("radioButton_Mode_Requested_ID_output"));
+                Assert.Equal("150", p.App.Text("txt_Operation_Mode_Delaytime"));
+                Assert.Equal("700", p.App.Text("txt_Operation_Mode_Timeout"));
+            }
+            finally
+            {
+                reader.Config[49] = 0;
+            }
+        }
+
+        [Fact]
+        public void Job38_TransponderTypes_SetThenGet()
+        {
+            p.Tick("checkBox_Transponder_FDX_B", false);
+            p.Tick("checkBox_Transponder_HDX", true);
+            p.Tick("checkBox_Transponder_H4002", true);
+            p.Tick("checkBox_Transponder_HDX_ADV", true);
+            p.Run("tabPage_Reader", "btn_set_Transponder");
+            Assert.Equal(0x04 | 0x08 | 0x80, reader.Config[51]);
+
+            reader.Config[51] = 0x02;
+            p.Run("tabPage_Reader", "btn_get_Transponder");
+            Assert.True(p.Ticked("checkBox_Transponder_FDX_B"));
+            Assert.False(p.Ticked("checkBox_Transponder_HDX"));
+            Assert.False(p.Ticked("checkBox_Transponder_H4002"));
+            Assert.False(p.Ticked("checkBox_Transponder_HDX_ADV"));
+        }
+
+        [Fact]
+        public void Job39_Timing_SetGetAndOpenTheTimingWindow()
+        {
+            p.Tick("radioButton_Timing_70ms_20ms");
+            p.Run("tabPage_Reader", "btn_set_Timing");
+            Assert.Equal(2, reader.Config[57]);
+
+            reader.Config[57] = 6;
+            p.Run("tabPage_Reader", "btn_get_Timing");
+            Assert.True(p.Ticked("radioButton_Timing_configurable"));
+
+            p.App.Click("btn_Timing_open_settings");
+            Assert.True(p.App.Do(() => MyTools.IsFormAlreadyOpen(typeof(Timing)) != null));
+            p.App.Do(() => MyTools.IsFormAlreadyOpen(typeof(Timing)).Close());
+        }
+
+        [Fact]
+        public void Job40_Baudrate_SetThenGet()
+        {
+            try
+            {
+                p.Select("comboBox_Baud_Rate", 3);                      // 38400
+                p.Run("tabPage_Reader", "btn_set_Baudrate");
+                Assert.Equal(2, reader.Config[56]);
+
+                reader.Config[56] = 255;
+                p.Run("tabPage_Reader", "btn_get_Baudrate");
+                Assert.Equal("4800", p.App.Text("comboBox_Baud_Rate"));
+            }
+            finally
+            {
+                reader.Config[56] = 0;
+            }
+        }
+
+        [Fact]
+        public void Job42_ProcessingPriority_SetThenGet()
+        {
+            p.Tick("radioButton_ProcessingPriority_Communication");
+            p.Run("tabPage_Reader", "btn_set_ProcessingPriority");
+            Assert.Equal(1, reader.Config[70]);
+
+            reader.Config[70] = 0;
+            p.Run("tabPage_Reader", "btn_get_ProcessingPriority");
+            Assert.True(p.Ticked("radioButton_ProcessingPriority_Reading"));
+            Assert.False(p.Ticked("radioButton_ProcessingPriority_Communication"));
+        }
+
+        [Fact]
+        public void Job43_DeviceCheck_ShowsTheReadersValues()
+        {
+            reader.Cp = (byte)(reader.CpResonance + 8);                 // 45° off resonance
+            p.Run("tabPage_Reader", "btn_Device_Check");
+            Assert.Equal("12000 mV", p.App.Text("txt_Device_Check_Uin"));
+            Assert.Equal(Color.GreenYellow, p.App.Do(() => p.App.Get<TextBox>("txt_Device_Check_Uin").BackColor));
+            Assert.Equal("11500 mV", p.App.Text("txt_Device_Check_Urf"));
+            Assert.Equal(reader.Amplitude_mV(reader.Cp, 0) / 1000 + " V", p.App.Text("txt_Device_Check_Uantenne"));
+            Assert.Equal("45°", p.App.Text("txt_Device_Check_Phase"));
+            Assert.Equal(Color.Orange, p.App.Do(() => p.App.Get<TextBox>("txt_Device_Check_Phase").BackColor));
+        }
+    }
+
+    /// <summary>
+    /// The branches the settings jobs rest on: a value out of range in a text box, a reader that
+    /// refuses the request.
+    /// </summary>
+    [Collection(Asr650Program.Name)]
+    public class SettingsBranchTests
+    {
+        private readonly Asr650Program p;
+
+        public SettingsBranchTests(Asr650Program program) { p = program; }
+
+        [Fact]
+        public void ValueOutOfRange_BoxTurnsOrangeAndTheDefaultIsSent()
+        {
+            p.Type("txt_LAN_LocalPort", "70000");
+            p.Run("tabPage_LAN", "btn_set_LAN_LocalPort");
+            Assert.Equal("2000", p.App.Text("txt_LAN_LocalPort"));
+            Assert.Equal(Color.Orange, p.App.Do(() => p.App.Get<TextBox>("txt_LAN_LocalPort").BackColor));
+            Assert.Equal(new byte[] { 2000 >> 8, 2000 & 0xFF }, p.Reader.Records[DleProtocol.MODULE_LAN][DleProtocol.REC_LAN_LOCAL_PORT]);
+        }
+
+        [Fact]
+        public void ReaderAnswersNak_InfoLineNamesTheError()
+        {
+            p.Type("txt_DeviceName", "unchanged");
+            p.Reader.Answer = StandIn.AnswerMode.Nak;
+            try
+            {
+                Assert.Equal("Info: get Devicename failed (ACK)", p.Press("tabPage_Reader", "btn_get_DeviceName"));
+                Assert.Equal("unchanged", p.App.Text("txt_DeviceName"));
+            }
+            finally
+            {
+                p.Reader.Answer = StandIn.AnswerMode.Normal;
+            }
+        }
+    }
+
+    /// <summary>
+    /// General tab jobs that only the ABR200 layout offers (user ID group).
+    /// </summary>
+    [Collection(Abr200Program.Name)]
+    public class GeneralTabAbr200Tests
+    {
+        private readonly Abr200Program p;
+
+        public GeneralTabAbr200Tests(Abr200Program program) { p = program; }
+
+        [Fact]
+        public void Job33_VersionSerialNumberAndUserId_AreRead()
+        {
+            p.Reader.Version = "ABR200 V2.45";
+            p.Reader.SerialNr = 3000000001;
+            p.Reader.UserId = "FARM-12";
+            p.Run("tabPage_Reader", "btn_get_Version");
+            p.Run("tabPage_Reader", "btn_get_SerialNumber");
+            p.Run("tabPage_Reader", "btn_get_UserId");
+            Assert.Equal("ABR200 V2.45", p.App.Text("txt_Reader_Version"));
+            Assert.Equal("3000000001", p.App.Text("txt_SerialNumber"));
+            Assert.Equal("FARM-12", p.App.Text("txt_Reader_UserId"));
+            Assert.Contains("3000000001", p.App.Do(() => p.App.Form.Text));
+        }
+
+        [Fact]
+        public void Job34_ShiftAltClickOnUserIdGet_WritesTheSerialNumber()
+        {
+            p.Type("txt_Reader_UserId", "0000004711");
+            p.App.ShowTab("tabPage_Reader");
+            p.App.Do(() => HoldShiftAlt(true));
+            try
+            {
+                p.App.Click("btn_get_UserId");
+            }
+            finally
+            {
+                p.App.Do(() => HoldShiftAlt(false));
+            }
+            Assert.Equal(4711, p.Reader.SerialNr);
+        }
+
+        /// <summary>
+        /// Shift and Alt held down, as Mono's X11 keyboard state records them from key events
+        /// (Control.ModifierKeys reads this table).
+        /// </summary>
+        private static void HoldShiftAlt(bool bol_Down)
+        {
+            Type x11 = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            object keyboard = x11.GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            byte[] state = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(keyboard);
+            state[(int)Keys.ShiftKey] = state[(int)Keys.Menu] = (byte)(bol_Down ? 0x80 : 0);
+        }
+    }
+
+    /// <summary>
+    /// General tab buttons shown only at level "private priretra" (set by the settings file).
+    /// </summary>
+    [Collection(Asr650InternProgram.Name)]
+    public class GeneralTabInternTests
+    {
+        private readonly Asr650InternProgram p;
+
+        public GeneralTabInternTests(Asr650InternProgram program) { p = program; }
+
+        [Fact]
+        public void Job37_ModeDelayAndTimeout_EachSetOnItsOwn()
+        {
+            try
+            {
+                p.Tick("radioButton_Mode_Requested_ID_output");
+                p.Type("txt_Operation_Mode_Delaytime", "250");
+                p.Type("txt_Operation_Mode_Timeout", "900");
+                p.Run("tabPage_Reader", "btn_Operation_Mode_set_Mode");
+                Assert.Equal(new[] { 1, 2, 10 }, new[] { p.Reader.Config[49], p.Reader.Config[53], p.Reader.Config[52] });
+                p.Run("tabPage_Reader", "btn_Operation_Mode_set_Delaytime");
+                Assert.Equal(5, p.Reader.Config[53]);
+                p.Run("tabPage_Reader", "btn_Operation_Mode_set_Timeout");
+                Assert.Equal(9, p.Reader.Config[52]);
+            }
+            finally
+            {
+                p.Reader.Config[49] = 0;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The program as a user starts it (settings file with the level and model, connected at start)
+    /// against an in-process stand-in reader of that model, and the moves of a user on it.
+    /// </summary>
+    public abstract class ConnectedProgram : IDisposable
+    {
+        public readonly StandIn Reader;
+        internal readonly RunningProgram App;
+
+        protected ConnectedProgram(string str_Model, int int_Device, string str_Access)
+        {
+            Reader = new StandIn(str_Model);
+            Reader.Start(0);
+            App = new RunningProgram(RunningProgram.Settings(Reader.Port, str_Access, true, int_Device));
+            if (!Harness.WaitFor(() => App.Get<byte>("byt_ConnectionStatus") == 4, 30000))
+            {
+                Dispose();
+                throw new TimeoutException("the program did not connect to the stand-in on port " + Reader.Port + " (settings: " + Form1.config.Connection + " port " + Form1.config.DevicePort + ")");
+            }
+        }
+
+        /// <summary>Brings the tab to the front, presses the button and returns its result on the Info line.</summary>
+        public string Press(string str_Tab, string str_Button)
+        {
+            App.ShowTab(str_Tab);
+            App.Click(str_Button);
+            string str_Info = "";
+            Assert.True(Harness.WaitFor(() => (str_Info = App.Text("txt_Info_Box")).EndsWith(" success") || str_Info.Contains(" failed")), "no result: " + str_Info);
+            return str_Info;
+        }
+
+        /// <summary>As Press, for a call that must succeed.</summary>
+        public void Run(string str_Tab, string str_Button)
+        {
+            Assert.EndsWith(" success", Press(str_Tab, str_Button));
+        }
+
+        public void Tick(string str_Name, bool bol_On = true)
+        {
+            App.Do(() => { object c = App.Get<object>(str_Name); if (c is RadioButton) ((RadioButton)c).Checked = bol_On; else ((CheckBox)c).Checked = bol_On; });
+        }
+
+        public bool Ticked(string str_Name)
+        {
+            return App.Do(() => { object c = App.Get<object>(str_Name); return c is RadioButton ? ((RadioButton)c).Checked : ((CheckBox)c).Checked; });
+        }
+
+        public void Type(string str_Name, string str_Text) { App.Do(() => App.Get<Control>(str_Name).Text = str_Text); }
+
+        public void Select(string str_Name, int int_Index) { App.Do(() => App.Get<ComboBox>(str_Name).SelectedIndex = int_Index); }
+
+        public int Index(string str_Name) { return App.Do(() => App.Get<ComboBox>(str_Name).SelectedIndex); }
+
+        public void Slide(string str_Name, int int_Value) { App.Do(() => App.Get<TrackBar>(str_Name).Value = int_Value); }
+
+        public int Slider(string str_Name) { return App.Do(() => App.Get<TrackBar>(str_Name).Value); }
+
+        public void Dispose()
+        {
+            App.Dispose();
+            Reader.Stop();
+        }
+    }
+
+    public sealed class Asr650Program : ConnectedProgram
+    {
+        public const string Name = "ASR650 V2, level complete";
+        public Asr650Program() : base("ASR650", 13, "complete") { }
+    }
+
+    [CollectionDefinition(Asr650Program.Name)]
+    public class Asr650Collection : ICollectionFixture<Asr650Program> { }
+
+    public sealed class Asr650InternProgram : ConnectedProgram
+    {
+        public const string Name = "ASR650 V2, level private priretra";
+        public Asr650InternProgram() : base("ASR650", 13, "private priretra") { }
+    }
+
+    [CollectionDefinition(Asr650InternProgram.Name)]
+    public class Asr650InternCollection : ICollectionFixture<Asr650InternProgram> { }
+
+    public sealed class Abr200Program : ConnectedProgram
+    {
+        public const string Name = "ABR200, level complete";
+        public Abr200Program() : base("ABR200", 1, "complete") { }
+    }
+
+    [CollectionDefinition(Abr200Program.Name)]
+    public class Abr200Collection : ICollectionFixture<Abr200Program> { }
+}
