@@ -252,6 +252,35 @@ namespace Priretra.Tests
     }
 
     /// <summary>
+    /// The second transponder byte (FDX 2X, BIO THERM), shown by the RM1 layout.
+    /// </summary>
+    [Collection(Rm1Program.Name)]
+    public class GeneralTabRm1Tests
+    {
+        private readonly Rm1Program p;
+
+        public GeneralTabRm1Tests(Rm1Program program) { p = program; }
+
+        [Fact]
+        public void Job38_TransponderTypes_BothBytesSetThenGet()
+        {
+            p.Tick("checkBox_Transponder_FDX_B");
+            p.Tick("checkBox_Transponder_HDX", false);
+            p.Tick("checkBox_Transponder_FDX_2X", false);
+            p.Tick("checkBox_Transponder_FDX_BIO_THERM");
+            p.Run("tabPage_Reader", "btn_set_Transponder");
+            Assert.Equal(0x02, p.Reader.Config[51]);
+            Assert.Equal(0x02, p.Reader.Config[(byte)DleProtocol.Const.TRANSPONDER_TYPES_2]);
+
+            p.Reader.Config[51] = 0x04;
+            p.Reader.Config[(byte)DleProtocol.Const.TRANSPONDER_TYPES_2] = 0x01;
+            p.Run("tabPage_Reader", "btn_get_Transponder");
+            Assert.Equal(new[] { false, true, true, false },
+                new[] { p.Ticked("checkBox_Transponder_FDX_B"), p.Ticked("checkBox_Transponder_HDX"), p.Ticked("checkBox_Transponder_FDX_2X"), p.Ticked("checkBox_Transponder_FDX_BIO_THERM") });
+        }
+    }
+
+    /// <summary>
     /// General tab buttons shown only at level "private priretra" (set by the settings file).
     /// </summary>
     [Collection(Asr650InternProgram.Name)]
@@ -296,7 +325,12 @@ namespace Priretra.Tests
         {
             Reader = new StandIn(str_Model);
             Reader.Start(0);
-            App = new RunningProgram(RunningProgram.Settings(Reader.Port, str_Access, true, int_Device));
+            for (int i = 0; ; i++)
+            {
+                App = new RunningProgram(RunningProgram.Settings(Reader.Port, str_Access, true, int_Device));
+                if (Form1.config.DevicePort == Reader.Port || i == 2) break;
+                App.Dispose();                                          // it read the settings file of a test run beside this one
+            }
             if (!Harness.WaitFor(() => App.Get<byte>("byt_ConnectionStatus") == 4, 30000))
             {
                 Dispose();
@@ -373,4 +407,13 @@ namespace Priretra.Tests
 
     [CollectionDefinition(Abr200Program.Name)]
     public class Abr200Collection : ICollectionFixture<Abr200Program> { }
+
+    public sealed class Rm1Program : ConnectedProgram
+    {
+        public const string Name = "RM1, level complete";
+        public Rm1Program() : base("RM1", 21, "complete") { }
+    }
+
+    [CollectionDefinition(Rm1Program.Name)]
+    public class Rm1Collection : ICollectionFixture<Rm1Program> { }
 }
