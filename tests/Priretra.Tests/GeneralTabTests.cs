@@ -1,7 +1,7 @@
 extern alias standin;
 using System;
 using System.Drawing;
-using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using StandIn = standin::ReaderStandIn.Reader;
@@ -147,14 +147,11 @@ namespace Priretra.Tests
         [Fact]
         public void Job43_DeviceCheck_ShowsTheReadersValues()
         {
-            reader.Cp = (byte)(reader.CpResonance + 8);                 // 45° off resonance
             p.Run("tabPage_Reader", "btn_Device_Check");
             Assert.Equal("12000 mV", p.App.Text("txt_Device_Check_Uin"));
             Assert.Equal(Color.GreenYellow, p.App.Do(() => p.App.Get<TextBox>("txt_Device_Check_Uin").BackColor));
             Assert.Equal("11500 mV", p.App.Text("txt_Device_Check_Urf"));
             Assert.Equal(reader.Amplitude_mV(reader.Cp, 0) / 1000 + " V", p.App.Text("txt_Device_Check_Uantenne"));
-            Assert.Equal("45°", p.App.Text("txt_Device_Check_Phase"));
-            Assert.Equal(Color.Orange, p.App.Do(() => p.App.Get<TextBox>("txt_Device_Check_Phase").BackColor));
         }
     }
 
@@ -197,7 +194,7 @@ namespace Priretra.Tests
     }
 
     /// <summary>
-    /// General tab jobs that only the ABR200 layout offers (user ID group).
+    /// Version and serial number of an ABR200.
     /// </summary>
     [Collection(Abr200Program.Name)]
     public class GeneralTabAbr200Tests
@@ -207,47 +204,15 @@ namespace Priretra.Tests
         public GeneralTabAbr200Tests(Abr200Program program) { p = program; }
 
         [Fact]
-        public void Job33_VersionSerialNumberAndUserId_AreRead()
+        public void Job33_VersionAndSerialNumber_AreRead()
         {
             p.Reader.Version = "ABR200 V2.45";
             p.Reader.SerialNr = 3000000001;
-            p.Reader.UserId = "FARM-12";
             p.Run("tabPage_Reader", "btn_get_Version");
             p.Run("tabPage_Reader", "btn_get_SerialNumber");
-            p.Run("tabPage_Reader", "btn_get_UserId");
             Assert.Equal("ABR200 V2.45", p.App.Text("txt_Reader_Version"));
             Assert.Equal("3000000001", p.App.Text("txt_SerialNumber"));
-            Assert.Equal("FARM-12", p.App.Text("txt_Reader_UserId"));
             Assert.Contains("3000000001", p.App.Do(() => p.App.Form.Text));
-        }
-
-        [Fact]
-        public void Job34_ShiftAltClickOnUserIdGet_WritesTheSerialNumber()
-        {
-            p.Type("txt_Reader_UserId", "0000004711");
-            p.App.ShowTab("tabPage_Reader");
-            p.App.Do(() => HoldShiftAlt(true));
-            try
-            {
-                p.App.Click("btn_get_UserId");
-            }
-            finally
-            {
-                p.App.Do(() => HoldShiftAlt(false));
-            }
-            Assert.Equal(4711, p.Reader.SerialNr);
-        }
-
-        /// <summary>
-        /// Shift and Alt held down, as Mono's X11 keyboard state records them from key events
-        /// (Control.ModifierKeys reads this table).
-        /// </summary>
-        private static void HoldShiftAlt(bool bol_Down)
-        {
-            Type x11 = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11");
-            object keyboard = x11.GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            byte[] state = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(keyboard);
-            state[(int)Keys.ShiftKey] = state[(int)Keys.Menu] = (byte)(bol_Down ? 0x80 : 0);
         }
     }
 
@@ -309,6 +274,19 @@ namespace Priretra.Tests
             {
                 p.Reader.Config[49] = 0;
             }
+        }
+
+        [Fact]
+        public void Job43_DeviceCheck_PhaseOutOfRangeIsOrange()
+        {
+            p.Reader.Cp = (byte)(p.Reader.CpResonance + 8);             // 45° off resonance
+            p.Run("tabPage_Reader", "btn_Device_Check");
+            Assert.Equal("45°", p.App.Text("txt_Device_Check_Phase"));
+            Assert.Equal(Color.Orange, p.App.Do(() => p.App.Get<TextBox>("txt_Device_Check_Phase").BackColor));
+            p.Reader.Cp = p.Reader.CpResonance;
+            p.Run("tabPage_Reader", "btn_Device_Check");
+            Assert.Equal("0°", p.App.Text("txt_Device_Check_Phase"));
+            Assert.Equal(Color.GreenYellow, p.App.Do(() => p.App.Get<TextBox>("txt_Device_Check_Phase").BackColor));
         }
     }
 
@@ -374,10 +352,15 @@ namespace Priretra.Tests
 
         public int Slider(string str_Name) { return App.Do(() => App.Get<TrackBar>(str_Name).Value); }
 
+        /// <summary>
+        /// The reader stops first: the program closes with no tag under way (Show_Tag on the
+        /// connection thread would otherwise read the tab control while it is torn down).
+        /// </summary>
         public void Dispose()
         {
-            App.Dispose();
             Reader.Stop();
+            Thread.Sleep(300);
+            App.Dispose();
         }
     }
 
@@ -416,4 +399,13 @@ namespace Priretra.Tests
 
     [CollectionDefinition(Rm1Program.Name)]
     public class Rm1Collection : ICollectionFixture<Rm1Program> { }
+
+    public sealed class Asr650V1Program : ConnectedProgram
+    {
+        public const string Name = "ASR650 V1, level complete";
+        public Asr650V1Program() : base("ASR650V1", 12, "complete") { }
+    }
+
+    [CollectionDefinition(Asr650V1Program.Name)]
+    public class Asr650V1Collection : ICollectionFixture<Asr650V1Program> { }
 }

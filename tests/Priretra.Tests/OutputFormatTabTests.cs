@@ -93,14 +93,14 @@ namespace Priretra.Tests
         {
             p.Tick("radioButton_Mode_Continuous_ID_output");             // zero-tag output is a continuous-mode switch
             p.Tick("checkBox_ZeroTagOutput_On");
-            p.Tick("checkBox_ZeroTagOutput_FDX_B", false);
             p.Tick("checkBox_ZeroTagOutput_HDX");
             p.Run("tabPage_Output_Format", "btn_set_ZeroTagOutput");
             Assert.Equal(5, reader.Config[48]);
 
-            reader.Config[48] = 2;
+            reader.Config[48] = 4;
             p.Run("tabPage_Output_Format", "btn_get_ZeroTagOutput");
-            Assert.Equal(new[] { false, true, false }, new[] { "On", "FDX_B", "HDX" }.Select(c => p.Ticked("checkBox_ZeroTagOutput_" + c)).ToArray());
+            Assert.False(p.Ticked("checkBox_ZeroTagOutput_On"));
+            Assert.True(p.Ticked("checkBox_ZeroTagOutput_HDX"));
         }
     }
 

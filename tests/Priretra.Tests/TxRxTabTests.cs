@@ -35,7 +35,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job50_RfPower_V2StepsV1StepsAndTheSlider()
+        public void Job50_RfPower_V2Steps_SetThenGet()
         {
             try
             {
@@ -47,20 +47,13 @@ namespace Priretra.Tests
                 p.Run("tabPage_TX_RX", "btn_set_RF_Power_ASR650_V2");
                 Assert.Equal(60, reader.Config[69]);
 
-                foreach (int step in new[] { 1, 2, 3, 4 })
-                {
-                    p.Tick("radioButton_RF_Power_ASR650_V1_Step_" + step);
-                    p.Run("tabPage_TX_RX", "btn_set_RF_Power_ASR650_V1");
-                    Assert.Equal(new[] { 25, 50, 75, 100 }[step - 1], reader.Config[69]);
-                    p.Tick("radioButton_RF_Power_ASR650_V1_Step_" + (step % 4 + 1));
-                    p.Run("tabPage_TX_RX", "btn_get_RF_Power_ASR650_V1");
-                    Assert.True(p.Ticked("radioButton_RF_Power_ASR650_V1_Step_" + step), "V1 step " + step + " read back");
-                }
-
                 reader.Config[69] = 37;
-                p.Run("tabPage_TX_RX", "btn_get_RF_Power");
-                Assert.Equal(37, p.Slider("trackBar_RF_Power"));
+                p.Run("tabPage_TX_RX", "btn_get_RF_Power_ASR650_V2");
                 Assert.True(p.Ticked("radioButton_RF_Power_ASR650_V2_Step_3"));
+                reader.Config[69] = 8;
+                p.Run("tabPage_TX_RX", "btn_get_RF_Power_ASR650_V2");
+                Assert.True(p.Ticked("radioButton_RF_Power_ASR650_V2_Step_1"));
+                Assert.Equal(8, p.Slider("trackBar_RF_Power_ASR650_V2_Adj"));
             }
             finally
             {
@@ -138,6 +131,31 @@ namespace Priretra.Tests
             p.Reader.Config[55] = 1;
             p.Run("tabPage_TX_RX", "btn_get_Power_SyncFreqeunz");
             Assert.Equal(1, p.Index("comboBox_Power_SyncFreqeunz"));
+        }
+    }
+
+    /// <summary>
+    /// The four RF power steps of an ASR650 V1.
+    /// </summary>
+    [Collection(Asr650V1Program.Name)]
+    public class TxRxTabAsr650V1Tests
+    {
+        private readonly Asr650V1Program p;
+
+        public TxRxTabAsr650V1Tests(Asr650V1Program program) { p = program; }
+
+        [Fact]
+        public void Job50_RfPower_V1Steps_SetThenGet()
+        {
+            foreach (int step in new[] { 1, 2, 3, 4 })
+            {
+                p.Tick("radioButton_RF_Power_ASR650_V1_Step_" + step);
+                p.Run("tabPage_TX_RX", "btn_set_RF_Power_ASR650_V1");
+                Assert.Equal(new[] { 25, 50, 75, 100 }[step - 1], p.Reader.Config[69]);
+                p.Tick("radioButton_RF_Power_ASR650_V1_Step_" + (step % 4 + 1));
+                p.Run("tabPage_TX_RX", "btn_get_RF_Power_ASR650_V1");
+                Assert.True(p.Ticked("radioButton_RF_Power_ASR650_V1_Step_" + step), "step " + step + " read back");
+            }
         }
     }
 
