@@ -57,8 +57,9 @@ namespace Priretra.Tests
         {
             try
             {
-                p.Tick("radioButton_Mode_Trigger_Mode");
+                p.Tick("radioButton_Mode_Continuous_ID_output");         // the delay box is open in this mode
                 p.Type("txt_Operation_Mode_Delaytime", "420");          // whole steps of 50 ms
+                p.Tick("radioButton_Mode_Trigger_Mode");                // the timeout box in this one
                 p.Type("txt_Operation_Mode_Timeout", "2000");           // steps of 100 ms
                 p.Run("tabPage_Reader", "btn_set_Mode");
                 Assert.Equal(new[] { 2, 8, 20 }, new[] { reader.Config[49], reader.Config[53], reader.Config[52] });
@@ -260,11 +261,14 @@ namespace Priretra.Tests
         {
             try
             {
-                p.Tick("radioButton_Mode_Requested_ID_output");
+                p.Reader.Config[52] = p.Reader.Config[53] = 0;
+                p.Tick("radioButton_Mode_Continuous_ID_output");
                 p.Type("txt_Operation_Mode_Delaytime", "250");
+                p.Tick("radioButton_Mode_Trigger_Mode");
                 p.Type("txt_Operation_Mode_Timeout", "900");
+                p.Tick("radioButton_Mode_Requested_ID_output");
                 p.Run("tabPage_Reader", "btn_Operation_Mode_set_Mode");
-                Assert.Equal(new[] { 1, 2, 10 }, new[] { p.Reader.Config[49], p.Reader.Config[53], p.Reader.Config[52] });
+                Assert.Equal(new[] { 1, 0, 0 }, new[] { p.Reader.Config[49], p.Reader.Config[53], p.Reader.Config[52] });
                 p.Run("tabPage_Reader", "btn_Operation_Mode_set_Delaytime");
                 Assert.Equal(5, p.Reader.Config[53]);
                 p.Run("tabPage_Reader", "btn_Operation_Mode_set_Timeout");

@@ -24,17 +24,17 @@ namespace Priretra.Tests
         {
             p.Tick("radioButton_Power_on_Tuning_Amplitude");
             p.Run("tabPage_Tuning", "btn_set_Power_on_Tuning");
-            p.Tick("radioButton_Background_Tuning_Amplitude");
+            p.Tick("radioButton_Background_Tuning_None");
             p.Run("tabPage_Tuning", "btn_set_Backround_Tuning");
             Assert.Equal(1, reader.Config[64]);
-            Assert.Equal(1, reader.Config[63]);
+            Assert.Equal(0, reader.Config[63]);
 
             reader.Config[64] = 0;
-            reader.Config[63] = 2;
+            reader.Config[63] = 1;
             p.Run("tabPage_Tuning", "btn_get_Power_on_Tuning");
             p.Run("tabPage_Tuning", "btn_get_Backround_Tuning");
             Assert.True(p.Ticked("radioButton_Power_on_Tuning_None"));
-            Assert.True(p.Ticked("radioButton_Background_Tuning_Phase"));
+            Assert.True(p.Ticked("radioButton_Background_Tuning_Amplitude"));
         }
 
         [Fact]
