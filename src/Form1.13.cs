@@ -1133,7 +1133,7 @@ namespace Priretra
         private void btn_start_RX_Sensitivity_HDX_autoadjust_Click(object sender, System.EventArgs e)
         {
             MyInfoThreadDelegate = new InfoThreadDelegate(start_RX_Sensitivity_HDX_auto_adj);
-            StartDleHandleThread("Info: start RX Sensitivity FDX auto adjust:", 1000);
+            StartDleHandleThread("Info: start RX Sensitivity HDX auto adjust:", 1000);
         }
 
         private int start_RX_Sensitivity_HDX_auto_adj()

@@ -91,7 +91,7 @@ namespace Priretra.Tests
             Assert.Equal(90, p.Slider("trackBar_RX_Sensitivity_HDX"));
 
             p.Run("tabPage_TX_RX", "btn_start_RX_Sensitivity_FDX_autoadjust");
-            p.Run("tabPage_TX_RX", "btn_start_RX_Sensitivity_HDX_autoadjust");
+            Assert.Equal("Info: start RX Sensitivity HDX auto adjust: success", p.Press("tabPage_TX_RX", "btn_start_RX_Sensitivity_HDX_autoadjust"));
             Assert.Equal(reader.Config[81], p.Slider("trackBar_RX_Sensitivity_FDX"));
             Assert.Equal(reader.Config[82], p.Slider("trackBar_RX_Sensitivity_HDX"));
             Assert.NotEqual(20, reader.Config[81]);
