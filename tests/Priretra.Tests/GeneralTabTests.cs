@@ -170,6 +170,7 @@ namespace Priretra.Tests
         [Fact]
         public void ValueOutOfRange_BoxTurnsOrangeAndTheDefaultIsSent()
         {
+            p.Reader.Records[DleProtocol.MODULE_LAN][DleProtocol.REC_LAN_LOCAL_PORT] = new byte[] { 0x04, 0xD2 };   // 1234
             p.Type("txt_LAN_LocalPort", "70000");
             p.Run("tabPage_LAN", "btn_set_LAN_LocalPort");
             Assert.Equal("2000", p.App.Text("txt_LAN_LocalPort"));
