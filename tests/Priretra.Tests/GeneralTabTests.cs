@@ -1,7 +1,6 @@
 extern alias standin;
 using System;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using StandIn = standin::ReaderStandIn.Reader;
@@ -312,7 +311,7 @@ namespace Priretra.Tests
             {
                 App = new RunningProgram(RunningProgram.Settings(Reader.Port, str_Access, true, int_Device));
                 if (Form1.config.DevicePort == Reader.Port || i == 2) break;
-                App.Dispose();                                          // it read the settings file of a test run beside this one
+                Close();                                                // it read the settings file of a test run beside this one
             }
             if (!Harness.WaitFor(() => App.Get<byte>("byt_ConnectionStatus") == 4, 30000))
             {
@@ -358,14 +357,21 @@ namespace Priretra.Tests
         public int Slider(string str_Name) { return App.Do(() => App.Get<TrackBar>(str_Name).Value); }
 
         /// <summary>
-        /// The reader stops first: the program closes with no tag under way (Show_Tag on the
-        /// connection thread would otherwise read the tab control while it is torn down).
+        /// Disconnect, then close, as a user may: the connection thread has ended before the window
+        /// goes (a (re)connect or tag display under way while it is torn down ends in a message box
+        /// from that thread, or an exception, and the test run hangs or dies).
         /// </summary>
+        private void Close()
+        {
+            App.Do(() => { if (App.Get<bool>("bool_MyConnectionThreadIsRunning")) App.Get<Button>("btn_Connect").PerformClick(); });
+            Harness.WaitFor(() => !App.Get<bool>("bool_MyConnectionThreadIsRunning"));
+            App.Dispose();
+        }
+
         public void Dispose()
         {
+            Close();
             Reader.Stop();
-            Thread.Sleep(300);
-            App.Dispose();
         }
     }
 
