@@ -298,12 +298,12 @@ namespace Priretra.Tests
     /// The program as a user starts it (settings file with the level and model, connected at start)
     /// against an in-process stand-in reader of that model, and the moves of a user on it.
     /// </summary>
-    public abstract class ConnectedProgram : IDisposable
+    public abstract class SettingsProgram : IDisposable
     {
         public readonly StandIn Reader;
         internal readonly RunningProgram App;
 
-        protected ConnectedProgram(string str_Model, int int_Device, string str_Access)
+        protected SettingsProgram(string str_Model, int int_Device, string str_Access)
         {
             Reader = new StandIn(str_Model);
             Reader.Start(0);
@@ -375,7 +375,7 @@ namespace Priretra.Tests
         }
     }
 
-    public sealed class Asr650Program : ConnectedProgram
+    public sealed class Asr650Program : SettingsProgram
     {
         public const string Name = "ASR650 V2, level complete";
         public Asr650Program() : base("ASR650", 13, "complete") { }
@@ -384,7 +384,7 @@ namespace Priretra.Tests
     [CollectionDefinition(Asr650Program.Name)]
     public class Asr650Collection : ICollectionFixture<Asr650Program> { }
 
-    public sealed class Asr650InternProgram : ConnectedProgram
+    public sealed class Asr650InternProgram : SettingsProgram
     {
         public const string Name = "ASR650 V2, level private priretra";
         public Asr650InternProgram() : base("ASR650", 13, "private priretra") { }
@@ -393,7 +393,7 @@ namespace Priretra.Tests
     [CollectionDefinition(Asr650InternProgram.Name)]
     public class Asr650InternCollection : ICollectionFixture<Asr650InternProgram> { }
 
-    public sealed class Abr200Program : ConnectedProgram
+    public sealed class Abr200Program : SettingsProgram
     {
         public const string Name = "ABR200, level complete";
         public Abr200Program() : base("ABR200", 1, "complete") { }
@@ -402,7 +402,7 @@ namespace Priretra.Tests
     [CollectionDefinition(Abr200Program.Name)]
     public class Abr200Collection : ICollectionFixture<Abr200Program> { }
 
-    public sealed class Rm1Program : ConnectedProgram
+    public sealed class Rm1Program : SettingsProgram
     {
         public const string Name = "RM1, level complete";
         public Rm1Program() : base("RM1", 21, "complete") { }
@@ -411,7 +411,7 @@ namespace Priretra.Tests
     [CollectionDefinition(Rm1Program.Name)]
     public class Rm1Collection : ICollectionFixture<Rm1Program> { }
 
-    public sealed class Asr650V1Program : ConnectedProgram
+    public sealed class Asr650V1Program : SettingsProgram
     {
         public const string Name = "ASR650 V1, level complete";
         public Asr650V1Program() : base("ASR650V1", 12, "complete") { }
