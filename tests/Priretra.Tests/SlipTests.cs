@@ -42,6 +42,33 @@ namespace Priretra.Tests
         }
 
         [Fact]
+        public void Transponders_FdxAdvBoxSetsFdxAdv_AndReadAllShowsTheHdxSensitivity()
+        {
+            WithReader("ASR650", 13, (reader, program) =>
+            {
+                program.ShowTab("tabPage_Reader");
+                program.Do(() =>
+                {
+                    foreach (string str_Box in new[] { "FDX_B", "HDX", "H4002", "HDX_ADV", "HDX_MRS_1", "HDX_MRS_2" })
+                        program.Get<CheckBox>("checkBox_Transponder_" + str_Box).Checked = false;
+                    program.Get<CheckBox>("checkBox_Transponder_FDX_ADV").Checked = true;
+                    program.Get<TextBox>("txt_Info_Box").Text = "";
+                });
+                program.Click("btn_set_Transponder");
+                Assert.True(Harness.WaitFor(() => program.Text("txt_Info_Box").EndsWith(" success")));
+                Assert.Equal(0x10, reader.Config[51]);                  // FDX-ADV, not HDX-ADV (0x80)
+
+                reader.Config[81] = 30;
+                reader.Config[82] = 70;
+                program.Do(() => program.Get<TextBox>("txt_Info_Box").Text = "");
+                program.Click("btn_read_all");
+                Assert.True(Harness.WaitFor(() => program.Text("txt_Info_Box").EndsWith(" success")));
+                Assert.Equal(30, program.Do(() => program.Get<TrackBar>("trackBar_RX_Sensitivity_FDX").Value));
+                Assert.Equal(70, program.Do(() => program.Get<TrackBar>("trackBar_RX_Sensitivity_HDX").Value));
+            });
+        }
+
+        [Fact]
         public void ReaderWithoutMux_OffersNoAntennaChoiceForTheLastId()
         {
             WithReader("ABR200", 1, (reader, program) =>

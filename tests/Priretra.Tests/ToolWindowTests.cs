@@ -118,23 +118,33 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Diagnosis_rejects_a_file_of_unknown_source()
+        public void Diagnosis_opens_a_file_of_each_source_it_saves_and_rejects_an_unknown_one()
         {
+            string slow = Path.Combine(RunningProgram.DataFolder, "slow_" + Guid.NewGuid().ToString("N") + ".dat");
             string file = Path.Combine(RunningProgram.DataFolder, "unknown_" + Guid.NewGuid().ToString("N") + ".dat");
-            File.WriteAllLines(file, new[] { Diagnosis_2.str_Diagnosis_Version, "Spectrum Diagnosis", string.Concat(Enumerable.Repeat("7,", 515)) });
+            string row = string.Concat(Enumerable.Repeat("7,", 515));
+            File.WriteAllLines(slow, new[] { Diagnosis_2.str_Diagnosis_Version, Diagnosis_2.SOURCE_RSSI_SLOW_STR, row, row, row });
+            File.WriteAllLines(file, new[] { Diagnosis_2.str_Diagnosis_Version, "Spectrum Diagnosis", row });
             Diagnosis_2 window = open_Diagnosis();
             try
             {
                 click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
+                run.Answer(slow);
+                Assert.True(Harness.WaitFor(() => (int)Field(window, "int_Samples_Amount") == 3));
+                Assert.Equal(Diagnosis_2.SOURCE_RSSI_SLOW, (int)Field(window, "int_Sample_Source"));
+                Assert.Equal(7, ((byte[,])Field(window, "Sampels"))[2, 0]);
+
+                ((byte[,])Field(window, "Sampels"))[0, 0] = 0;
+                click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
                 run.Answer(file);
                 Assert.Equal("Wrong Source", run.Answer());
                 Assert.Equal(0, (int)Field(window, "int_Sample_Source"));
-                Assert.Equal(1, (int)Field(window, "int_Samples_Amount"));
                 Assert.Equal(0, ((byte[,])Field(window, "Sampels"))[0, 0]);
             }
             finally
             {
                 run.Do(() => window.Close());
+                File.Delete(slow);
                 File.Delete(file);
             }
         }
