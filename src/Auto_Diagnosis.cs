@@ -308,6 +308,7 @@ namespace Priretra
             this.m_form1 = form1;
             this.MyDleDevice = DleDevice;
             this.InitializeComponent();
+            ThreadSafe.Create_Handles(this);
         }
 
         /// <summary>

@@ -193,6 +193,7 @@ namespace Priretra
             m_form1 = form1;
             MyDleDevice = DleDevice;
             InitializeComponent();
+            ThreadSafe.Create_Handles(this);
             init(byt_AntAmount);
 
             this.str_Access = str_Access;

@@ -118,6 +118,7 @@ namespace Priretra
             this.MyDleDevice = DleDevice;
 
             InitializeComponent();
+            ThreadSafe.Create_Handles(this);
         }
 
         /// <summary>

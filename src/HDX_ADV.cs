@@ -77,6 +77,7 @@ namespace Priretra
             // Must run before any control is touched, since it creates the controls, including
             // btn_Start_Read_Tag used just below.
             InitializeComponent();
+            ThreadSafe.Create_Handles(this);
 
             // The designer creates the continuous-read button hidden; it becomes visible only when
             // the access string matches this text exactly, otherwise continuous reading cannot be

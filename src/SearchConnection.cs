@@ -52,6 +52,7 @@ namespace Priretra
             MyDleDevice = DleDevice;
 
             InitializeComponent();
+            ThreadSafe.Create_Handles(this);
         }
 
         /// <summary>
