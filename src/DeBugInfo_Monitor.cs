@@ -62,7 +62,7 @@ namespace Priretra
         private void btn_clear_Click(object sender, EventArgs e)
         {
             richTextBox_Monitor.Clear();
-            richTextBox_Monitor.Invalidate();
+            ThreadSafe.Invalidate(richTextBox_Monitor);
         }
         
         

@@ -214,7 +214,7 @@ namespace Priretra
             lab_Measurement_2_Average.Visible = false;
 
             // Forces lab_INFO_Paint to run, which rebuilds the status line from the thread flags.
-            lab_INFO.Invalidate();
+            ThreadSafe.Invalidate(lab_INFO);
 
             Text = str_Diagnosis_Version;
 
@@ -760,7 +760,7 @@ namespace Priretra
                 btn_Scale_Y_Reset_Click(sender, e);
 
                 Refresh_Y_Scale();
-                picBox_Diagnosis.Invalidate();
+                ThreadSafe.Invalidate(picBox_Diagnosis);
 
                 // The Y zoom is enabled only for FDX, since only the FDX labels and measurements
                 // use it.
@@ -791,7 +791,7 @@ namespace Priretra
                 btn_Scale_Y_Reset_Click(sender, e);
 
                 Refresh_Y_Scale();
-                picBox_Diagnosis.Invalidate();
+                ThreadSafe.Invalidate(picBox_Diagnosis);
 
                 groupBox_Scale_Y.Enabled = false;
             }
@@ -819,7 +819,7 @@ namespace Priretra
                 btn_Scale_Y_Reset_Click(sender, e);
 
                 Refresh_Y_Scale();
-                picBox_Diagnosis.Invalidate();
+                ThreadSafe.Invalidate(picBox_Diagnosis);
 
                 groupBox_Scale_Y.Enabled = false;
             }
@@ -881,7 +881,7 @@ namespace Priretra
         /// </summary>
         private void comboBox_AntNr_SelectedIndexChanged(object sender, EventArgs e)
         {
-            lab_INFO.Invalidate();
+            ThreadSafe.Invalidate(lab_INFO);
         }
 
         #endregion Sample Mode
@@ -902,7 +902,7 @@ namespace Priretra
                 Stop_Thread();
             }
             Thread.Sleep(10);
-            lab_INFO.Invalidate();
+            ThreadSafe.Invalidate(lab_INFO);
         }
         /// <summary>
         /// One-shot capture. If nothing is running, acquisition starts. Stop_All_Thread then raises
@@ -1244,8 +1244,8 @@ namespace Priretra
                 Refresh_X_Scale();
                 Refresh_Y_Scale();
                 Refresh_DFT_Frequenz_Base();
-                picBox_Diagnosis.Invalidate();
-                picBox_DFT.Invalidate();
+                ThreadSafe.Invalidate(picBox_Diagnosis);
+                ThreadSafe.Invalidate(picBox_DFT);
             }
 
             // During recording the range is pinned to the full table so the recorder can advance
@@ -1254,7 +1254,7 @@ namespace Priretra
             {
                 hScrollBar_Sample_Amount.Maximum = 99;
             }
-            lab_File_Operation_Playlengt.Invalidate();
+            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
         }
         /// <summary>
         /// Toggles playback. Starting it needs at least one row and first stops acquisition and
@@ -1276,7 +1276,7 @@ namespace Priretra
                     thread.Start();
                 }
             }
-            lab_INFO.Invalidate();
+            ThreadSafe.Invalidate(lab_INFO);
         }
         /// <summary>
         /// Toggles recording. The thread started here only arms recording for the poll thread that
@@ -1295,7 +1295,7 @@ namespace Priretra
                 thread.IsBackground = true;
                 thread.Start();
             }
-            lab_INFO.Invalidate();
+            ThreadSafe.Invalidate(lab_INFO);
         }
         /// <summary>
         /// Lets the user pick a data file, starting in the last used diagnosis folder.
@@ -1402,7 +1402,7 @@ namespace Priretra
                             System.Windows.Forms.MessageBox.Show("File is corrupted");
                         }
 
-                        lab_File_Operation_Playlengt.Invalidate();
+                        ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
                         sr.Close();
                     }
                     catch
@@ -1557,7 +1557,7 @@ namespace Priretra
                         return;
                 }
                 bol_Sample_Play_Thread_Run = true;
-                lab_INFO.Invalidate();
+                ThreadSafe.Invalidate(lab_INFO);
 
                 Set_HScrollBar_Maximum(hScrollBar_Sample_Amount, (int_Samples_Amount - 1));
                 // If the scroll bar already sits at or beyond the last row, playback rewinds to
@@ -1583,8 +1583,8 @@ namespace Priretra
                     Refresh_X_Scale();
                     Refresh_Y_Scale();
                     Refresh_DFT_Frequenz_Base();
-                    picBox_Diagnosis.Invalidate();
-                    picBox_DFT.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
+                    ThreadSafe.Invalidate(picBox_DFT);
                     // Seven 100 ms sleeps per frame, each followed by a stop check, so a stop
                     // request is seen within about 100 ms.
                     for (int ch = 0; ch < 7; ch++)
@@ -1601,7 +1601,7 @@ namespace Priretra
                 // "Play".
                 bol_Sample_Play_Thread_Run = false;
                 Set_Button_Text(btn_File_Operation_Play, "Play");
-                lab_INFO.Invalidate();
+                ThreadSafe.Invalidate(lab_INFO);
             }
             catch { }
         }
@@ -1777,8 +1777,8 @@ namespace Priretra
             // Rewinding the pointer makes scrolling and playback start at the first recorded row.
             int_Sampels_Pointer = 0;
             Set_Button_Text(btn_File_Operation_Record, "Record");
-            lab_INFO.Invalidate();
-            lab_File_Operation_Playlengt.Invalidate();
+            ThreadSafe.Invalidate(lab_INFO);
+            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
         }
         /// <summary>
         /// Same stop-and-wait pattern as stop_SamplePlayThread, up to about 1.1 s. When a poll
@@ -1860,7 +1860,7 @@ namespace Priretra
             stop_SampleRecordThread();
             Set_Button_Text(btn_Start_Stop, "Start");
             Set_Button_Text(btn_File_Operation_Play, "Play");
-            lab_INFO.Invalidate();
+            ThreadSafe.Invalidate(lab_INFO);
             Thread.Sleep(100);
         }
         /// <summary>
@@ -1880,7 +1880,7 @@ namespace Priretra
             Thread.Sleep(100);
             Set_Button_Text(btn_Start_Stop, "Start");
             Set_Button_Text(btn_File_Operation_Play, "Play");
-            lab_INFO.Invalidate();
+            ThreadSafe.Invalidate(lab_INFO);
             Thread.Sleep(100);
         }
         /// <summary>
@@ -2009,15 +2009,15 @@ namespace Priretra
                                 Set_HScrollBar_Value(hScrollBar_Sample_Amount, int_Sampels_Pointer);
                             }
                             catch { }
-                            lab_File_Operation_Playlengt.Invalidate();
+                            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
                         }
                         else
                         {
                             stop_SampleRecordThread();
                         }
                     }
-                    picBox_Diagnosis.Invalidate();
-                    picBox_DFT.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
+                    ThreadSafe.Invalidate(picBox_DFT);
                 }
                 // The stop flag is checked after each request, so one more request is made after a
                 // stop is raised.
@@ -2123,15 +2123,15 @@ namespace Priretra
                                 Set_HScrollBar_Value(hScrollBar_Sample_Amount, int_Sampels_Pointer);
                             }
                             catch { }
-                            lab_File_Operation_Playlengt.Invalidate();
+                            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
                         }
                         else
                         {
                             stop_SampleRecordThread();
                         }
                     }
-                    picBox_Diagnosis.Invalidate();
-                    picBox_DFT.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
+                    ThreadSafe.Invalidate(picBox_DFT);
                 }
                 if (bol_HDX_Thread_Stop)
                 {
@@ -2238,7 +2238,7 @@ namespace Priretra
                                 Set_HScrollBar_Value(hScrollBar_Sample_Amount, int_Sampels_Pointer);
                             }
                             catch { }
-                            lab_File_Operation_Playlengt.Invalidate();
+                            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
                         }
                         else
                         {
@@ -2246,7 +2246,7 @@ namespace Priretra
                         }
                     }
                     // Only the scope is repainted, since the DFT is disabled for RSSI.
-                    picBox_Diagnosis.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
                 }
 
             }
@@ -2328,7 +2328,7 @@ namespace Priretra
                     {
                         Points[c] = 0;
                     }
-                    picBox_Diagnosis.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
                 }
                 if (bol_RSSI_slow_Thread_Stop)
                 {
@@ -2426,15 +2426,15 @@ namespace Priretra
                                 Set_HScrollBar_Value(hScrollBar_Sample_Amount, int_Sampels_Pointer);
                             }
                             catch { }
-                            lab_File_Operation_Playlengt.Invalidate();
+                            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
                         }
                         else
                         {
                             stop_SampleRecordThread();
                         }
                     }
-                    picBox_Diagnosis.Invalidate();
-                    picBox_DFT.Invalidate();
+                    ThreadSafe.Invalidate(picBox_Diagnosis);
+                    ThreadSafe.Invalidate(picBox_DFT);
                 }
                 if (bol_FDX_ADV_Thread_Stop)
                 {
@@ -3279,7 +3279,7 @@ namespace Priretra
             lng_MousPoint_Y = e.Y;
             if (60 < lng_MousPoint_X && lng_MousPoint_X < 694 && 30 < lng_MousPoint_Y && lng_MousPoint_Y < 430)
             {
-                picBox_Diagnosis.Invalidate();
+                ThreadSafe.Invalidate(picBox_Diagnosis);
             }
         }
         #endregion Mouse Event

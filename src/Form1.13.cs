@@ -209,7 +209,7 @@ namespace Priretra
                     {
                         // Invalidating the picture box makes pic_Tuning_Graph_Paint redraw it from
                         // the freshly filled arrays.
-                        pic_Tuning_Graph.Invalidate();
+                        ThreadSafe.Invalidate(pic_Tuning_Graph);
                     }
                     else
                     {
@@ -220,7 +220,7 @@ namespace Priretra
                                 RetErrorFlag = MyDleDevice.set_CP_and_get_PhaseAmplitude(Index, 58, ref byt_Phase, ref int_Amplitude);
                                 Autotuning_2.int_AntennaCurveAmplitude_mV[Index] = (int_Amplitude * 1000);
                                 Autotuning_2.sby_AntennaCurvePhase[Index] = unchecked((sbyte)byt_Phase);
-                                pic_Tuning_Graph.Invalidate();
+                                ThreadSafe.Invalidate(pic_Tuning_Graph);
                             }
                             else
                                 break;
@@ -420,7 +420,7 @@ namespace Priretra
                 if (bol_ShowTryCatchExeption == true)
                 { MessageBox.Show(exp.ToString()); }
             }
-            lab_Tuning_CP_Test.Invalidate();
+            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
         }
 
         private void checkBox_Tuning_C5_CheckedChanged(object sender, EventArgs e)
@@ -435,7 +435,7 @@ namespace Priretra
             { Value = Value &= 0x5F; }
 
             trackBar_Tuning_CP_Test.Value = Value;
-            lab_Tuning_CP_Test.Invalidate();
+            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
         }
 
         private void checkBox_Tuning_C4_CheckedChanged(object sender, EventArgs e)
@@ -449,7 +449,7 @@ namespace Priretra
             { Value = Value &= 0x6F; }
 
             trackBar_Tuning_CP_Test.Value = Value;
-            lab_Tuning_CP_Test.Invalidate();
+            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
         }
 
         private void checkBox_Tuning_C3_CheckedChanged(object sender, EventArgs e)
@@ -464,7 +464,7 @@ namespace Priretra
 
 
             trackBar_Tuning_CP_Test.Value = Value;
-            lab_Tuning_CP_Test.Invalidate();
+            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
         }
 
         private void checkBox_Tuning_C2_CheckedChanged(object sender, EventArgs e)
@@ -478,7 +478,7 @@ namespace Priretra
 
 
             trackBar_Tuning_CP_Test.Value = Value;
-            lab_Tuning_CP_Test.Invalidate();
+            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
         }
 
         private void checkBox_Tuning_C1_CheckedChanged(object sender, EventArgs e)
@@ -491,7 +491,7 @@ namespace Priretra
             { Value = Value &= 0x7D; }
 
             trackBar_Tuning_CP_Test.Value = Value;
-            lab_Tuning_CP_Test.Invalidate();
+            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
         }
 
         private void checkBox_Tuning_C0_CheckedChanged(object sender, EventArgs e)
@@ -505,7 +505,7 @@ namespace Priretra
             { Value = Value &= 0x7E; }
 
             trackBar_Tuning_CP_Test.Value = Value;
-            lab_Tuning_CP_Test.Invalidate();
+            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
         }
 
         /// <summary>
@@ -560,7 +560,7 @@ namespace Priretra
             else
             { checkBox_Tuning_C6.Checked = false; }
 
-            lab_Tuning_CP_Test.Invalidate();
+            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
         }
 
         /// <summary>
@@ -627,7 +627,7 @@ namespace Priretra
                     break;
                 default: break;
             }
-            lab_Tuning_CP_Test.Invalidate();
+            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
         }
 
         #endregion

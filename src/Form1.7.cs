@@ -137,7 +137,7 @@ namespace Priretra
                 Autotuning_2.int_AntennaCurveCurrent_mA[i] = 0;
             }
             // Requests a repaint so the tuning graph is redrawn from the zeroed curve arrays.
-            pic_Tuning_Graph.Invalidate();
+            ThreadSafe.Invalidate(pic_Tuning_Graph);
             Set_CheckBox_Checked(checkBox_Tuning_Graph_134kHz, false);
             Set_CheckBox_Checked(checkBox_Tuning_Graph_129kHz, false);
             Set_CheckBox_Checked(checkBox_Tuning_Graph_125kHz, false);
@@ -618,7 +618,7 @@ namespace Priretra
                     Disconnect();
                     break;
             }
-            lab_Connection1.Invalidate();
+            ThreadSafe.Invalidate(lab_Connection1);
             return;
         }
         /// <summary>
@@ -673,7 +673,7 @@ namespace Priretra
             }
 
             // Forces the status dot to repaint so its colour matches the text just set.
-            pic_Connection.Invalidate();
+            ThreadSafe.Invalidate(pic_Connection);
         }
         /// <summary>
         /// Draws the status dot in red, orange, green or black, using the same status values as the
@@ -723,7 +723,7 @@ namespace Priretra
             }
 
             config.ConnectionStatus = true;
-            lab_Connection1.Invalidate();
+            ThreadSafe.Invalidate(lab_Connection1);
             // Clears the manual device-type flag, so each new connection starts without a manually
             // set type.
             bol_DeviceTypManualSet = false;

@@ -38,7 +38,7 @@ namespace Priretra
             // Local copy of the last painted state, so the labels are invalidated only on a real
             // transition rather than on every 40 ms pass.
             byte byt_ConnectionStatus_Old = byt_ConnectionStatus;
-            lab_Connection1.Invalidate();
+            ThreadSafe.Invalidate(lab_Connection1);
 
             do
             {
@@ -79,8 +79,8 @@ namespace Priretra
                 if (byt_ConnectionStatus_Old != byt_ConnectionStatus)
                 {
                     byt_ConnectionStatus_Old = byt_ConnectionStatus;
-                    lab_Connection1.Invalidate();
-                    lab_Reader.Invalidate();
+                    ThreadSafe.Invalidate(lab_Connection1);
+                    ThreadSafe.Invalidate(lab_Reader);
                 }
 
             } while (bool_Stop_MyConnectionThread == false);
@@ -94,8 +94,8 @@ namespace Priretra
             // Cleared only after the disconnect, so a caller waiting on this flag can reopen the
             // link once the old one is closed.
             bool_MyConnectionThreadIsRunning = false;
-            lab_Connection1.Invalidate();
-            lab_Reader.Invalidate();
+            ThreadSafe.Invalidate(lab_Connection1);
+            ThreadSafe.Invalidate(lab_Reader);
 
         }
 
@@ -477,7 +477,7 @@ namespace Priretra
             // for it and repaints the reader label.
             config.Device = 1;
             Config_ASR_Demo_Software_for_Reader(config.Device);
-            lab_Reader.Invalidate();
+            ThreadSafe.Invalidate(lab_Reader);
             // Records that the device type was chosen by hand rather than detected.
             bol_DeviceTypManualSet = true;
         }
@@ -489,7 +489,7 @@ namespace Priretra
         {
             config.Device = 9;
             Config_ASR_Demo_Software_for_Reader(config.Device);
-            lab_Reader.Invalidate();
+            ThreadSafe.Invalidate(lab_Reader);
             bol_DeviceTypManualSet = true;
         }
 
@@ -500,7 +500,7 @@ namespace Priretra
         {
             config.Device = 13;
             Config_ASR_Demo_Software_for_Reader(config.Device);
-            lab_Reader.Invalidate();
+            ThreadSafe.Invalidate(lab_Reader);
             bol_DeviceTypManualSet = true;
         }
 
@@ -511,7 +511,7 @@ namespace Priretra
         {
             config.Device = 20;
             Config_ASR_Demo_Software_for_Reader(config.Device);
-            lab_Reader.Invalidate();
+            ThreadSafe.Invalidate(lab_Reader);
             bol_DeviceTypManualSet = true;
         }
 
@@ -576,7 +576,7 @@ namespace Priretra
             }
             // Runs whether or not a file was chosen, so the reader label repaints and the info
             // line is completed even after a cancel.
-            lab_Reader.Invalidate();
+            ThreadSafe.Invalidate(lab_Reader);
             bool_MyInfoThreadIsRunning = false;
             txt_Info_Box.Text = txt_Info_Box.Text + InfoError(errorcode);
         }

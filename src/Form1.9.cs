@@ -750,13 +750,13 @@ namespace Priretra
                 // more wall time than int_TIMEOUT_FAKTOR milliseconds.
                 Thread.Sleep(1);
                 Timer++;
-                progressBar_InfoThread.PerformStep();
+                Set_ProgressBar_Value(progressBar_InfoThread, Timer);
             } while ((bool_MyInfoThreadIsRunning) && (Timer < int_TIMEOUT_FAKTOR));
 
-            progressBar_InfoThread.Value = int_TIMEOUT_FAKTOR;
+            Set_ProgressBar_Value(progressBar_InfoThread, int_TIMEOUT_FAKTOR);
 
             Thread.Sleep(int_TIMEOUT_FAKTOR);
-            progressBar_InfoThread.Value = 0;
+            Set_ProgressBar_Value(progressBar_InfoThread, 0);
             bool_MyInfoThreadIsRunning = false;
         }
 

@@ -226,7 +226,7 @@ namespace Priretra
         private void get_Wirelesssync_Level(byte byt_Value)
         {
             Set_TrackBar_Value(trackBar_WirelessSync_Level, byt_Value);
-            lab_Wireless_sync_Level.Invalidate();
+            ThreadSafe.Invalidate(lab_Wireless_sync_Level);
         }
 
         private int get_Wirelesssync_Level()
@@ -248,7 +248,7 @@ namespace Priretra
         /// </summary>
         private void trackBar_Wireless_Sync_Schwelle_Scroll(object sender, EventArgs e)
         {
-            lab_Wireless_sync_Level.Invalidate();
+            ThreadSafe.Invalidate(lab_Wireless_sync_Level);
         }
 
         /// <summary>

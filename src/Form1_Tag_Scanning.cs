@@ -21,6 +21,12 @@ namespace Priretra
         /// </summary>
         private void Add_NewTag_To_TagList(string str_NewCountryCode, string str_NewId, string str_NewTagType, byte byt_NewAntNr)
         {
+            // Called from the connection thread: the grid is changed on the UI thread.
+            if (dataGridView_TagData.InvokeRequired)
+            {
+                this.Invoke(new Action<string, string, string, byte>(Add_NewTag_To_TagList), new object[] { str_NewCountryCode, str_NewId, str_NewTagType, byt_NewAntNr });
+                return;
+            }
             int int_RowsNr = dataGridView_TagData.Rows.Count;
 
             // The placeholders -1 and 255 are turned into empty text before matching, so reads

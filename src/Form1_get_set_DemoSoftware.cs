@@ -76,7 +76,7 @@ namespace Priretra
                     // g_int_CurrentVersion through the ref argument.
                     config.Device = Version_to_Reader(str_Version, ref g_int_CurrentVersion);
 
-                    lab_Reader.Invalidate();
+                    ThreadSafe.Invalidate(lab_Reader);
 
                     Config_ASR_Demo_Software_for_Reader(config.Device); //Config for Demo Software
                 }

@@ -28,6 +28,25 @@ namespace Priretra
             }
         }
 
+        /// <summary>
+        /// Under Mono, invalidating a double-buffered control from a worker races the painting
+        /// on the UI thread for the control's invalid region, so the request is posted there.
+        /// </summary>
+        public static void Invalidate(Control obj_Control)
+        {
+            if (obj_Control.InvokeRequired)
+            {
+                if (obj_Control.IsHandleCreated)
+                {
+                    obj_Control.BeginInvoke(new Action(obj_Control.Invalidate));
+                }
+            }
+            else
+            {
+                obj_Control.Invalidate();
+            }
+        }
+
         #region Set
 
         public static void Set_TextBox_Text(TextBox obj_TextBox, string str_Text)
