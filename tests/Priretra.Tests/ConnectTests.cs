@@ -175,6 +175,41 @@ namespace Priretra.Tests
         }
     }
 
+    public class UnknownReaderTests
+    {
+        /// <summary>
+        /// A reader whose version names no known model keeps the layout for an unknown model, the only one
+        /// with the SAVE button, which stores the reader's configuration in its EEPROM.
+        /// </summary>
+        [Fact]
+        public void UnknownModel_IsReported_AndSaveStoresTheConfigurationInTheEeprom()
+        {
+            StandIn reader = new StandIn("ASR650");
+            reader.Version = "XYZ100 V1.00";
+            reader.Config[49] = reader.Eeprom[49] = 1;
+            reader.Start(0);
+            try
+            {
+                using (RunningProgram program = new RunningProgram(RunningProgram.Settings(reader.Port, "complete", true, 0)))
+                {
+                    Assert.Equal("Unknown device", program.Answer());
+                    Assert.True(Harness.WaitFor(() => program.Text("lab_Connection2").StartsWith("Connected")));
+                    Assert.Equal(0, Form1.config.Device);
+                    Assert.True(program.Do(() => program.Get<Button>("btn_Save").Visible));
+
+                    reader.Config[53] = 9;
+                    program.Click("btn_Save");
+                    Assert.EndsWith(" success", program.Text("txt_Info_Box"));
+                    Assert.Equal(9, reader.Eeprom[53]);
+                }
+            }
+            finally
+            {
+                reader.Stop();
+            }
+        }
+    }
+
     public class ConnectionWindowTests
     {
         [Fact]

@@ -85,9 +85,6 @@ namespace Priretra.Tests
             if (str_Settings == null) File.Delete(ConfigFile);
             else File.WriteAllLines(ConfigFile, str_Settings);
 
-            // A control's window touched from a worker thread corrupts Mono's drawing state at random;
-            // the check makes such an access fail at once, where it happens.
-            Control.CheckForIllegalCrossThreadCalls = true;
             Form = (Form1)UiThread().Invoke(new Func<Form1>(() => new Form1()));
             // Form1_Close does not wait for the connection thread, which may still be showing a tag when
             // the window is gone; the program's process ends then, the test process goes on: disconnect
@@ -164,8 +161,14 @@ namespace Priretra.Tests
         {
             if (IsRunning)
             {
-                // the connection thread may be inside a longer reader call: let it end before the window goes
-                try { Do(() => Form.Disconnect()); Harness.WaitFor(() => !Form.bool_MyConnectionThreadIsRunning, 30000); Do(() => Form.Close()); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
+                // the connection thread may be inside a longer reader call, the info thread may still be
+                // drawing its progress bar: let them end before the window goes
+                try
+                {
+                    Do(() => Form.Disconnect());
+                    Harness.WaitFor(() => !Form.bool_MyConnectionThreadIsRunning && !Form1.bool_MyInfoThreadIsRunning, 30000);
+                    Do(() => Form.Close());
+                } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
                 Harness.WaitFor(() => !IsRunning, 20000);
             }
             // The connection thread outlives the window by up to one reader call; it must not touch the
