@@ -201,6 +201,7 @@ namespace Priretra.Tests
                     program.Click("btn_Save");
                     Assert.EndsWith(" success", program.Text("txt_Info_Box"));
                     Assert.Equal(9, reader.Eeprom[53]);
+                    System.Threading.Thread.Sleep(1000);            // the info thread's progress bar runs on a moment
                 }
             }
             finally

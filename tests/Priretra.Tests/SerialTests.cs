@@ -128,8 +128,8 @@ namespace Priretra.Tests
             program.Click("searchConnectionToolStripMenuItem");
             SearchConnection window = program.Get<SearchConnection>("MySearchConnection");
             program.Do(() => Field<Button>(window, "btn_Search").PerformClick());
-            Assert.True(Harness.WaitFor(() => program.Do(() => Field<TextBox>(window, "txt_Info").Text) == "Info: search stopped", 60000),
-                "the search did not end");
+            Assert.True(Harness.WaitFor(() => program.Do(() => Field<TextBox>(window, "txt_Info").Text == "Info: search stopped"
+                && Field<ListBox>(window, "listBox_Devices").Enabled), 60000), "the search did not end");   // the list takes clicks again
             return window;
         }
 
