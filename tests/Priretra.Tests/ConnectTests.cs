@@ -227,11 +227,11 @@ namespace Priretra.Tests
                     Connection window = program.Do(() => program.Form.MyConnection);
                     program.Do(() =>
                     {
-                        Find<ComboBox>(window, "comboBox_Connection").SelectedItem = Form1.str_ConnectionUdp;
-                        Find<TextBox>(window, "txt_DeviceIP").Text = "127.0.0.1";
-                        Find<NumericUpDown>(window, "numericUpDown_DevicePort").Value = reader.Port;
-                        Find<NumericUpDown>(window, "numericUpDown_LocalPort").Value = int_LocalPort;
-                        Find<Button>(window, "btn_Connect").PerformClick();
+                        Harness.Find<ComboBox>(window, "comboBox_Connection").SelectedItem = Form1.str_ConnectionUdp;
+                        Harness.Find<TextBox>(window, "txt_DeviceIP").Text = "127.0.0.1";
+                        Harness.Find<NumericUpDown>(window, "numericUpDown_DevicePort").Value = reader.Port;
+                        Harness.Find<NumericUpDown>(window, "numericUpDown_LocalPort").Value = int_LocalPort;
+                        Harness.Find<Button>(window, "btn_Connect").PerformClick();
                     });
                     Assert.Equal(Form1.str_ConnectionUdp, Form1.config.Connection);
                     Assert.Equal(reader.Port, Form1.config.DevicePort);
@@ -244,11 +244,6 @@ namespace Priretra.Tests
             {
                 reader.Stop();
             }
-        }
-
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
         }
     }
 }

@@ -15,6 +15,18 @@ namespace Priretra.Tests
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Harness).Assembly.Location), "../../../../.."));
 
+        /// <summary>A control of a window, by its name.</summary>
+        public static T Find<T>(Form form, string str_Name) where T : Control
+        {
+            return (T)form.Controls.Find(str_Name, true)[0];
+        }
+
+        /// <summary>A field of a window or other object of the program, by its name (controls are private).</summary>
+        public static T Field<T>(object obj, string str_Name)
+        {
+            return (T)obj.GetType().GetField(str_Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
+        }
+
         public static bool WaitFor(Func<bool> condition, int int_TimeoutMs = 10000)
         {
             for (DateTime end = DateTime.Now.AddMilliseconds(int_TimeoutMs); DateTime.Now < end; Thread.Sleep(50))
@@ -101,7 +113,7 @@ namespace Priretra.Tests
         /// <summary>A control or other field of the main window, by its name.</summary>
         public T Get<T>(string str_Name)
         {
-            return (T)typeof(Form1).GetField(str_Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
+            return Harness.Field<T>(Form, str_Name);
         }
 
         public string Text(string str_Control) { return Do(() => Get<Control>(str_Control).Text); }
@@ -124,8 +136,8 @@ namespace Priretra.Tests
         }
 
         /// <summary>
-        /// Waits for a file dialog or message box of the program (from any thread) and answers it as the user
-        /// does: a file dialog gets the path and its Open/Save button, a message box is closed. Returns the
+        /// Waits for a file or folder dialog or message box of the program (from any thread) and answers it as
+        /// the user does: a dialog gets the path and its Open/Save/OK button, a message box is closed. Returns the
         /// message box text ("" for a file dialog).
         /// </summary>
         public string Answer(string str_Path = null)
@@ -141,9 +153,15 @@ namespace Priretra.Tests
                 Harness.WaitFor(() => !Do(() => dialog.Visible));
                 return str_Text;
             }
-            FileDialog owner = (FileDialog)dialog.GetType().GetField("owner", flags).GetValue(dialog);
+            object owner = dialog.GetType().GetField("owner", flags).GetValue(dialog);
             dialog.Invoke(new Action(() =>
             {
+                if (owner is FolderBrowserDialog)
+                {
+                    ((FolderBrowserDialog)owner).SelectedPath = str_Path;
+                    ((Button)typeof(FolderBrowserDialog).GetField("okButton", flags).GetValue(owner)).PerformClick();
+                    return;
+                }
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = str_Path;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(owner)).PerformClick();
             }));

@@ -48,7 +48,6 @@ namespace Priretra.Tests
             }
         }
 
-        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
         private readonly StandIn reader;
         private readonly RunningProgram program;
         private readonly string str_Opened, str_Logs;
@@ -62,7 +61,6 @@ namespace Priretra.Tests
             str_Logs = fixture.Folder;
         }
 
-        private static T Field<T>(object obj, string str_Name) { return (T)obj.GetType().GetField(str_Name, Private).GetValue(obj); }
 
         /// <summary>The lines of the one file of the folder that matches, none while there is none.</summary>
         private static string[] Lines(string str_Folder, string str_Pattern)
@@ -83,25 +81,15 @@ namespace Priretra.Tests
             Log_File window = program.Do(() => program.Form.MyLogFile);
             program.Do(() =>
             {
-                Field<RadioButton>(window, bol_On ? "radioButton_on" : "radioButton_off").Checked = true;
-                Field<CheckBox>(window, "checkBox_Ignore_Known_Tags").Checked = bol_Known;
-                Field<CheckBox>(window, "checkBox_Ignore_Double_Reads").Checked = bol_Double;
-                Field<CheckBox>(window, "checkBox_SaveWithTimestamp").Checked = bol_Stamp;
-                Field<CheckBox>(window, "checkBox_SaveWithAntennaNo").Checked = bol_Ant;
-                Field<CheckBox>(window, "checkBox_Logging_BKG").Checked = bol_Bkg;
+                Harness.Field<RadioButton>(window, bol_On ? "radioButton_on" : "radioButton_off").Checked = true;
+                Harness.Field<CheckBox>(window, "checkBox_Ignore_Known_Tags").Checked = bol_Known;
+                Harness.Field<CheckBox>(window, "checkBox_Ignore_Double_Reads").Checked = bol_Double;
+                Harness.Field<CheckBox>(window, "checkBox_SaveWithTimestamp").Checked = bol_Stamp;
+                Harness.Field<CheckBox>(window, "checkBox_SaveWithAntennaNo").Checked = bol_Ant;
+                Harness.Field<CheckBox>(window, "checkBox_Logging_BKG").Checked = bol_Bkg;
             });
-            window.BeginInvoke(new Action(() => Field<Button>(window, "btn_Apply").PerformClick()));
-            if (bol_On)
-            {
-                Form dialog = null;
-                Assert.True(Harness.WaitFor(() => (dialog = program.Do(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"))) != null), "no folder dialog");
-                FolderBrowserDialog owner = (FolderBrowserDialog)dialog.GetType().GetField("owner", Private).GetValue(dialog);
-                dialog.Invoke(new Action(() =>
-                {
-                    owner.SelectedPath = str_Folder;
-                    ((Button)typeof(FolderBrowserDialog).GetField("okButton", Private).GetValue(owner)).PerformClick();
-                }));
-            }
+            window.BeginInvoke(new Action(() => Harness.Field<Button>(window, "btn_Apply").PerformClick()));
+            if (bol_On) program.Answer(str_Folder);
             Assert.True(Harness.WaitFor(() => program.Do(() => window.IsDisposed)), "Log File window still open");
             return Path.Combine(str_Folder, program.Form.g_str_DeviceVersion + " #" + program.Form.g_str_DeviceSerialNumber);
         }
@@ -121,8 +109,8 @@ namespace Priretra.Tests
         {
             program.Click("logFileToolStripMenuItem");
             Log_File window = program.Do(() => program.Form.MyLogFile);
-            program.Do(() => Field<CheckBox>(window, "checkBox_Ignore_Known_Tags").Checked = true);
-            Assert.False(program.Do(() => Field<CheckBox>(window, "checkBox_Ignore_Double_Reads").Enabled));
+            program.Do(() => Harness.Field<CheckBox>(window, "checkBox_Ignore_Known_Tags").Checked = true);
+            Assert.False(program.Do(() => Harness.Field<CheckBox>(window, "checkBox_Ignore_Double_Reads").Enabled));
             program.Do(() => window.Close());
 
             string str_Folder = Log(true, bol_Known: true, bol_Ant: true);

@@ -83,7 +83,7 @@ namespace Priretra.Tests
             using (RunningProgram program = new RunningProgram(RunningProgram.Settings()))
             {
                 SearchConnection window = Search(program);
-                ListBox list = Field<ListBox>(window, "listBox_Devices");
+                ListBox list = Harness.Field<ListBox>(window, "listBox_Devices");
 
                 Assert.Equal(new[] { line.ProgramEnd + " - " + Line.BaudRate + " baud - " + line.Reader.Version + " - ID:A-17" },
                     program.Do(() => list.Items.Cast<object>().Select(o => o.ToString()).ToArray()));
@@ -112,8 +112,8 @@ namespace Priretra.Tests
                 {
                     SearchConnection window = Search(program);
 
-                    Assert.Equal(0, program.Do(() => Field<ListBox>(window, "listBox_Devices").Items.Count));
-                    Assert.Equal("search", program.Do(() => Field<Button>(window, "btn_Search").Text));
+                    Assert.Equal(0, program.Do(() => Harness.Field<ListBox>(window, "listBox_Devices").Items.Count));
+                    Assert.Equal("search", program.Do(() => Harness.Field<Button>(window, "btn_Search").Text));
                 }
             }
             finally
@@ -127,15 +127,11 @@ namespace Priretra.Tests
         {
             program.Click("searchConnectionToolStripMenuItem");
             SearchConnection window = program.Get<SearchConnection>("MySearchConnection");
-            program.Do(() => Field<Button>(window, "btn_Search").PerformClick());
-            Assert.True(Harness.WaitFor(() => program.Do(() => Field<TextBox>(window, "txt_Info").Text == "Info: search stopped"
-                && Field<ListBox>(window, "listBox_Devices").Enabled), 60000), "the search did not end");   // the list takes clicks again
+            program.Do(() => Harness.Field<Button>(window, "btn_Search").PerformClick());
+            Assert.True(Harness.WaitFor(() => program.Do(() => Harness.Field<TextBox>(window, "txt_Info").Text == "Info: search stopped"
+                && Harness.Field<ListBox>(window, "listBox_Devices").Enabled), 60000), "the search did not end");   // the list takes clicks again
             return window;
         }
 
-        private static T Field<T>(object obj, string str_Name)
-        {
-            return (T)obj.GetType().GetField(str_Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(obj);
-        }
     }
 }

@@ -54,10 +54,10 @@ namespace Priretra.Tests
             {
                 foreach (string str_Source in new[] { "FDX", "HDX", "RSSI", "FDX_ADV" })
                 {
-                    run.Do(() => Find<RadioButton>(window, "radioButton_Sample_" + str_Source).PerformClick());
-                    run.Do(() => Find<Button>(window, "btn_Start_Stop").PerformClick());
-                    ushort delay = run.Do(() => (ushort)(Find<TrackBar>(window, "trackBar_Delay").Value * 100));
-                    byte divider = (byte)Field(window, "byt_DiagnoseFrequenzDivider");
+                    run.Do(() => Harness.Find<RadioButton>(window, "radioButton_Sample_" + str_Source).PerformClick());
+                    run.Do(() => Harness.Find<Button>(window, "btn_Start_Stop").PerformClick());
+                    ushort delay = run.Do(() => (ushort)(Harness.Find<TrackBar>(window, "trackBar_Delay").Value * 100));
+                    byte divider = (byte)Harness.Field<object>(window, "byt_DiagnoseFrequenzDivider");
                     byte[] expected = new byte[512];
                     int result = str_Source == "FDX" ? dle.get_FDX_Sample(delay, divider, 0, 0, ref expected)
                                : str_Source == "HDX" ? dle.get_HDX_Sample(delay, divider, ref expected)
@@ -66,8 +66,8 @@ namespace Priretra.Tests
                     Assert.Equal(0, result);
 
                     Assert.True(Harness.WaitFor(() => Points().SequenceEqual(expected.Take(512))), str_Source + " samples not shown");
-                    run.Do(() => Find<Button>(window, "btn_Start_Stop").PerformClick());
-                    Assert.Equal("Start", run.Do(() => Find<Button>(window, "btn_Start_Stop").Text));
+                    run.Do(() => Harness.Find<Button>(window, "btn_Start_Stop").PerformClick());
+                    Assert.Equal("Start", run.Do(() => Harness.Find<Button>(window, "btn_Start_Stop").Text));
                 }
             }
             finally
@@ -82,24 +82,24 @@ namespace Priretra.Tests
         {
             string file = Path.Combine(RunningProgram.DataFolder, "diagnosis_" + Guid.NewGuid().ToString("N") + ".dat");
             Diagnosis_2 window = open_Diagnosis();
-            Button record = run.Do(() => Find<Button>(window, "btn_File_Operation_Record"));
-            Button play = run.Do(() => Find<Button>(window, "btn_File_Operation_Play"));
-            run.Do(() => Find<RadioButton>(window, "radioButton_Sample_FDX").PerformClick());
-            run.Do(() => Find<Button>(window, "btn_Start_Stop").PerformClick());
+            Button record = run.Do(() => Harness.Find<Button>(window, "btn_File_Operation_Record"));
+            Button play = run.Do(() => Harness.Find<Button>(window, "btn_File_Operation_Play"));
+            run.Do(() => Harness.Find<RadioButton>(window, "radioButton_Sample_FDX").PerformClick());
+            run.Do(() => Harness.Find<Button>(window, "btn_Start_Stop").PerformClick());
             run.Do(() => record.PerformClick());
-            Assert.True(Harness.WaitFor(() => (int)Field(window, "int_Samples_Amount") >= 3));
+            Assert.True(Harness.WaitFor(() => (int)Harness.Field<object>(window, "int_Samples_Amount") >= 3));
             run.Do(() => record.PerformClick());
             Assert.True(Harness.WaitFor(() => run.Do(() => record.Text) == "Record"));
-            run.Do(() => Find<Button>(window, "btn_Start_Stop").PerformClick());
-            int int_Rows = (int)Field(window, "int_Samples_Amount");
-            byte[,] recorded = (byte[,])((byte[,])Field(window, "Sampels")).Clone();
+            run.Do(() => Harness.Find<Button>(window, "btn_Start_Stop").PerformClick());
+            int int_Rows = (int)Harness.Field<object>(window, "int_Samples_Amount");
+            byte[,] recorded = (byte[,])((byte[,])Harness.Field<object>(window, "Sampels")).Clone();
 
             run.Do(() => play.PerformClick());
             Assert.True(Harness.WaitFor(() => run.Do(() => play.Text) == "Stop"));
             Assert.True(Harness.WaitFor(() => run.Do(() => play.Text) == "Play", 20000));
             Assert.Equal(Row(recorded, int_Rows - 1), Points());
 
-            click_Modal(() => Find<Button>(window, "btn_File_Operation_Save_File").PerformClick());
+            click_Modal(() => Harness.Find<Button>(window, "btn_File_Operation_Save_File").PerformClick());
             run.Answer(file);
             Assert.True(Harness.WaitFor(() => File.Exists(file)));
             string[] lines = File.ReadAllLines(file);
@@ -108,11 +108,11 @@ namespace Priretra.Tests
 
             run.Do(() => window.Close());
             window = open_Diagnosis();
-            click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
+            click_Modal(() => Harness.Find<Button>(window, "File_Operation_Open_File").PerformClick());
             run.Answer(file);
             Assert.True(Harness.WaitFor(() => run.Do(() => window.Text) == file));
-            Assert.Equal(int_Rows, (int)Field(window, "int_Samples_Amount"));
-            Assert.Equal(Row(recorded, int_Rows - 1, 515), Row((byte[,])Field(window, "Sampels"), int_Rows - 1, 515));
+            Assert.Equal(int_Rows, (int)Harness.Field<object>(window, "int_Samples_Amount"));
+            Assert.Equal(Row(recorded, int_Rows - 1, 515), Row((byte[,])Harness.Field<object>(window, "Sampels"), int_Rows - 1, 515));
             run.Do(() => window.Close());
             File.Delete(file);
         }
@@ -128,18 +128,18 @@ namespace Priretra.Tests
             Diagnosis_2 window = open_Diagnosis();
             try
             {
-                click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
+                click_Modal(() => Harness.Find<Button>(window, "File_Operation_Open_File").PerformClick());
                 run.Answer(slow);
-                Assert.True(Harness.WaitFor(() => (int)Field(window, "int_Samples_Amount") == 3));
-                Assert.Equal(Diagnosis_2.SOURCE_RSSI_SLOW, (int)Field(window, "int_Sample_Source"));
-                Assert.Equal(7, ((byte[,])Field(window, "Sampels"))[2, 0]);
+                Assert.True(Harness.WaitFor(() => (int)Harness.Field<object>(window, "int_Samples_Amount") == 3));
+                Assert.Equal(Diagnosis_2.SOURCE_RSSI_SLOW, (int)Harness.Field<object>(window, "int_Sample_Source"));
+                Assert.Equal(7, ((byte[,])Harness.Field<object>(window, "Sampels"))[2, 0]);
 
-                ((byte[,])Field(window, "Sampels"))[0, 0] = 0;
-                click_Modal(() => Find<Button>(window, "File_Operation_Open_File").PerformClick());
+                ((byte[,])Harness.Field<object>(window, "Sampels"))[0, 0] = 0;
+                click_Modal(() => Harness.Find<Button>(window, "File_Operation_Open_File").PerformClick());
                 run.Answer(file);
                 Assert.Equal("Wrong Source", run.Answer());
-                Assert.Equal(0, (int)Field(window, "int_Sample_Source"));
-                Assert.Equal(0, ((byte[,])Field(window, "Sampels"))[0, 0]);
+                Assert.Equal(0, (int)Harness.Field<object>(window, "int_Sample_Source"));
+                Assert.Equal(0, ((byte[,])Harness.Field<object>(window, "Sampels"))[0, 0]);
             }
             finally
             {
@@ -186,19 +186,19 @@ namespace Priretra.Tests
         public void AutoDiagnosis_cancel_stops_the_run()
         {
             Auto_Diagnosis window = open_AutoDiagnosis();
-            Button start = run.Do(() => Find<Button>(window, "btn_Start"));
+            Button start = run.Do(() => Harness.Find<Button>(window, "btn_Start"));
             string parent = new_Folder();
             try
             {
-                run.Do(() => Find<NumericUpDown>(window, "numericUpDown_Samples").Value = 100);
+                run.Do(() => Harness.Find<NumericUpDown>(window, "numericUpDown_Samples").Value = 100);
                 click_Modal(() => start.PerformClick());
-                answer_Folder(parent);
-                Assert.True(Harness.WaitFor(() => run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text).Contains("get Reader-Config")));
+                run.Answer(parent);
+                Assert.True(Harness.WaitFor(() => run.Do(() => Harness.Find<RichTextBox>(window, "txt_box_Info").Text).Contains("get Reader-Config")));
                 run.Do(() => start.PerformClick());
 
                 Assert.True(Harness.WaitFor(() => !(bool)typeof(Auto_Diagnosis).GetField("bool_MyThread_is_Running", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), 30000));
                 Assert.Equal("Start", run.Do(() => start.Text));
-                Assert.DoesNotContain("finished", run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text));
+                Assert.DoesNotContain("finished", run.Do(() => Harness.Find<RichTextBox>(window, "txt_box_Info").Text));
                 Assert.DoesNotContain("RSSI Sample (RF-off).dat", Files(Directory.GetDirectories(parent).Single()));
             }
             finally
@@ -212,13 +212,13 @@ namespace Priretra.Tests
         public void AutoDiagnosis_starts_no_run_for_a_model_without_a_sequence()
         {
             Auto_Diagnosis window = open_AutoDiagnosis();
-            Button start = run.Do(() => Find<Button>(window, "btn_Start"));
+            Button start = run.Do(() => Harness.Find<Button>(window, "btn_Start"));
             string parent = new_Folder();
             run.Click("hPRXToolStripMenuItem");
             try
             {
                 click_Modal(() => start.PerformClick());
-                answer_Folder(parent);
+                run.Answer(parent);
                 Assert.Equal("Autodiagnsis: Error(unknown device)", run.Answer());
                 Assert.Equal("Start", run.Do(() => start.Text));
                 Assert.Empty(Directory.GetFiles(parent, "*", SearchOption.AllDirectories));
@@ -236,20 +236,20 @@ namespace Priretra.Tests
         {
             run.Click("fDXADVTagReadWriteToolStripMenuItem");
             FDX_ADV window = run.Form.MyFdxAdvReadWrite;
-            DataGridView grid = run.Do(() => Find<DataGridView>(window, "dataGridView_TagData"));
-            TextBox info = run.Do(() => Find<TextBox>(window, "txt_Info"));
+            DataGridView grid = run.Do(() => Harness.Find<DataGridView>(window, "dataGridView_TagData"));
+            TextBox info = run.Do(() => Harness.Find<TextBox>(window, "txt_Info"));
             StandIn.AdvTag tag = reader.FdxAdv;
             try
             {
                 click_and_Wait(window, "btn_Read_Tag", info, "Info: read FDX-ADV Tag: success");
-                Assert.True(Harness.WaitFor(() => run.Do(() => Find<Label>(window, "lab_ISO11785_Nid").Text) == reader.TagId.ToString()));
-                Assert.Equal(string.Join(" ", tag.Uid.Select(b => b.ToString("X2"))), run.Do(() => Find<Label>(window, "lab_ISO14223_Uid").Text));
-                Assert.Equal(reader.TagCountry.ToString(), run.Do(() => Find<Label>(window, "lab_ISO11785_CountryCode").Text));
+                Assert.True(Harness.WaitFor(() => run.Do(() => Harness.Find<Label>(window, "lab_ISO11785_Nid").Text) == reader.TagId.ToString()));
+                Assert.Equal(string.Join(" ", tag.Uid.Select(b => b.ToString("X2"))), run.Do(() => Harness.Find<Label>(window, "lab_ISO14223_Uid").Text));
+                Assert.Equal(reader.TagCountry.ToString(), run.Do(() => Harness.Find<Label>(window, "lab_ISO11785_CountryCode").Text));
                 Assert.Equal(17, run.Do(() => grid.RowCount));
 
                 string str_Text = "Cow 4711, born 2024, barn 3";
-                run.Do(() => Find<TextBox>(window, "txt_MemoryText").Text = str_Text);
-                run.Do(() => Find<Button>(window, "btn_Text_to_Memory").PerformClick());
+                run.Do(() => Harness.Find<TextBox>(window, "txt_MemoryText").Text = str_Text);
+                run.Do(() => Harness.Find<Button>(window, "btn_Text_to_Memory").PerformClick());
                 click_and_Wait(window, "btn_Write_Tag", info, "Info: write FDX-ADV Tag: success");
                 Assert.Equal(str_Text.PadRight(48), System.Text.Encoding.ASCII.GetString(tag.Memory, 4 * 4, 48));
 
@@ -281,27 +281,27 @@ namespace Priretra.Tests
         {
             run.Click("hDXADVTagReadWriteToolStripMenuItem");
             HDX_ADV window = run.Form.MyHdxAdvReadWrite;
-            DataGridView grid = run.Do(() => Find<DataGridView>(window, "dataGridView_TagData"));
-            TextBox info = run.Do(() => Find<TextBox>(window, "txt_Info"));
-            Button start = run.Do(() => Find<Button>(window, "btn_Start_Read_Tag"));
+            DataGridView grid = run.Do(() => Harness.Find<DataGridView>(window, "dataGridView_TagData"));
+            TextBox info = run.Do(() => Harness.Find<TextBox>(window, "txt_Info"));
+            Button start = run.Do(() => Harness.Find<Button>(window, "btn_Start_Read_Tag"));
             StandIn.AdvTag tag = reader.HdxAdv;
             try
             {
                 run.Do(() => start.PerformClick());
                 Assert.True(Harness.WaitFor(() => run.Do(() => grid.RowCount) == 16));
-                Assert.Equal(string.Join(" ", tag.Uid.Select(b => b.ToString("X2"))), run.Do(() => Find<Label>(window, "lab_ISO14223_Uid").Text));
+                Assert.Equal(string.Join(" ", tag.Uid.Select(b => b.ToString("X2"))), run.Do(() => Harness.Find<Label>(window, "lab_ISO14223_Uid").Text));
                 run.Do(() => start.PerformClick());
                 Assert.True(Harness.WaitFor(() => !(bool)typeof(HDX_ADV).GetField("bool_ThreadIsRunning", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
 
                 click_and_Wait(window, "btn_Read_Tag", info, "Info: read HDX-ADV Tag: success");
-                Assert.True(Harness.WaitFor(() => run.Do(() => Find<Label>(window, "lab_ISO11785_Nid").Text) == reader.TagId.ToString()));
-                Assert.Equal(reader.TagCountry.ToString(), run.Do(() => Find<Label>(window, "lab_ISO11785_CountryCode").Text));
+                Assert.True(Harness.WaitFor(() => run.Do(() => Harness.Find<Label>(window, "lab_ISO11785_Nid").Text) == reader.TagId.ToString()));
+                Assert.Equal(reader.TagCountry.ToString(), run.Do(() => Harness.Find<Label>(window, "lab_ISO11785_CountryCode").Text));
                 Assert.Equal(string.Join("", tag.Uid.Take(4).Reverse().Select(b => b.ToString("X2"))),
                     run.Do(() => string.Concat(Enumerable.Range(2, 4).Select(c => Row(grid, "1").Cells[c].Value))));
 
                 string str_Text = "Cow 4711, born 2024";
-                run.Do(() => Find<TextBox>(window, "txt_MemoryText").Text = str_Text);
-                run.Do(() => Find<Button>(window, "btn_Text_to_Memory").PerformClick());
+                run.Do(() => Harness.Find<TextBox>(window, "txt_MemoryText").Text = str_Text);
+                run.Do(() => Harness.Find<Button>(window, "btn_Text_to_Memory").PerformClick());
                 click_and_Wait(window, "btn_Write_Tag", info, "Info: write HDX-ADV Tag: success");
                 Assert.Equal(str_Text.PadRight(40), System.Text.Encoding.ASCII.GetString(tag.Memory, 4 * 4, 40));
 
@@ -329,11 +329,11 @@ namespace Priretra.Tests
         {
             run.Click("animalCounterToolStripMenuItem");
             Animal_Counter window = run.Form.MyAnimalCounter;
-            Label count = run.Do(() => Find<Label>(window, "lab_Count"));
+            Label count = run.Do(() => Harness.Find<Label>(window, "lab_Count"));
             try
             {
                 Assert.True(Harness.WaitFor(() => run.Do(() => window.Visible)));
-                run.Do(() => Find<Button>(window, "btn_Reset").PerformClick());
+                run.Do(() => Harness.Find<Button>(window, "btn_Reset").PerformClick());
                 // the reader's own tag (sent every second in continuous mode) is one of the three animals
                 foreach (long id in new long[] { reader.TagId, 900000001, reader.TagId, 900000002, 900000001 })
                 {
@@ -372,7 +372,7 @@ namespace Priretra.Tests
             try
             {
                 Assert.Single(run.Do(() => Application.OpenForms.OfType<Autotuning_2>().ToArray()));
-                Assert.True(Harness.WaitFor(() => run.Do(() => Find<Label>(run.Form.MyAutotuning_2, "lab_Amplitude").Text) == "Amplitude: 0 .. " + reader.Amplitude_mV(reader.CpResonance, 0) + " mV"));
+                Assert.True(Harness.WaitFor(() => run.Do(() => Harness.Find<Label>(run.Form.MyAutotuning_2, "lab_Amplitude").Text) == "Amplitude: 0 .. " + reader.Amplitude_mV(reader.CpResonance, 0) + " mV"));
             }
             finally
             {
@@ -388,7 +388,7 @@ namespace Priretra.Tests
         {
             FieldInfo busy = window.GetType().GetField("bool_ThreadIsRunning", BindingFlags.NonPublic | BindingFlags.Static);
             run.Do(() => info.Text = "");
-            run.Do(() => Find<Button>(window, str_Button).PerformClick());
+            run.Do(() => Harness.Find<Button>(window, str_Button).PerformClick());
             Assert.True(Harness.WaitFor(() => run.Do(() => info.Text).StartsWith(str_Info)), run.Do(() => info.Text));
             Assert.True(Harness.WaitFor(() => !(bool)busy.GetValue(null)));
         }
@@ -423,12 +423,12 @@ namespace Priretra.Tests
         /// </summary>
         private string auto_Diagnosis_Run(Auto_Diagnosis window, string parent)
         {
-            run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Clear());      // the log of an earlier run
-            click_Modal(() => Find<Button>(window, "btn_Start").PerformClick());
-            answer_Folder(parent);
-            Assert.True(Harness.WaitFor(() => run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text).Contains("Auto Diagnosis finished"), 60000),
-                run.Do(() => Find<RichTextBox>(window, "txt_box_Info").Text));
-            Assert.True(Harness.WaitFor(() => run.Do(() => Find<Button>(window, "btn_Start").Text) == "Start"));
+            run.Do(() => Harness.Find<RichTextBox>(window, "txt_box_Info").Clear());      // the log of an earlier run
+            click_Modal(() => Harness.Find<Button>(window, "btn_Start").PerformClick());
+            run.Answer(parent);
+            Assert.True(Harness.WaitFor(() => run.Do(() => Harness.Find<RichTextBox>(window, "txt_box_Info").Text).Contains("Auto Diagnosis finished"), 60000),
+                run.Do(() => Harness.Find<RichTextBox>(window, "txt_box_Info").Text));
+            Assert.True(Harness.WaitFor(() => run.Do(() => Harness.Find<Button>(window, "btn_Start").Text) == "Start"));
             return Directory.GetDirectories(parent).Single();
         }
 
@@ -455,10 +455,6 @@ namespace Priretra.Tests
             return (byte[])((byte[])typeof(Diagnosis_2).GetField("Points", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clone();
         }
 
-        private static object Field(object obj, string str_Name)
-        {
-            return obj.GetType().GetField(str_Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
-        }
 
         /// <summary>One recorded frame: its 512 samples, or n values of the row.</summary>
         private static byte[] Row(byte[,] table, int int_Row, int n = 512)
@@ -472,26 +468,6 @@ namespace Priretra.Tests
             run.Form.BeginInvoke(click);
         }
 
-        /// <summary>Answers the program's folder dialog as the user does: the folder, then OK.</summary>
-        private void answer_Folder(string str_Path)
-        {
-            Form dialog = null;
-            Assert.True(Harness.WaitFor(() => (dialog = run.Do(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm"))) != null), "no folder dialog");
-            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
-            FolderBrowserDialog owner = (FolderBrowserDialog)dialog.GetType().GetField("owner", flags).GetValue(dialog);
-            dialog.Invoke(new Action(() =>
-            {
-                owner.SelectedPath = str_Path;
-                ((Button)typeof(FolderBrowserDialog).GetField("okButton", flags).GetValue(owner)).PerformClick();
-            }));
-            Assert.True(Harness.WaitFor(() => run.Do(() => !Application.OpenForms.Cast<Form>().Contains(dialog))), "folder dialog not closed");
-        }
-
-        /// <summary>A control of a tool window, by its name.</summary>
-        internal static T Find<T>(Form form, string str_Name) where T : Control
-        {
-            return (T)form.Controls.Find(str_Name, true)[0];
-        }
     }
 
     /// <summary>
@@ -527,14 +503,14 @@ namespace Priretra.Tests
                 {
                     foreach (string str_Button in new[] { "btn_Read_Tag", "btn_Write_Tag", "btn_Lock_Blocks" })
                     {
-                        TextBox info = run.Do(() => ToolWindowTests.Find<TextBox>(window, "txt_Info"));
+                        TextBox info = run.Do(() => Harness.Find<TextBox>(window, "txt_Info"));
                         run.Do(() => info.Text = "");
-                        run.Do(() => ToolWindowTests.Find<Button>(window, str_Button).PerformClick());
+                        run.Do(() => Harness.Find<Button>(window, str_Button).PerformClick());
                         Assert.Equal("Info: No Connection to Device", run.Do(() => info.Text));
                     }
                 }
 
-                Button start = run.Do(() => ToolWindowTests.Find<Button>(run.Form.MyAutoDiagnosis, "btn_Start"));
+                Button start = run.Do(() => Harness.Find<Button>(run.Form.MyAutoDiagnosis, "btn_Start"));
                 run.Form.BeginInvoke(new Action(() => start.PerformClick()));
                 run.Do(() => { });
                 Assert.Empty(run.Do(() => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()));

@@ -60,12 +60,12 @@ namespace Priretra.Tests
                     IAsyncResult click = program.ClickModal("btn_updateAvailable");
                     QFormOnlineUpdate window = null;
                     Assert.True(Harness.WaitFor(() => (window = program.Do(() => Application.OpenForms.OfType<QFormOnlineUpdate>().FirstOrDefault())) != null));
-                    Assert.True(Harness.WaitFor(() => program.Do(() => Field<Label>(window, "label_remoteVersion").Text.Contains("99.0.0.0"))), "no remote version");
-                    program.Do(() => Field<Button>(window, "button_installUpdate").PerformClick());
+                    Assert.True(Harness.WaitFor(() => program.Do(() => Harness.Field<Label>(window, "label_remoteVersion").Text.Contains("99.0.0.0"))), "no remote version");
+                    program.Do(() => Harness.Field<Button>(window, "button_installUpdate").PerformClick());
 
                     if (bol_BadId)
                     {
-                        Assert.True(Harness.WaitFor(() => program.Do(() => Field<RichTextBox>(window, "richTextBox_info").Text.Contains("PackageID invalid"))), program.Do(() => Field<RichTextBox>(window, "richTextBox_info").Text));
+                        Assert.True(Harness.WaitFor(() => program.Do(() => Harness.Field<RichTextBox>(window, "richTextBox_info").Text.Contains("PackageID invalid"))), program.Do(() => Harness.Field<RichTextBox>(window, "richTextBox_info").Text));
                         program.Do(() => window.Close());
                         program.Form.EndInvoke(click);
                         Assert.True(program.IsRunning);
@@ -118,10 +118,6 @@ namespace Priretra.Tests
             }
         }
 
-        private static T Field<T>(Form form, string str_Name)
-        {
-            return (T)form.GetType().GetField(str_Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
 
         private static Process Run(string str_File, string str_Arguments)
         {
