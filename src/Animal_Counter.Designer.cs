@@ -30,7 +30,6 @@ namespace Priretra
             this.components = new System.ComponentModel.Container();
             this.lab_Animals = new System.Windows.Forms.Label();
             this.lab_Count = new System.Windows.Forms.Label();
-            this.btn_Reset = new System.Windows.Forms.Button();
             this.timer_Refresh = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
@@ -53,16 +52,6 @@ namespace Priretra
             this.lab_Count.Text = "0";
             this.lab_Count.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // btn_Reset
-            // 
-            this.btn_Reset.Location = new System.Drawing.Point(117, 54);
-            this.btn_Reset.Name = "btn_Reset";
-            this.btn_Reset.Size = new System.Drawing.Size(75, 23);
-            this.btn_Reset.TabIndex = 2;
-            this.btn_Reset.Text = "reset";
-            this.btn_Reset.UseVisualStyleBackColor = true;
-            this.btn_Reset.Click += new System.EventHandler(this.btn_Reset_Click);
-            // 
             // timer_Refresh
             // 
             this.timer_Refresh.Enabled = true;
@@ -73,8 +62,7 @@ namespace Priretra
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(204, 89);
-            this.Controls.Add(this.btn_Reset);
+            this.ClientSize = new System.Drawing.Size(204, 54);
             this.Controls.Add(this.lab_Count);
             this.Controls.Add(this.lab_Animals);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -90,7 +78,6 @@ namespace Priretra
 
         private System.Windows.Forms.Label lab_Animals;
         private System.Windows.Forms.Label lab_Count;
-        private System.Windows.Forms.Button btn_Reset;
         private System.Windows.Forms.Timer timer_Refresh;
     }
 }

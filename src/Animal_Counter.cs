@@ -2,7 +2,7 @@
  * The "Tools" -> "Animal Counter" window. Form1.Show_Tag hands every received tag to the static
  * add_new_Tag, on the connection thread and whether or not this window is open. The counter keeps
  * each country code + ID pair once, so the number shown is the number of different animals seen
- * since the program started or since the last reset. The window reads that number on a timer.
+ * since the program started. The window reads that number on a timer.
  */
 using System;
 using System.Collections.Generic;
@@ -67,18 +67,6 @@ namespace Priretra
         /// </summary>
         private void timer_Refresh_Tick(object sender, EventArgs e)
         {
-            Refresh_Count();
-        }
-
-        /// <summary>
-        /// Starts a new count: every animal seen after this counts again.
-        /// </summary>
-        private void btn_Reset_Click(object sender, EventArgs e)
-        {
-            lock (obj_Lock)
-            {
-                hs_Tags.Clear();
-            }
             Refresh_Count();
         }
     }

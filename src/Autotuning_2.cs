@@ -87,7 +87,7 @@ namespace Priretra
         /// </summary>
         private void timer_Refresh_Tick(object sender, EventArgs e)
         {
-            ThreadSafe.Invalidate(pic_Curves);
+            pic_Curves.Invalidate();
         }
 
         /// <summary>

@@ -4,12 +4,11 @@
  * serial port and baud rate, device IP and port, local port, device node). "connect" stops the
  * running connection, writes the fields back to Form1.config and lets Form1 connect again with
  * them; "disconnect" only stops it. Form1's connection thread then opens the chosen transport.
- * Get_sorted_PortNames gives the serial ports in natural order (COM3 before COM10); the search
- * window probes the ports in that order.
+ * Get_sorted_PortNames gives the serial ports sorted; the search window probes the ports in that
+ * order.
  */
 using System;
 using System.IO.Ports;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Priretra
@@ -42,61 +41,13 @@ namespace Priretra
         }
 
         /// <summary>
-        /// Serial port names of this machine in natural order, e.g. COM3, COM10 or /dev/ttyUSB0,
-        /// /dev/ttyUSB10. Empty when the machine has no serial port.
+        /// Serial port names of this machine in sorted order. Empty when the machine has no serial port.
         /// </summary>
         public static string[] Get_sorted_PortNames()
         {
-            return Sort_PortNames(SerialPort.GetPortNames());
-        }
-
-        /// <summary>
-        /// Drops duplicates and sorts so that runs of digits compare by their value; names that
-        /// are still equal (COM3, COM03) keep a fixed ordinal order.
-        /// </summary>
-        internal static string[] Sort_PortNames(string[] PortNames)
-        {
-            string[] aSorted = PortNames.Distinct().ToArray();
-            Array.Sort(aSorted, (a, b) =>
-            {
-                int int_Result = Compare_Natural(a, b);
-                return int_Result != 0 ? int_Result : string.CompareOrdinal(a, b);
-            });
-            return aSorted;
-        }
-
-        /// <summary>
-        /// Compares text character by character and runs of digits by value: "ttyUSB2" comes
-        /// before "ttyUSB10", and leading zeros do not count.
-        /// </summary>
-        private static int Compare_Natural(string a, string b)
-        {
-            int i = 0, j = 0;
-            while (i < a.Length && j < b.Length)
-            {
-                if (char.IsDigit(a[i]) && char.IsDigit(b[j]))
-                {
-                    int i_End = i, j_End = j;
-                    while (i_End < a.Length && char.IsDigit(a[i_End])) i_End++;
-                    while (j_End < b.Length && char.IsDigit(b[j_End])) j_End++;
-                    string str_A = a.Substring(i, i_End - i).TrimStart('0');
-                    string str_B = b.Substring(j, j_End - j).TrimStart('0');
-                    // A longer number without leading zeros is the larger one; equal lengths
-                    // compare digit by digit.
-                    if (str_A.Length != str_B.Length) return str_A.Length - str_B.Length;
-                    int int_Digits = string.CompareOrdinal(str_A, str_B);
-                    if (int_Digits != 0) return int_Digits;
-                    i = i_End;
-                    j = j_End;
-                }
-                else
-                {
-                    if (a[i] != b[j]) return a[i] - b[j];
-                    i++;
-                    j++;
-                }
-            }
-            return (a.Length - i) - (b.Length - j);
+            string[] PortNames = SerialPort.GetPortNames();
+            Array.Sort(PortNames);
+            return PortNames;
         }
 
         /// <summary>
@@ -110,21 +61,20 @@ namespace Priretra
             if (!comboBox_BaudRate.Items.Contains(str_BaudRate)) comboBox_BaudRate.Items.Add(str_BaudRate);
             comboBox_BaudRate.SelectedItem = str_BaudRate;
             txt_DeviceIP.Text = Form1.config.DeviceIP;
-            numericUpDown_DevicePort.Value = Math.Min(Math.Max(Form1.config.DevicePort, 0), (int)numericUpDown_DevicePort.Maximum);
-            numericUpDown_LocalPort.Value = Math.Min(Math.Max(Form1.config.LocalPort, 0), (int)numericUpDown_LocalPort.Maximum);
+            numericUpDown_DevicePort.Value = Form1.config.DevicePort;
+            numericUpDown_LocalPort.Value = Form1.config.LocalPort;
             numericUpDown_DeviceNode.Value = Form1.config.DeviceNode;
         }
 
         /// <summary>
-        /// Writes the controls back to Form1.config. An empty port name or IP address keeps the
-        /// old value, because the config file is rejected at the next start when a field is empty.
+        /// Writes the controls back to Form1.config.
         /// </summary>
         private void apply_Config()
         {
-            if (comboBox_Connection.SelectedItem != null) Form1.config.Connection = comboBox_Connection.SelectedItem.ToString();
-            if (comboBox_PortName.Text.Trim() != "") Form1.config.PortName = comboBox_PortName.Text.Trim();
-            if (comboBox_BaudRate.SelectedItem != null) Form1.config.BaudRate = Convert.ToInt32(comboBox_BaudRate.SelectedItem);
-            if (txt_DeviceIP.Text.Trim() != "") Form1.config.DeviceIP = txt_DeviceIP.Text.Trim();
+            Form1.config.Connection = comboBox_Connection.Text;
+            Form1.config.PortName = comboBox_PortName.Text;
+            Form1.config.BaudRate = Convert.ToInt32(comboBox_BaudRate.Text);
+            Form1.config.DeviceIP = txt_DeviceIP.Text;
             Form1.config.DevicePort = (int)numericUpDown_DevicePort.Value;
             Form1.config.LocalPort = (int)numericUpDown_LocalPort.Value;
             Form1.config.DeviceNode = (byte)numericUpDown_DeviceNode.Value;

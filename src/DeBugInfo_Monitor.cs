@@ -62,7 +62,7 @@ namespace Priretra
         private void btn_clear_Click(object sender, EventArgs e)
         {
             richTextBox_Monitor.Clear();
-            ThreadSafe.Invalidate(richTextBox_Monitor);
+            richTextBox_Monitor.Invalidate();
         }
         
         

@@ -214,7 +214,7 @@ namespace Priretra
             lab_Measurement_2_Average.Visible = false;
 
             // Forces lab_INFO_Paint to run, which rebuilds the status line from the thread flags.
-            ThreadSafe.Invalidate(lab_INFO);
+            lab_INFO.Invalidate();
 
             Text = str_Diagnosis_Version;
 
@@ -760,7 +760,7 @@ namespace Priretra
                 btn_Scale_Y_Reset_Click(sender, e);
 
                 Refresh_Y_Scale();
-                ThreadSafe.Invalidate(picBox_Diagnosis);
+                picBox_Diagnosis.Invalidate();
 
                 // The Y zoom is enabled only for FDX, since only the FDX labels and measurements
                 // use it.
@@ -791,7 +791,7 @@ namespace Priretra
                 btn_Scale_Y_Reset_Click(sender, e);
 
                 Refresh_Y_Scale();
-                ThreadSafe.Invalidate(picBox_Diagnosis);
+                picBox_Diagnosis.Invalidate();
 
                 groupBox_Scale_Y.Enabled = false;
             }
@@ -819,7 +819,7 @@ namespace Priretra
                 btn_Scale_Y_Reset_Click(sender, e);
 
                 Refresh_Y_Scale();
-                ThreadSafe.Invalidate(picBox_Diagnosis);
+                picBox_Diagnosis.Invalidate();
 
                 groupBox_Scale_Y.Enabled = false;
             }
@@ -881,7 +881,7 @@ namespace Priretra
         /// </summary>
         private void comboBox_AntNr_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ThreadSafe.Invalidate(lab_INFO);
+            lab_INFO.Invalidate();
         }
 
         #endregion Sample Mode
@@ -902,7 +902,7 @@ namespace Priretra
                 Stop_Thread();
             }
             Thread.Sleep(10);
-            ThreadSafe.Invalidate(lab_INFO);
+            lab_INFO.Invalidate();
         }
         /// <summary>
         /// One-shot capture. If nothing is running, acquisition starts. Stop_All_Thread then raises
@@ -1244,8 +1244,8 @@ namespace Priretra
                 Refresh_X_Scale();
                 Refresh_Y_Scale();
                 Refresh_DFT_Frequenz_Base();
-                ThreadSafe.Invalidate(picBox_Diagnosis);
-                ThreadSafe.Invalidate(picBox_DFT);
+                picBox_Diagnosis.Invalidate();
+                picBox_DFT.Invalidate();
             }
 
             // During recording the range is pinned to the full table so the recorder can advance
@@ -1254,7 +1254,7 @@ namespace Priretra
             {
                 hScrollBar_Sample_Amount.Maximum = 99;
             }
-            ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
+            lab_File_Operation_Playlengt.Invalidate();
         }
         /// <summary>
         /// Toggles playback. Starting it needs at least one row and first stops acquisition and
@@ -1271,12 +1271,13 @@ namespace Priretra
                 if (int_Samples_Amount != 0)
                 {
                     Stop_Thread();
+                    bol_Sample_Play_Thread_Stop = false;
                     Thread thread = new Thread(SamplePlayThread);
                     thread.IsBackground = true;
                     thread.Start();
                 }
             }
-            ThreadSafe.Invalidate(lab_INFO);
+            lab_INFO.Invalidate();
         }
         /// <summary>
         /// Toggles recording. The thread started here only arms recording for the poll thread that
@@ -1295,7 +1296,7 @@ namespace Priretra
                 thread.IsBackground = true;
                 thread.Start();
             }
-            ThreadSafe.Invalidate(lab_INFO);
+            lab_INFO.Invalidate();
         }
         /// <summary>
         /// Lets the user pick a data file, starting in the last used diagnosis folder.
@@ -1402,7 +1403,7 @@ namespace Priretra
                             System.Windows.Forms.MessageBox.Show("File is corrupted");
                         }
 
-                        ThreadSafe.Invalidate(lab_File_Operation_Playlengt);
+                        lab_File_Operation_Playlengt.Invalidate();
                         sr.Close();
                     }
                     catch
@@ -1607,8 +1608,7 @@ namespace Priretra
         }
         /// <summary>
         /// Raises the stop flag and, if playback is running, waits up to 1 s in 100 ms steps for it
-        /// to end, plus a final 100 ms. The flag is then cleared so the next playback does not stop
-        /// at once.
+        /// to end, plus a final 100 ms. The flag stays raised until the next playback starts.
         /// </summary>
         private void stop_SamplePlayThread()
         {
@@ -1625,7 +1625,6 @@ namespace Priretra
                 }
                 Thread.Sleep(100);
             }
-            bol_Sample_Play_Thread_Stop = false;
         }
         #region Thread Safe
         private delegate void SetDelayCallback(int sl_Value);
@@ -1860,7 +1859,7 @@ namespace Priretra
             stop_SampleRecordThread();
             Set_Button_Text(btn_Start_Stop, "Start");
             Set_Button_Text(btn_File_Operation_Play, "Play");
-            ThreadSafe.Invalidate(lab_INFO);
+            lab_INFO.Invalidate();
             Thread.Sleep(100);
         }
         /// <summary>
@@ -1880,7 +1879,7 @@ namespace Priretra
             Thread.Sleep(100);
             Set_Button_Text(btn_Start_Stop, "Start");
             Set_Button_Text(btn_File_Operation_Play, "Play");
-            ThreadSafe.Invalidate(lab_INFO);
+            lab_INFO.Invalidate();
             Thread.Sleep(100);
         }
         /// <summary>
@@ -3279,7 +3278,7 @@ namespace Priretra
             lng_MousPoint_Y = e.Y;
             if (60 < lng_MousPoint_X && lng_MousPoint_X < 694 && 30 < lng_MousPoint_Y && lng_MousPoint_Y < 430)
             {
-                ThreadSafe.Invalidate(picBox_Diagnosis);
+                picBox_Diagnosis.Invalidate();
             }
         }
         #endregion Mouse Event

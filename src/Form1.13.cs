@@ -420,7 +420,7 @@ namespace Priretra
                 if (bol_ShowTryCatchExeption == true)
                 { MessageBox.Show(exp.ToString()); }
             }
-            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
+            lab_Tuning_CP_Test.Invalidate();
         }
 
         private void checkBox_Tuning_C5_CheckedChanged(object sender, EventArgs e)
@@ -435,7 +435,7 @@ namespace Priretra
             { Value = Value &= 0x5F; }
 
             trackBar_Tuning_CP_Test.Value = Value;
-            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
+            lab_Tuning_CP_Test.Invalidate();
         }
 
         private void checkBox_Tuning_C4_CheckedChanged(object sender, EventArgs e)
@@ -449,7 +449,7 @@ namespace Priretra
             { Value = Value &= 0x6F; }
 
             trackBar_Tuning_CP_Test.Value = Value;
-            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
+            lab_Tuning_CP_Test.Invalidate();
         }
 
         private void checkBox_Tuning_C3_CheckedChanged(object sender, EventArgs e)
@@ -464,7 +464,7 @@ namespace Priretra
 
 
             trackBar_Tuning_CP_Test.Value = Value;
-            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
+            lab_Tuning_CP_Test.Invalidate();
         }
 
         private void checkBox_Tuning_C2_CheckedChanged(object sender, EventArgs e)
@@ -478,7 +478,7 @@ namespace Priretra
 
 
             trackBar_Tuning_CP_Test.Value = Value;
-            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
+            lab_Tuning_CP_Test.Invalidate();
         }
 
         private void checkBox_Tuning_C1_CheckedChanged(object sender, EventArgs e)
@@ -491,7 +491,7 @@ namespace Priretra
             { Value = Value &= 0x7D; }
 
             trackBar_Tuning_CP_Test.Value = Value;
-            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
+            lab_Tuning_CP_Test.Invalidate();
         }
 
         private void checkBox_Tuning_C0_CheckedChanged(object sender, EventArgs e)
@@ -505,7 +505,7 @@ namespace Priretra
             { Value = Value &= 0x7E; }
 
             trackBar_Tuning_CP_Test.Value = Value;
-            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
+            lab_Tuning_CP_Test.Invalidate();
         }
 
         /// <summary>
@@ -560,7 +560,7 @@ namespace Priretra
             else
             { checkBox_Tuning_C6.Checked = false; }
 
-            ThreadSafe.Invalidate(lab_Tuning_CP_Test);
+            lab_Tuning_CP_Test.Invalidate();
         }
 
         /// <summary>

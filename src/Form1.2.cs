@@ -824,8 +824,10 @@ namespace Priretra
 
         /// <summary>
         /// Shutdown order: the stop flags are raised first, then the settings are saved and the tag
-        /// list, signal-strength log and debug file are stopped. The 500 ms sleep gives running
-        /// threads time to see the flags before Application.Exit.
+        /// list, signal-strength log and debug file are stopped. The close then waits for the
+        /// connection thread and a running reader call to end, and 500 ms more, which gives the
+        /// other running threads (such as a tag's green flash) time to see the flags and end before
+        /// Application.Exit. Meanwhile the window goes on handling their calls onto it.
         /// </summary>
         private void Form1_Close()
         {
@@ -845,7 +847,14 @@ namespace Priretra
             DeBugInfo_File_Stopp();
 
             // waiting for closing thread
-            Thread.Sleep(500);
+            DateTime dt_End = DateTime.Now.AddMilliseconds(500);
+            while (DateTime.Now < dt_End)
+            {
+                if (bool_MyConnectionThreadIsRunning || bool_MyInfoThreadIsRunning)
+                    dt_End = DateTime.Now.AddMilliseconds(500);
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
 
             Application.Exit();
         }

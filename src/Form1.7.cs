@@ -618,7 +618,7 @@ namespace Priretra
                     Disconnect();
                     break;
             }
-            ThreadSafe.Invalidate(lab_Connection1);
+            lab_Connection1.Invalidate();
             return;
         }
         /// <summary>
@@ -673,7 +673,7 @@ namespace Priretra
             }
 
             // Forces the status dot to repaint so its colour matches the text just set.
-            ThreadSafe.Invalidate(pic_Connection);
+            pic_Connection.Invalidate();
         }
         /// <summary>
         /// Draws the status dot in red, orange, green or black, using the same status values as the

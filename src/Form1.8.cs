@@ -477,7 +477,7 @@ namespace Priretra
             // for it and repaints the reader label.
             config.Device = 1;
             Config_ASR_Demo_Software_for_Reader(config.Device);
-            ThreadSafe.Invalidate(lab_Reader);
+            lab_Reader.Invalidate();
             // Records that the device type was chosen by hand rather than detected.
             bol_DeviceTypManualSet = true;
         }
@@ -489,7 +489,7 @@ namespace Priretra
         {
             config.Device = 9;
             Config_ASR_Demo_Software_for_Reader(config.Device);
-            ThreadSafe.Invalidate(lab_Reader);
+            lab_Reader.Invalidate();
             bol_DeviceTypManualSet = true;
         }
 
@@ -500,7 +500,7 @@ namespace Priretra
         {
             config.Device = 13;
             Config_ASR_Demo_Software_for_Reader(config.Device);
-            ThreadSafe.Invalidate(lab_Reader);
+            lab_Reader.Invalidate();
             bol_DeviceTypManualSet = true;
         }
 
@@ -511,7 +511,7 @@ namespace Priretra
         {
             config.Device = 20;
             Config_ASR_Demo_Software_for_Reader(config.Device);
-            ThreadSafe.Invalidate(lab_Reader);
+            lab_Reader.Invalidate();
             bol_DeviceTypManualSet = true;
         }
 
@@ -576,7 +576,7 @@ namespace Priretra
             }
             // Runs whether or not a file was chosen, so the reader label repaints and the info
             // line is completed even after a cancel.
-            ThreadSafe.Invalidate(lab_Reader);
+            lab_Reader.Invalidate();
             bool_MyInfoThreadIsRunning = false;
             txt_Info_Box.Text = txt_Info_Box.Text + InfoError(errorcode);
         }

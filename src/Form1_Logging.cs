@@ -159,21 +159,14 @@ namespace Priretra
 
         /// <summary>
         /// Opens the folder in the desktop's file manager: Explorer on Windows, xdg-open on Linux, where
-        /// the path's backslashes become slashes. Where no file manager is installed nothing opens and
-        /// the click goes on.
+        /// the path's backslashes become slashes.
         /// </summary>
         private void Open_Folder(string str_Path)
         {
-            try
-            {
-                if (Environment.OSVersion.Platform == PlatformID.Unix)
-                    System.Diagnostics.Process.Start("xdg-open", "\"" + str_Path.Replace('\\', '/') + "\"");
-                else
-                    System.Diagnostics.Process.Start("explorer.exe", str_Path);
-            }
-            catch (System.ComponentModel.Win32Exception)
-            {
-            }
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "\"" + str_Path.Replace('\\', '/') + "\"");
+            else
+                System.Diagnostics.Process.Start("explorer.exe", str_Path);
         }
 
         /// <summary>

@@ -248,7 +248,7 @@ namespace Priretra
         /// </summary>
         private void trackBar_Wireless_Sync_Schwelle_Scroll(object sender, EventArgs e)
         {
-            ThreadSafe.Invalidate(lab_Wireless_sync_Level);
+            lab_Wireless_sync_Level.Invalidate();
         }
 
         /// <summary>

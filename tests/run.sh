@@ -8,6 +8,8 @@ dotnet build ASR-PC-Demo.sln -c Release
 mkdir -p stubs/pty-modem/bin
 gcc -shared -fPIC -o stubs/pty-modem/bin/ptymodem.so stubs/pty-modem/ptymodem.c -ldl
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+# The log buttons open the log folder with the desktop's opener, which these machines lack: its stand-in.
+export PATH="$PWD/stubs/xdg-open:$PATH"
 export ASR_PC_DEMO_UPDATE_FOLDER=${ASR_PC_DEMO_UPDATE_FOLDER:-http://127.0.0.1:18765}
 run=(xvfb-run -a env LD_PRELOAD="$PWD/stubs/pty-modem/bin/ptymodem.so" MONO_IOMAP=all
   mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"

@@ -2,8 +2,11 @@
  * Command line of the plain stand-in for the tag reader device (see Reader.cs):
  *   mono ReaderStandIn.exe <port> [--model ABR200|ASR550|ASR650V1|ASR650|AWR300|APR600|RM1|HPR-X]
  *        [--serial /dev/ttyX --baud N [--peer /dev/ttyY]] [--node N] [--mux 0|2|4|8|16] [--alarm] [--debug]
+ *        [--version "TEXT"]
  * Listens on TCP and UDP 127.0.0.1:<port> until it is stopped. --peer: the program's end of a
- * pseudo-terminal pair whose other end is --serial (see Reader.StartSerial).
+ * pseudo-terminal pair whose other end is --serial (see Reader.StartSerial). --version: the firmware
+ * version text the reader reports instead of its model's (e.g. "XYZ100 V1.00", a model the program
+ * does not know).
  */
 using System;
 using System.Threading;
@@ -39,6 +42,7 @@ namespace ReaderStandIn
                         case "--mux": reader.MuxSize = byte.Parse(args[++i]); break;
                         case "--alarm": reader.AlarmOption = true; break;
                         case "--debug": reader.DebugOption = true; break;
+                        case "--version": reader.Version = args[++i]; break;
                     }
                 }
                 reader.Start(port);
@@ -51,7 +55,7 @@ namespace ReaderStandIn
             catch (Exception e)
             {
                 Console.Error.WriteLine(e.Message);
-                Console.Error.WriteLine("usage: ReaderStandIn.exe <port> [--model M] [--serial DEV --baud N [--peer DEV]] [--node N] [--mux N] [--alarm] [--debug]");
+                Console.Error.WriteLine("usage: ReaderStandIn.exe <port> [--model M] [--serial DEV --baud N [--peer DEV]] [--node N] [--mux N] [--alarm] [--debug] [--version TEXT]");
                 return 1;
             }
         }

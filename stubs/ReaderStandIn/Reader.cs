@@ -726,7 +726,6 @@ namespace ReaderStandIn
         public void PushTag(sbyte type, int ant, short country, long id) { Broadcast(tag_Frame(type, ant, country, id)); }
         public void PushAlarm(short code, string str) { Broadcast(alarm_Frame(code, str)); }
         public void PushAlarmResolved() { Broadcast(frame(P.DLE_REPLY, 0, new byte[] { P.EVT_ALARM, 0 })); }   // the alarms are over
-        public void PushDebug(string str) { Broadcast(debug_Frame(str)); }
 
         private void receive(Link l, byte[] buf, int n)
         {

@@ -1,5 +1,6 @@
 extern alias standin;
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -178,35 +179,47 @@ namespace Priretra.Tests
     public class UnknownReaderTests
     {
         /// <summary>
-        /// A reader whose version names no known model keeps the layout for an unknown model, the only one
-        /// with the SAVE button, which stores the reader's configuration in its EEPROM.
+        /// A reader whose version names no known model (the stand-in started with --version) keeps the layout
+        /// for an unknown model, the only one with the SAVE button, which stores the reader's configuration in
+        /// its EEPROM: a restart of the reader brings back the saved value.
         /// </summary>
         [Fact]
         public void UnknownModel_IsReported_AndSaveStoresTheConfigurationInTheEeprom()
         {
-            StandIn reader = new StandIn("ASR650");
-            reader.Version = "XYZ100 V1.00";
-            reader.Config[49] = reader.Eeprom[49] = 1;
-            reader.Start(0);
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int int_Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            Process standIn = Process.Start(new ProcessStartInfo("mono", "\"" + typeof(StandIn).Assembly.Location + "\" " + int_Port + " --version \"XYZ100 V1.00\"")
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            DleProtocol dle = new DleProtocol();
             try
             {
-                using (RunningProgram program = new RunningProgram(RunningProgram.Settings(reader.Port, "complete", true, 0)))
+                Assert.StartsWith("Reader stand-in XYZ100 V1.00", standIn.StandardOutput.ReadLine());
+                Assert.Equal(0, dle.Connect_TcpClient("127.0.0.1", int_Port));
+                Assert.Equal(0, dle.ConnectDevice(240, 255));
+                using (RunningProgram program = new RunningProgram(RunningProgram.Settings(int_Port, "complete", true, 0)))
                 {
                     Assert.Equal("Unknown device", program.Answer());
                     Assert.True(Harness.WaitFor(() => program.Text("lab_Connection2").StartsWith("Connected")));
                     Assert.Equal(0, Form1.config.Device);
                     Assert.True(program.Do(() => program.Get<Button>("btn_Save").Visible));
 
-                    reader.Config[53] = 9;
+                    Assert.Equal(0, dle.set_Configuration(53, 9));
                     program.Click("btn_Save");
                     Assert.EndsWith(" success", program.Text("txt_Info_Box"));
-                    Assert.Equal(9, reader.Eeprom[53]);
-                    System.Threading.Thread.Sleep(1000);            // the info thread's progress bar runs on a moment
                 }
+                byte byt_Value = 0;
+                Assert.Equal(0, dle.set_Configuration(53, 3));
+                Assert.Equal(0, dle.set_WDT_RESET());
+                Assert.Equal(0, dle.get_Configuration(53, ref byt_Value));
+                Assert.Equal(9, byt_Value);
             }
             finally
             {
-                reader.Stop();
+                dle.Disconnect();
+                standIn.Kill();
+                standIn.WaitForExit();
             }
         }
     }

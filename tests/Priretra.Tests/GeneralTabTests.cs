@@ -303,31 +303,42 @@ namespace Priretra.Tests
         public readonly StandIn Reader;
         internal readonly RunningProgram App;
 
-        protected SettingsProgram(string str_Model, int int_Device, string str_Access)
+        /// <param name="setup">Sets the stand-in's state before it starts.</param>
+        protected SettingsProgram(string str_Model, int int_Device, string str_Access, Action<StandIn> setup = null)
         {
             Reader = new StandIn(str_Model);
+            if (setup != null) setup(Reader);
             Reader.Start(0);
-            for (int i = 0; ; i++)
-            {
-                App = new RunningProgram(RunningProgram.Settings(Reader.Port, str_Access, true, int_Device));
-                if (Form1.config.DevicePort == Reader.Port || i == 2) break;
-                Close();                                                // it read the settings file of a test run beside this one
-            }
+            App = new RunningProgram(RunningProgram.Settings(Reader.Port, str_Access, true, int_Device));
             if (!Harness.WaitFor(() => App.Get<byte>("byt_ConnectionStatus") == 4, 30000))
             {
                 Dispose();
-                throw new TimeoutException("the program did not connect to the stand-in on port " + Reader.Port + " (settings: " + Form1.config.Connection + " port " + Form1.config.DevicePort + ")");
+                throw new TimeoutException("the program did not connect to the stand-in on port " + Reader.Port);
             }
+        }
+
+        /// <summary>
+        /// Clicks a button as the user does and waits until the reader call it starts has ended;
+        /// returns the Info line with the result (" success", " failed (...)").
+        /// </summary>
+        public string Press(string str_Button)
+        {
+            string str_Started = App.Do(() => { App.Click(str_Button); return App.Text("txt_Info_Box"); });
+            Assert.True(Harness.WaitFor(() => App.Text("txt_Info_Box") != str_Started && !Form1.bool_MyInfoThreadIsRunning), str_Button + ": no result, Info: " + App.Text("txt_Info_Box"));
+            return App.Text("txt_Info_Box");
         }
 
         /// <summary>Brings the tab to the front, presses the button and returns its result on the Info line.</summary>
         public string Press(string str_Tab, string str_Button)
         {
             App.ShowTab(str_Tab);
-            App.Click(str_Button);
-            string str_Info = "";
-            Assert.True(Harness.WaitFor(() => (str_Info = App.Text("txt_Info_Box")).EndsWith(" success") || str_Info.Contains(" failed")), "no result: " + str_Info);
-            return str_Info;
+            return Press(str_Button);
+        }
+
+        /// <summary>Presses each button and expects success from the reader.</summary>
+        public void Succeed(params string[] str_Buttons)
+        {
+            foreach (string b in str_Buttons) Assert.EndsWith(" success", Press(b));
         }
 
         /// <summary>As Press, for a call that must succeed.</summary>
@@ -356,21 +367,9 @@ namespace Priretra.Tests
 
         public int Slider(string str_Name) { return App.Do(() => App.Get<TrackBar>(str_Name).Value); }
 
-        /// <summary>
-        /// Disconnect, then close, as a user may: the connection thread has ended before the window
-        /// goes (a (re)connect or tag display under way while it is torn down ends in a message box
-        /// from that thread, or an exception, and the test run hangs or dies).
-        /// </summary>
-        private void Close()
-        {
-            App.Do(() => { if (App.Get<bool>("bool_MyConnectionThreadIsRunning")) App.Get<Button>("btn_Connect").PerformClick(); });
-            Harness.WaitFor(() => !App.Get<bool>("bool_MyConnectionThreadIsRunning"));
-            App.Dispose();
-        }
-
         public void Dispose()
         {
-            Close();
+            App.Dispose();
             Reader.Stop();
         }
     }
@@ -387,7 +386,11 @@ namespace Priretra.Tests
     public sealed class Asr650InternProgram : SettingsProgram
     {
         public const string Name = "ASR650 V2, level private priretra";
-        public Asr650InternProgram() : base("ASR650", 13, "private priretra") { }
+        public Asr650InternProgram() : base("ASR650", 13, "private priretra", r =>
+        {
+            r.Config[49] = r.Eeprom[49] = 1;                    // requested-ID mode: no continuous tags
+            r.MuxSize = 4;
+        }) { }
     }
 
     [CollectionDefinition(Asr650InternProgram.Name)]

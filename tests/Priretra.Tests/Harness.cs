@@ -98,10 +98,6 @@ namespace Priretra.Tests
             else File.WriteAllLines(ConfigFile, str_Settings);
 
             Form = (Form1)UiThread().Invoke(new Func<Form1>(() => new Form1()));
-            // Form1_Close does not wait for the connection thread, which may still be showing a tag when
-            // the window is gone; the program's process ends then, the test process goes on: disconnect
-            // first, whoever closes the window (a test, Quit, or another program's Application.Exit).
-            Form.FormClosing += (sender, e) => Form.Disconnect();
         }
 
         public bool IsRunning { get { return !Form.IsDisposed; } }
@@ -179,19 +175,12 @@ namespace Priretra.Tests
         {
             if (IsRunning)
             {
-                // the connection thread may be inside a longer reader call, the info thread may still be
-                // drawing its progress bar: let them end before the window goes
                 try
                 {
-                    Do(() => Form.Disconnect());
-                    Harness.WaitFor(() => !Form.bool_MyConnectionThreadIsRunning && !Form1.bool_MyInfoThreadIsRunning, 30000);
                     Do(() => Form.Close());
                 } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
                 Harness.WaitFor(() => !IsRunning, 20000);
             }
-            // The connection thread outlives the window by up to one reader call; it must not touch the
-            // closed window's controls while the next test runs.
-            Harness.WaitFor(() => !Form.bool_MyConnectionThreadIsRunning, 30000);
         }
     }
 }

@@ -22,12 +22,9 @@ namespace Priretra.Tests
             internal readonly RunningProgram Program;
             public readonly string Folder = Path.Combine(RunningProgram.DataFolder, "logs " + Guid.NewGuid().ToString("N"));
             public readonly string Opened;
-            private readonly string str_Path = Environment.GetEnvironmentVariable("PATH");
 
             public Connected()
             {
-                // the desktop's opener, for the log button
-                Environment.SetEnvironmentVariable("PATH", Path.Combine(Harness.Root, "stubs", "xdg-open") + ":" + str_Path);
                 Directory.CreateDirectory(Folder);
                 Opened = Path.Combine(Folder, "xdg-open.log");
                 Environment.SetEnvironmentVariable("XDG_OPEN_STANDIN_LOG", Opened);
@@ -43,7 +40,6 @@ namespace Priretra.Tests
                 Program.Dispose();
                 Reader.Stop();
                 Directory.Delete(Folder, true);
-                Environment.SetEnvironmentVariable("PATH", str_Path);
                 Environment.SetEnvironmentVariable("XDG_OPEN_STANDIN_LOG", null);
             }
         }

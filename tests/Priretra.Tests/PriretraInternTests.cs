@@ -11,14 +11,14 @@ namespace Priretra.Tests
     /// Jobs 71-75 and 81: the Priretra Intern tab and menu (access level "private priretra"),
     /// against the reader stand-in.
     /// </summary>
-    [Collection("Intern ASR650")]
+    [Collection(Asr650InternProgram.Name)]
     public class InternTabTests
     {
-        private readonly InternAsr650 f;
+        private readonly Asr650InternProgram f;
         private StandIn Reader { get { return f.Reader; } }
-        internal RunningProgram P { get { return f.P; } }
+        internal RunningProgram P { get { return f.App; } }
 
-        public InternTabTests(InternAsr650 fixture)
+        public InternTabTests(Asr650InternProgram fixture)
         {
             f = fixture;
             P.ShowTab("tabPage_Priretra_Intern");
@@ -28,7 +28,7 @@ namespace Priretra.Tests
         public void ConfigPlus_register_is_written_and_read_by_address()
         {
             f.Select("comboBox_ConfigPlus_Address", 1);          // 0xA1
-            f.Set("txt_ConfigPlus_set", "12345");
+            f.Type("txt_ConfigPlus_set", "12345");
             f.Succeed("btn_ConfigPlus_set");
             Assert.Equal(12345, Reader.Config[0xA1]);
 

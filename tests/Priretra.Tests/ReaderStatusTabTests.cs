@@ -8,16 +8,18 @@ namespace Priretra.Tests
 {
     /// <summary>
     /// Job 70: the Reader Status tab (access level "private priretra") with the ASR650 panel, the
-    /// receiver groups and wireless sync, against the reader stand-in's readings.
+    /// receiver groups and wireless sync, against the reader stand-in's readings. A program of its own:
+    /// the Device menu's HPR-X layout hides intern buttons that the ASR650 layout does not show again.
     /// </summary>
-    [Collection("Intern ASR650")]
+    [Collection(Name)]
     public class ReaderStatusTabTests
     {
-        private readonly InternAsr650 f;
+        public const string Name = "ASR650 V2, level private priretra, models from the Device menu";
+        private readonly Asr650InternProgram f;
         private StandIn Reader { get { return f.Reader; } }
-        internal RunningProgram P { get { return f.P; } }
+        internal RunningProgram P { get { return f.App; } }
 
-        public ReaderStatusTabTests(InternAsr650 fixture)
+        public ReaderStatusTabTests(Asr650InternProgram fixture)
         {
             f = fixture;
             P.ShowTab("tabPage_ReaderStatus");
@@ -169,4 +171,7 @@ namespace Priretra.Tests
             P.ShowTab("tabPage_ReaderStatus");
         }
     }
+
+    [CollectionDefinition(ReaderStatusTabTests.Name)]
+    public class ReaderStatusCollection : ICollectionFixture<Asr650InternProgram> { }
 }

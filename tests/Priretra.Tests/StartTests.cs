@@ -1,6 +1,9 @@
+extern alias standin;
 using System;
 using System.IO;
+using System.Threading;
 using Xunit;
+using StandIn = standin::ReaderStandIn.Reader;
 
 namespace Priretra.Tests
 {
@@ -28,6 +31,38 @@ namespace Priretra.Tests
             }
             settings[29] = "False";
             Assert.Equal(settings, File.ReadAllLines(RunningProgram.ConfigFile));
+        }
+
+        /// <summary>
+        /// Quit while the reader sends a tag every few milliseconds: the close waits for the connection thread,
+        /// which is showing tags on the window, and the settings still record the connection for the next start.
+        /// </summary>
+        [Fact]
+        public void Quit_WhileTagsArrive_WaitsForTheConnectionThreadAndKeepsTheConnectionForTheNextStart()
+        {
+            StandIn reader = new StandIn("ASR650");
+            reader.Start(0);
+            DateTime end = DateTime.MaxValue;
+            Thread sender = new Thread(() => { for (long id = 1; DateTime.Now < end; id++) { reader.PushTag(DleProtocol.TAG_FDX_B, 1, 276, id); Thread.Sleep(2); } });
+            try
+            {
+                using (RunningProgram program = new RunningProgram(RunningProgram.Settings(reader.Port, "complete", true)))
+                {
+                    Assert.True(Harness.WaitFor(() => program.Text("txt_Received_Tag_Id") != "", 20000));
+                    end = DateTime.Now.AddSeconds(2);
+                    sender.Start();
+                    Thread.Sleep(500);
+                    program.Click("quit_toolStripMenuItem");
+                    Assert.True(Harness.WaitFor(() => !program.IsRunning));
+                    Assert.False(program.Form.bool_MyConnectionThreadIsRunning);
+                }
+                Assert.Equal("True", File.ReadAllLines(RunningProgram.ConfigFile)[3]);
+            }
+            finally
+            {
+                end = DateTime.MinValue;
+                reader.Stop();
+            }
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using StandIn = standin::ReaderStandIn.Reader;
@@ -115,6 +116,31 @@ namespace Priretra.Tests
             Assert.Equal(Row(recorded, int_Rows - 1, 515), Row((byte[,])Harness.Field<object>(window, "Sampels"), int_Rows - 1, 515));
             run.Do(() => window.Close());
             File.Delete(file);
+        }
+
+        [Fact]
+        public void Diagnosis_stop_ends_a_playback()
+        {
+            string file = Path.Combine(RunningProgram.DataFolder, "play_" + Guid.NewGuid().ToString("N") + ".dat");
+            File.WriteAllLines(file, new[] { Diagnosis_2.str_Diagnosis_Version, Diagnosis_2.SOURCE_FDX_STR }.Concat(Enumerable.Repeat(string.Concat(Enumerable.Repeat("7,", 515)), 30)));
+            Diagnosis_2 window = open_Diagnosis();
+            Button play = run.Do(() => Harness.Find<Button>(window, "btn_File_Operation_Play"));
+            try
+            {
+                click_Modal(() => Harness.Find<Button>(window, "File_Operation_Open_File").PerformClick());
+                run.Answer(file);
+                Assert.True(Harness.WaitFor(() => (int)Harness.Field<object>(window, "int_Samples_Amount") == 30));
+                run.Do(() => play.PerformClick());
+                Assert.True(Harness.WaitFor(() => run.Do(() => play.Text) == "Stop"));
+                run.Do(() => play.PerformClick());
+                Assert.True(Harness.WaitFor(() => run.Do(() => play.Text) == "Play", 3000));
+                Assert.True(run.Do(() => Harness.Find<HScrollBar>(window, "hScrollBar_Sample_Amount").Value) < 29);
+            }
+            finally
+            {
+                run.Do(() => window.Close());
+                File.Delete(file);
+            }
         }
 
         [Fact]
@@ -330,19 +356,23 @@ namespace Priretra.Tests
             run.Click("animalCounterToolStripMenuItem");
             Animal_Counter window = run.Form.MyAnimalCounter;
             Label count = run.Do(() => Harness.Find<Label>(window, "lab_Count"));
+            long lng_Id = 900000000000 + DateTime.Now.Ticks % 100000000 * 10;
+            int int_Mode = reader.Config[49];
+            reader.Config[49] = 1;                              // requested ID: the reader sends no tag of its own
             try
             {
                 Assert.True(Harness.WaitFor(() => run.Do(() => window.Visible)));
-                run.Do(() => Harness.Find<Button>(window, "btn_Reset").PerformClick());
-                // the reader's own tag (sent every second in continuous mode) is one of the three animals
-                foreach (long id in new long[] { reader.TagId, 900000001, reader.TagId, 900000002, 900000001 })
+                Thread.Sleep(500);
+                int int_Animals = Animal_Counter.get_Amount_of_Animals();
+                foreach (long id in new long[] { lng_Id, lng_Id + 1, lng_Id, lng_Id + 1, lng_Id })
                 {
                     reader.PushTag(DleProtocol.TAG_FDX_B, 1, reader.TagCountry, id);
                 }
-                Assert.True(Harness.WaitFor(() => run.Do(() => count.Text) == "3"), run.Do(() => count.Text));
+                Assert.True(Harness.WaitFor(() => run.Do(() => count.Text) == (int_Animals + 2).ToString()), run.Do(() => count.Text));
             }
             finally
             {
+                reader.Config[49] = int_Mode;
                 run.Do(() => window.Close());
             }
         }

@@ -1,15 +1,13 @@
 extern alias standin;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
-using System.Windows.Forms;
 using Xunit;
 using StandIn = standin::ReaderStandIn.Reader;
 
 namespace Priretra.Tests
 {
     /// <summary>
-    /// Tuning tab (jobs 44-47) on an ASR650 V2 at level complete.
+    /// Tuning tab (jobs 44-46; the tuning graph, job 47, is in ToolWindowTests) on an ASR650 V2 at level complete.
     /// </summary>
     [Collection(Asr650Program.Name)]
     public class TuningTabTests
@@ -67,25 +65,6 @@ namespace Priretra.Tests
             reader.Cp = 5;
             Thread.Sleep(1500);
             Assert.Equal((reader.CpResonance - 3).ToString(), p.App.Text("txt_Tuning_Data_CP_FDX"));
-        }
-
-        [Fact]
-        public void Job47_TuningGraph_IsTheReadersCurveAndOpensAutotuning()
-        {
-            Autotuning_2.int_AntennaCurveAmplitude_mV[reader.CpResonance] = 0;
-            p.App.ShowTab("tabPage_Tuning");
-            p.App.Click("btn_get_Graph");
-            Assert.True(Harness.WaitFor(() => p.App.Text("btn_get_Graph") == "get Graph"));
-            for (int cp = 0; cp < DleProtocol.TUNE_POINTS; cp++)
-            {
-                Assert.Equal(reader.Amplitude_mV(cp, 0), Autotuning_2.int_AntennaCurveAmplitude_mV[cp]);
-                Assert.Equal(reader.Phase(cp, 0), Autotuning_2.sby_AntennaCurvePhase[cp]);
-            }
-
-            p.App.Do(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p.App.Get<PictureBox>("pic_Tuning_Graph"), new object[] { System.EventArgs.Empty }));
-            Form window = p.App.Do(() => MyTools.IsFormAlreadyOpen(typeof(Autotuning_2)));
-            Assert.NotNull(window);
-            p.App.Do(() => window.Close());
         }
     }
 

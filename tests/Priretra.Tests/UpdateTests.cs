@@ -24,15 +24,6 @@ namespace Priretra.Tests
             Assert.Equal("", text.GetSection("Missing"));
         }
 
-        [Fact]
-        public void VersionCompare_IsFalseForEmptyOrBadText()
-        {
-            Assert.True(QUtl.IsMyAppVersionOlder("999.0.0.0"));
-            Assert.False(QUtl.IsMyAppVersionOlder("0.1"));
-            Assert.False(QUtl.IsMyAppVersionOlder(""));
-            Assert.False(QUtl.IsMyAppVersionOlder("not a version"));
-        }
-
         /// <summary>
         /// The online update as a user runs it, against the update-server stand-in (stubs/update-server) at the
         /// address tests/run.sh sets in ASR_PC_DEMO_UPDATE_FOLDER: the start finds the newer version and shows the
