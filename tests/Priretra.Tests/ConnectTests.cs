@@ -32,15 +32,6 @@ namespace Priretra.Tests
             Assert.True(Harness.WaitFor(() => Program.Text("lab_Connection2") == "Connected - Add:255", 20000), Program.Text("lab_Connection2") + " " + Form1.config.Connection + " " + Form1.config.DeviceIP + ":" + Form1.config.DevicePort + " reader " + Reader.Port);
         }
 
-        /// <summary>Clicks a Settings-box or tab button and waits for its result in the info line.</summary>
-        public string ClickAndWaitInfo(string str_Button)
-        {
-            Program.Do(() => Program.Get<TextBox>("txt_Info_Box").Text = "");
-            Program.Click(str_Button);
-            Assert.True(Harness.WaitFor(() => Program.Text("txt_Info_Box").Contains(" success") || Program.Text("txt_Info_Box").Contains(" failed")), Program.Text("txt_Info_Box"));
-            return Program.Text("txt_Info_Box");
-        }
-
         public void Dispose()
         {
             Program.Dispose();
@@ -76,14 +67,14 @@ namespace Priretra.Tests
         public void ReadAll_ApplyAll_ResetAll()
         {
             reader.Config[53] = 7;
-            Assert.EndsWith(" success", fixture.ClickAndWaitInfo("btn_read_all"));
+            Assert.EndsWith(" success", program.Press("btn_read_all"));
             Assert.Equal("350", program.Text("txt_Operation_Mode_Delaytime"));
 
             program.Do(() => program.Get<TextBox>("txt_Operation_Mode_Delaytime").Text = "450");
-            Assert.EndsWith(" success", fixture.ClickAndWaitInfo("btn_apply_all"));
+            Assert.EndsWith(" success", program.Press("btn_apply_all"));
             Assert.Equal(9, reader.Config[53]);
 
-            Assert.EndsWith(" success", fixture.ClickAndWaitInfo("btn_reset"));
+            Assert.EndsWith(" success", program.Press("btn_reset"));
             Assert.Equal(reader.Eeprom[53], reader.Config[53]);
             Assert.Equal((reader.Eeprom[53] * 50).ToString(), program.Text("txt_Operation_Mode_Delaytime"));
         }
@@ -118,7 +109,7 @@ namespace Priretra.Tests
                 {
                     reader.Version = new StandIn(model.Item1).Version;
                     program.ShowTab("tabPage_Reader");
-                    Assert.EndsWith(" success", fixture.ClickAndWaitInfo("btn_get_Version"));
+                    Assert.EndsWith(" success", program.Press("btn_get_Version"));
                     Assert.Equal(model.Item2, Form1.config.Device);
                 }
             }
@@ -126,7 +117,7 @@ namespace Priretra.Tests
             {
                 reader.Version = str_Version;
                 program.ShowTab("tabPage_Reader");
-                fixture.ClickAndWaitInfo("btn_get_Version");
+                program.Press("btn_get_Version");
             }
         }
 

@@ -317,28 +317,17 @@ namespace Priretra.Tests
             }
         }
 
-        /// <summary>
-        /// Clicks a button as the user does and waits until the reader call it starts has ended;
-        /// returns the Info line with the result (" success", " failed (...)").
-        /// </summary>
-        public string Press(string str_Button)
-        {
-            string str_Started = App.Do(() => { App.Click(str_Button); return App.Text("txt_Info_Box"); });
-            Assert.True(Harness.WaitFor(() => App.Text("txt_Info_Box") != str_Started && !Form1.bool_MyInfoThreadIsRunning), str_Button + ": no result, Info: " + App.Text("txt_Info_Box"));
-            return App.Text("txt_Info_Box");
-        }
-
         /// <summary>Brings the tab to the front, presses the button and returns its result on the Info line.</summary>
         public string Press(string str_Tab, string str_Button)
         {
             App.ShowTab(str_Tab);
-            return Press(str_Button);
+            return App.Press(str_Button);
         }
 
         /// <summary>Presses each button and expects success from the reader.</summary>
         public void Succeed(params string[] str_Buttons)
         {
-            foreach (string b in str_Buttons) Assert.EndsWith(" success", Press(b));
+            foreach (string b in str_Buttons) Assert.EndsWith(" success", App.Press(b));
         }
 
         /// <summary>As Press, for a call that must succeed.</summary>

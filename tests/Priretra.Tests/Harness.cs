@@ -125,6 +125,17 @@ namespace Priretra.Tests
             });
         }
 
+        /// <summary>
+        /// Clicks a button as the user does and waits until the reader call it starts has ended;
+        /// returns the Info line with the result (" success", " failed (...)").
+        /// </summary>
+        public string Press(string str_Button)
+        {
+            string str_Started = Do(() => { Click(str_Button); return Text("txt_Info_Box"); });
+            Assert.True(Harness.WaitFor(() => Text("txt_Info_Box") != str_Started && !Form1.bool_MyInfoThreadIsRunning), str_Button + ": no result, Info: " + Text("txt_Info_Box"));
+            return Text("txt_Info_Box");
+        }
+
         /// <summary>Clicks a button or menu item that opens a modal dialog; answer it with Answer, then wait on the result.</summary>
         public IAsyncResult ClickModal(string str_Name)
         {
