@@ -309,6 +309,7 @@ namespace Priretra
         private NetworkStream MyTcpStream;
         private string str_Port = "";
         private int int_Param1, int_Param2;
+        private Thread MyRxThread;                               // reads the open transport
 
         private readonly DleRxHandlerHost MyRxHandler = new DleRxHandlerHost();
         private readonly CRC8 MyTxCrc = new CRC8();
@@ -431,7 +432,9 @@ namespace Priretra
         }
 
         /// <summary>
-        /// Closes whatever transport is open; safe when nothing is open.
+        /// Closes whatever transport is open and waits until its receive thread has ended; safe
+        /// when nothing is open. A serial port's reader that went on would poll its closed handle
+        /// number, which the next port opened gets again, and take that port's replies.
         /// </summary>
         public int Disconnect()
         {
@@ -448,6 +451,8 @@ namespace Priretra
                 MyRxHandler.Reset();
                 System.Threading.Monitor.PulseAll(obj_RxLock);
             }
+            Thread t = MyRxThread;
+            if (t != null && t != Thread.CurrentThread) t.Join();
             return (int)Error_DLE.OK;
         }
 
@@ -1181,6 +1186,7 @@ namespace Priretra
             });
             t.IsBackground = true;
             t.Name = "DleProtocol RX";
+            MyRxThread = t;
             t.Start();
         }
 
