@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -25,6 +28,29 @@ namespace Priretra.Tests
         public static T Field<T>(object obj, string str_Name)
         {
             return (T)obj.GetType().GetField(str_Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
+        }
+
+        [DllImport("libc")] private static extern int open(string path, int flags);
+        [DllImport("libc")] private static extern IntPtr read(int fd, byte[] buf, IntPtr count);
+        [DllImport("libc")] private static extern int close(int fd);
+
+        /// <summary>
+        /// The lines of a file that the program may be writing, none while it cannot be opened. The program
+        /// runs in this process, where Mono's file sharing check would make its next append fail ("Sharing
+        /// violation", shown in a message box) while the test holds the file open, so the system reads it.
+        /// </summary>
+        public static string[] ReadLines(string str_File)
+        {
+            int fd = open(str_File, 0);
+            if (fd < 0) return new string[0];
+            MemoryStream content = new MemoryStream();
+            byte[] buf = new byte[4096];
+            for (int n; (n = (int)read(fd, buf, (IntPtr)buf.Length)) > 0; ) content.Write(buf, 0, n);
+            close(fd);
+            List<string> lines = new List<string>();
+            using (StringReader reader = new StringReader(Encoding.UTF8.GetString(content.ToArray())))
+                for (string line; (line = reader.ReadLine()) != null; ) lines.Add(line);
+            return lines.ToArray();
         }
 
         public static bool WaitFor(Func<bool> condition, int int_TimeoutMs = 10000)

@@ -62,7 +62,7 @@ namespace Priretra.Tests
         private static string[] Lines(string str_Folder, string str_Pattern)
         {
             string[] files = Directory.Exists(str_Folder) ? Directory.GetFiles(str_Folder, str_Pattern) : new string[0];
-            return files.Length == 1 ? File.ReadAllLines(files[0]) : new string[0];
+            return files.Length == 1 ? Harness.ReadLines(files[0]) : new string[0];
         }
 
         /// <summary>

@@ -200,7 +200,7 @@ namespace Priretra.Tests
                 program.Do(() => monitor.Close());
 
                 string str_Folder = Path.Combine(Form1.config.FilePathLogFile, program.Form.g_str_DeviceVersion + " #" + program.Form.g_str_DeviceSerialNumber);
-                Assert.True(Harness.WaitFor(() => Directory.GetFiles(str_Folder, "DeBugInfoFile *.txt").Any(f => File.ReadAllText(f).Contains(" frames=")), 15000));   // written every 10 s
+                Assert.True(Harness.WaitFor(() => Directory.GetFiles(str_Folder, "DeBugInfoFile *.txt").Any(f => Harness.ReadLines(f).Any(l => l.Contains(" frames="))), 15000));   // written every 10 s
             }
             finally
             {
