@@ -259,6 +259,7 @@ namespace Priretra.Tests
         [Fact]
         public void Job37_ModeDelayAndTimeout_EachSetOnItsOwn()
         {
+            int int_Mode = p.Reader.Config[49];                        // the fixture's requested-ID mode
             try
             {
                 p.Reader.Config[52] = p.Reader.Config[53] = 0;
@@ -276,7 +277,7 @@ namespace Priretra.Tests
             }
             finally
             {
-                p.Reader.Config[49] = 0;
+                p.Reader.Config[49] = int_Mode;
             }
         }
 
