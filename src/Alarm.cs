@@ -104,7 +104,7 @@ namespace Priretra
             int i = 0;
             int j = 0;
 
-            while (byt_Data[i] != 0 && j < ALARM_BUFFER_SIZE)
+            while (byt_Data[i] >= 3 && j < ALARM_BUFFER_SIZE)
             {
                 AlarmEvent_Buffer[j].ss_Code = (short)((byt_Data[i + 1] << 8) + byt_Data[i+ 2]);
                 AlarmEvent_Buffer[j].str_Text = MyTools.Convert_byteArray_to_String(byt_Data, i + 3, byt_Data[i] - 3);
