@@ -469,7 +469,7 @@ namespace Priretra
                 // The sample count is read from the spin box here, after configuration and status,
                 // so a value changed during those steps still applies. The table is allocated once
                 // and reused by every sampling stage below.
-                int sampleCount = Convert.ToInt32(this.numericUpDown_Samples.Value);
+                int sampleCount = Convert.ToInt32((decimal)base.Invoke(new Func<decimal>(() => this.numericUpDown_Samples.Value)));
                 // Each row holds 512 sample bytes plus SAMPLE_INFO_SIZE extra bytes. For 10
                 // samples that is 10 × 515 bytes.
                 byte[,] samples = new byte[sampleCount, 512 + Auto_Diagnosis.SAMPLE_INFO_SIZE];
@@ -735,6 +735,8 @@ namespace Priretra
             {
                 // An IOException from any stage ends the routine here and is shown as text in a
                 // message box.
+                Auto_Diagnosis.bool_MyThread_is_Running = false;
+                ThreadSafe.Set_Button_Text(this.btn_Start, "Start");
                 MessageBox.Show(ex.ToString());
             }
         }
@@ -829,7 +831,7 @@ namespace Priretra
                 }
                 // The sample table and buffer are set up here as in the ABR200 routine, with
                 // sampleCount rows of 512 + SAMPLE_INFO_SIZE bytes.
-                int sampleCount = Convert.ToInt32(this.numericUpDown_Samples.Value);
+                int sampleCount = Convert.ToInt32((decimal)base.Invoke(new Func<decimal>(() => this.numericUpDown_Samples.Value)));
                 byte[,] samples = new byte[sampleCount, 512 + Auto_Diagnosis.SAMPLE_INFO_SIZE];
                 byte[] sample = new byte[512];
                 ushort startBit = 0;
@@ -1049,6 +1051,7 @@ namespace Priretra
                         }
                     }
                 }
+                bool rfSwitchedOff = false;
                 if (!Auto_Diagnosis.bool_Stopp_MyThread)
                 {
                     this.Set_RichTextBox_AppendText(this.txt_box_Info, "\rset RF off");
@@ -1056,6 +1059,7 @@ namespace Priretra
                     // set_RF_Activation gets the same Cancel or Error handling as the sampling
                     // stages.
                     result = this.MyDleDevice.set_RF_Activation(false);
+                    rfSwitchedOff = true;
                     if (result != 0)
                     {
                         if (result == -1)
@@ -1157,11 +1161,11 @@ namespace Priretra
                         }
                     }
                 }
-                if (!Auto_Diagnosis.bool_Stopp_MyThread)
+                if (rfSwitchedOff)
                 {
                     this.Set_RichTextBox_AppendText(this.txt_box_Info, "\rset RF on");
-                    // RF is switched back on as a separate stage. Like every stage, it runs only
-                    // while the stop flag is still clear.
+                    // RF is switched back on as a separate stage. It runs whenever the RF-off
+                    // stage ran, even if the stop flag has been set since.
                     result = this.MyDleDevice.set_RF_Activation(true);
                     if (result != 0)
                     {
@@ -1187,6 +1191,8 @@ namespace Priretra
             }
             catch (IOException ex)
             {
+                Auto_Diagnosis.bool_MyThread_is_Running = false;
+                ThreadSafe.Set_Button_Text(this.btn_Start, "Start");
                 MessageBox.Show(ex.ToString());
             }
         }
@@ -1266,6 +1272,11 @@ namespace Priretra
                         // This first reading is the base that the loop below adds to. rcvData is
                         // an empty array passed along to every status call.
                         result = this.MyDleDevice.get_ReaderStatus(ref readerStatus, rcvData);
+                        if (result != 0)
+                        {
+                            returnCode = result;
+                            return returnCode;
+                        }
                         // A separate struct for each further reading; its fields are added into
                         // readerStatus.
                         DleProtocol.ReaderStatus readerStatusSample = new DleProtocol.ReaderStatus();
@@ -1435,11 +1446,12 @@ namespace Priretra
                                 break;
                         }
                         // Any exception while creating or writing the file becomes return code 1.
+                        StreamWriter streamWriter = null;
                         try
                         {
                             // StreamWriter opened on a path with no append flag replaces any
                             // existing Reader Status.txt in the run folder.
-                            StreamWriter streamWriter = new StreamWriter(str_SavePath + "\\Reader Status.txt");
+                            streamWriter = new StreamWriter(str_SavePath + "\\Reader Status.txt");
                             // WriteLine adds its own line break after the text, so the trailing \n
                             // on every entry adds a second break after each line.
                             streamWriter.WriteLine(this.m_form1.g_str_Version + "\n");
@@ -1563,8 +1575,8 @@ namespace Priretra
                                 streamWriter.WriteLine("Ant Status:\t\t" + this.m_form1.convert_Antenna_Status_to_String(antennaState2.State) + "\n");
                                 streamWriter.WriteLine("Ant Impedance:\t\t" + antennaState2.Impedance.ToString() + " Ohm\n");
                             }
-                            // Antennas 3 and 4 are written when muxSize is at least 3.
-                            if (muxSize >= 3)
+                            // Antennas 3 and 4 are written when muxSize is at least 4.
+                            if (muxSize >= 4)
                             {
                                 streamWriter.WriteLine("\r\nAntenna 3\n");
                                 streamWriter.WriteLine("Ant V (pkpk):\t\t" + antennaState3.Amplitude.ToString() + " V\n");
@@ -1579,8 +1591,8 @@ namespace Priretra
                                 streamWriter.WriteLine("Ant Status:\t\t" + this.m_form1.convert_Antenna_Status_to_String(antennaState4.State) + "\n");
                                 streamWriter.WriteLine("Ant Impedance:\t\t" + antennaState4.Impedance.ToString() + " Ohm\n");
                             }
-                            // Antennas 5 to 8 are written when muxSize is at least 5.
-                            if (muxSize >= 5)
+                            // Antennas 5 to 8 are written when muxSize is at least 8.
+                            if (muxSize >= 8)
                             {
                                 streamWriter.WriteLine("\r\nAntenna 5\n");
                                 streamWriter.WriteLine("Ant V (pkpk):\t\t" + antennaState5.Amplitude.ToString() + " V\n");
@@ -1617,6 +1629,16 @@ namespace Priretra
                         {
                             // Any failure to open or write the file is reported as 1, which the
                             // worker logs as Error.
+                            if (streamWriter != null)
+                            {
+                                try
+                                {
+                                    streamWriter.Close();
+                                }
+                                catch
+                                {
+                                }
+                            }
                             returnCode = 1;
                             return returnCode;
                         }
