@@ -73,7 +73,7 @@ namespace Priretra
 
         public bool isOk(ref byte[] pBuffer, int numBytes)
         {
-            return calc(ref pBuffer, numBytes) == 0;
+            return pBuffer.Length >= numBytes && calc(ref pBuffer, numBytes) == 0;
         }
 
     }

@@ -107,7 +107,7 @@ namespace Priretra
         /// </summary>
         public bool isOk(ref byte[] pBuffer, int numBytes)
         {
-            return calc(ref pBuffer, numBytes) == 0;
+            return pBuffer.Length >= numBytes && calc(ref pBuffer, numBytes) == 0;
         }
 
         public byte Crc { get { return crc; } }
