@@ -687,7 +687,7 @@ namespace Priretra
                         str_Text = "RSSI Diagnosis playback ...";
                         break;
                     case SOURCE_RSSI_SLOW:
-                        str_Text = "HDX Diagnosis (Slow) playback ...";
+                        str_Text = "RSSI Diagnosis (Slow) playback ...";
                         break;
                     case SOURCE_FDX_ADV:
                         str_Text = "FDX-ADV Diagnosis playback ...";
@@ -1348,6 +1348,7 @@ namespace Priretra
                     int_Sample_Source = 0;
                     // An unknown source line stops the load before any row is read.
                     System.Windows.Forms.MessageBox.Show("Wrong Source");
+                    sr.Close();
                     return;
             }
 
@@ -1412,6 +1413,7 @@ namespace Priretra
                     }
                     break;
             }
+            sr.Close();
         }
         /// <summary>
         /// Captures the current date and time as zero-padded strings, for example month 7 as "07".
@@ -1490,9 +1492,10 @@ namespace Priretra
         /// </summary>
         public static int Save_Samples_to_File(string SaveFile, string Version, int Source, ref Byte[,] S_buf, int n)
         {
+            StreamWriter MyFile = null;
             try
             {
-                StreamWriter MyFile = new StreamWriter(SaveFile);
+                MyFile = new StreamWriter(SaveFile);
                 MyFile.WriteLine(Version);
                 switch (Source)
                 {
@@ -1512,6 +1515,7 @@ namespace Priretra
                         MyFile.WriteLine(SOURCE_FDX_ADV_STR);
                         break;
                     default:
+                        MyFile.Close();
                         return 1;
                 }
                 string str_Line;
@@ -1529,6 +1533,11 @@ namespace Priretra
             }
             catch
             {
+                if (MyFile != null)
+                {
+                    try { MyFile.Close(); }
+                    catch { }
+                }
                 return 1;
             }
         }
@@ -1604,7 +1613,16 @@ namespace Priretra
                 Set_Button_Text(btn_File_Operation_Play, "Play");
                 ThreadSafe.Invalidate(lab_INFO);
             }
-            catch { }
+            catch
+            {
+                bol_Sample_Play_Thread_Run = false;
+                try
+                {
+                    Set_Button_Text(btn_File_Operation_Play, "Play");
+                    lab_INFO.Invalidate();
+                }
+                catch { }
+            }
         }
         /// <summary>
         /// Raises the stop flag and, if playback is running, waits up to 1 s in 100 ms steps for it
@@ -1728,11 +1746,8 @@ namespace Priretra
         /// </summary>
         private void SampleRecordThread()
         {
-            // Starting a recording discards the previous table contents by resetting the count and
-            // pointer.
+            int int_Old_Source = int_Sample_Source;
             int_Sample_Source = 0;
-            int_Sampels_Pointer = 0;
-            int_Samples_Amount = 0;
 
             if (bol_FDX_Thread_Run)
             {
@@ -1759,10 +1774,16 @@ namespace Priretra
             // without ever setting its Run flag.
             if (int_Sample_Source == 0)
             {
+                int_Sample_Source = int_Old_Source;
+                Set_Button_Text(btn_File_Operation_Record, "Record");
                 //Thread beendet
                 return;
             }
 
+            // Starting a recording discards the previous table contents by resetting the count and
+            // pointer.
+            int_Sampels_Pointer = 0;
+            int_Samples_Amount = 0;
             bol_Sample_Record_Thread_Run = true;
 
             // Checks the stop flag every 100 ms; a poll thread ends the recording by raising this
@@ -2108,12 +2129,15 @@ namespace Priretra
                     {
                         if ((int_Sample_Source == SOURCE_HDX) && (int_Samples_Amount < 100))
                         {
-                            // Only the 512 sample columns of the row are written here; this branch
-                            // does not call set_Sample_to_Samples.
+                            // The 512 sample columns of the row are written here, followed by the
+                            // delay and divider columns.
                             for (int i = 0; i < 512; i++)
                             {
                                 Sampels[int_Sampels_Pointer, i] = s[i];
                             }
+                            Sampels[int_Sampels_Pointer, 512] = (byte)(shr_DelayUs >> 8);
+                            Sampels[int_Sampels_Pointer, 513] = (byte)(shr_DelayUs);
+                            Sampels[int_Sampels_Pointer, 514] = byt_DiagnoseFrequenzDivider;
                             int_Samples_Amount++;
                             int_Sampels_Pointer++;
                             try
@@ -2672,7 +2696,7 @@ namespace Priretra
                 // "1,6kHz" and "2,4kHz".
                 double p_fs = X_SCALE_REFERENZ / (1 + byt_DiagnoseFrequenzDivider);
                 double p_f = p_fs * 92 / 512 / 100;
-                lab_DFT_0.Text = "0kHz";
+                Set_Label_Text(lab_DFT_0, "0kHz");
 
                 int_FrequenzPoint = Convert.ToInt32(p_f * 1 / 3);
                 Set_Label_Text(lab_DFT_1, Convert.ToString(int_FrequenzPoint / 10) + "," + Convert.ToString(int_FrequenzPoint % 10) + "kHz");
