@@ -1205,9 +1205,7 @@ namespace Priretra
                     MyRxHandler.update(buf[i]);
                     if (!MyRxHandler.NewMessageComplite) continue;
 
-                    byte[] d = MyRxHandler.Data;
-                    byte[] data = new byte[Math.Max(0, d.Length - 1)];     // Data still ends with the CRC byte
-                    Array.Copy(d, data, data.Length);
+                    byte[] data = MyRxHandler.Data;
                     byte byt_Cmd = MyRxHandler.CMD;
                     bool bol_Ack = MyRxHandler.ACK;
                     byte byt_Src = MyRxHandler.SRC;

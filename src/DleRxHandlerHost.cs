@@ -157,7 +157,9 @@ namespace Priretra
                             {
                                 if (this.crc8_Crc.Crc == 0)
                                 {
-                                    // Data completed
+                                    // Data completed, drop the checksum byte
+                                    if (this.int_DataSize > 0)
+                                        this.int_DataSize--;
                                     byt_Status = STATUS.COMPLITE;
                                 }
                                 else

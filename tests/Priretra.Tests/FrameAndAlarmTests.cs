@@ -1,5 +1,4 @@
 extern alias standin;
-using System.Linq;
 using Xunit;
 using StandIn = standin::ReaderStandIn.Reader;
 
@@ -31,7 +30,7 @@ namespace Priretra.Tests
 
             Assert.True(parser.NewMessageComplite);
             Assert.Equal(DleProtocol.DLE_REPLY, parser.CMD);
-            Assert.Equal(payload, parser.Data.Take(parser.Data.Length - 1));      // Data ends with the CRC byte
+            Assert.Equal(payload, parser.Data);
         }
 
         [Fact]
