@@ -344,7 +344,7 @@ namespace Priretra
         {
             int int_Index;
             int int_errorcode;
-            DleProtocol.ConfigPlus[] config_plus = new DleProtocol.ConfigPlus[18];
+            DleProtocol.ConfigPlus[] config_plus = new DleProtocol.ConfigPlus[10];
 
             int_Index = 0;
             config_plus[int_Index++] = new DleProtocol.ConfigPlus(DleProtocol.PositionInteger.Index_TransponderTypes);
