@@ -213,6 +213,7 @@ namespace Priretra
                     }
                     else
                     {
+                        RetErrorFlag = 0;
                         for (byte Index = 0; Index < TAG_READ_MASK_HDX_DATA_2; Index++)
                         {
                             if (bool_MyGraphThread_IsRunning == true && RetErrorFlag == 0)
@@ -283,6 +284,7 @@ namespace Priretra
             Graph.DrawLine(myPen, 131, 0, 131, 160);
             Graph.DrawLine(myPen, 157, 0, 157, 160);
             Graph.DrawLine(myPen, 183, 0, 183, 160);
+            myPen.Dispose();
         }
 
         /// <summary>
@@ -307,7 +309,7 @@ namespace Priretra
             }
                 // A tension of 0 makes DrawCurve join the points with straight segments rather
                 // than a smoothed spline.
-                Graph.DrawCurve(new Pen(Brushes.Black, 1), points, 0);
+                using (Pen curvePen = new Pen(Brushes.Black, 1)) { Graph.DrawCurve(curvePen, points, 0); }
         }
 
 
