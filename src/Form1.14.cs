@@ -383,14 +383,14 @@ namespace Priretra
                     ThreadSafe.Set_TextBox_Text(txt_OutputFormat_StartCharacter, Convert.ToString(Convert.ToChar(byt_Start_character)));
                 }
             }
-            catch (System.IO.IOException ex)
+            catch (System.Exception ex)
             {
                 if (bol_ShowTryCatchExeption)
                 {
                     System.Windows.Forms.MessageBox.Show(ex.ToString());
                 }
 
-                // After an IOException the box is reset to "0x02"; the returned byte is still 0x02
+                // After an exception the box is reset to "0x02"; the returned byte is still 0x02
                 // unless a conversion had already assigned it before the exception.
                 ThreadSafe.Set_TextBox_Text(txt_OutputFormat_StartCharacter, "0x02");
             }
@@ -736,14 +736,14 @@ namespace Priretra
                         ThreadSafe.Set_TextBox_Text(txt_CustomFormat_InitialCharacter, Convert.ToString(Convert.ToChar(byt_CustomFormat)));
                     }
                 }
-                catch (System.IO.IOException ex)
+                catch (System.Exception ex)
                 {
                     if (bol_ShowTryCatchExeption)
                     {
                         System.Windows.Forms.MessageBox.Show(ex.ToString());
                     }
 
-                    // On IOException the initial character falls back to none in both the combo
+                    // On an exception the initial character falls back to none in both the combo
                     // box and the text box.
                     Set_ComboBox_SelectedIndex(comboBox_CustomFormat_InitialCharacter, 0);
                     ThreadSafe.Set_TextBox_Text(txt_CustomFormat_InitialCharacter, "");
