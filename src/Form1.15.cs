@@ -690,12 +690,12 @@ namespace Priretra
         private int set_LAN_all()
         {
             int err = 0;
-            if (err == 0) set_LAN_ConfigPriority();
-            if ((err == 0) && get_LAN_ConfigPriority_from_Demo()) set_LAN_DeviceName();
-            if (err == 0) set_LAN_Protocol();
-            if (err == 0) set_LAN_LocalPort();
-            if (err == 0) set_LAN_RemoteIp();
-            if (err == 0) set_LAN_RemotePort();
+            if (err == 0) err = set_LAN_ConfigPriority();
+            if ((err == 0) && get_LAN_ConfigPriority_from_Demo()) err = set_LAN_DeviceName();
+            if (err == 0) err = set_LAN_Protocol();
+            if (err == 0) err = set_LAN_LocalPort();
+            if (err == 0) err = set_LAN_RemoteIp();
+            if (err == 0) err = set_LAN_RemotePort();
             return err;
         }
 
