@@ -770,7 +770,7 @@ namespace Priretra
             DleProtocol.ReaderStatus MyReaderStatus = new DleProtocol.ReaderStatus();
             byte[] Requests = { DleProtocol.DLE_READER_STATUS_U_In, DleProtocol.DLE_READER_STATUS_U_Rf, DleProtocol.DLE_READER_STATUS_I_Rf, 148,
                 68, DleProtocol.DLE_READER_STATUS_U_Ant, DleProtocol.DLE_READER_STATUS_Phase, DleProtocol.DLE_READER_STATUS_Impedance,
-                DleProtocol.DLE_READER_STATUS_Cp_FDX, DleProtocol.DLE_READER_STATUS_U_RMS_FDX, DleProtocol.DLE_READER_STATUS_U_Mean_HDX, DleProtocol.DLE_READER_STATUS_U_Mean_bkg};
+                DleProtocol.DLE_READER_STATUS_Cp_FDX, DleProtocol.DLE_READER_STATUS_U_Pkpk_FDX, DleProtocol.DLE_READER_STATUS_U_Mean_HDX, DleProtocol.DLE_READER_STATUS_U_Mean_bkg};
             int ec = MyDleDevice.get_ReaderStatus(ref MyReaderStatus, Requests);
             if (ec == MyDleDevice.DRE_OK)
             {
@@ -878,7 +878,7 @@ namespace Priretra
 			// the average.
 			int ec = MyDleDevice.get_ReaderStatus(ref MyReaderStatus, Requests);
 			// get Mean 10
-			if( checkBox_ReaderStatus_Mean_10.Checked == true)
+			if( checkBox_ReaderStatus_Mean_10.Checked == true && ec == MyDleDevice.DRE_OK)
 			{
 				// A separate status receives each repeated reading, so the running sums in
 				// MyReaderStatus are not overwritten.
@@ -908,8 +908,8 @@ namespace Priretra
 				MyReaderStatus.HDX_Rssi_Max_mV /= cnt;
 			}
 
-			// When the checkbox is unchecked, this tests the first call's result; when it is
-			// checked, it tests the last repeated call's result.
+			// When the checkbox is unchecked or the first call failed, this tests the first
+			// call's result; otherwise it tests the last repeated call's result.
 			if (ec == MyDleDevice.DRE_OK)
 			{
 				get_ReaderStatus_Receiver_HDX(MyReaderStatus);
