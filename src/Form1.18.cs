@@ -45,7 +45,7 @@ namespace Priretra
             // With averaging on, nine more samples are added to the first. Only the three
             // wireless-sync levels are summed. Every other field keeps its value from the first
             // sample.
-            if (checkBox_ReaderStatus_Mean_10.Checked == true)
+            if (checkBox_ReaderStatus_Mean_10.Checked == true && int_returnvalue == 0)
             {
                 DleProtocol.ReaderStatus TempReaderStatus = new DleProtocol.ReaderStatus();
                 int i;
@@ -133,7 +133,7 @@ namespace Priretra
 
             // The extra samples ask only for raw values, so fields such as voltage, current and
             // temperature are not averaged. They keep the first sample's value.
-            if (checkBox_ReaderStatus_Mean_10.Checked == true)
+            if (checkBox_ReaderStatus_Mean_10.Checked == true && int_returnvalue == 0)
             {
                 DleProtocol.ReaderStatus TempReaderStatus = new DleProtocol.ReaderStatus();
                 RSRequestBytes = new byte[] { 0x31, 0x51, 0x53, 0x52, 0x61, 0x62 }; //"1QSRab"-> get only the raw values
@@ -591,9 +591,9 @@ namespace Priretra
             }
             else
             {
+                bool_MyReaderStatusPollThread_IsClosing = false;
                 if (bool_MyReaderStatusPollThread_IsRunning == false)
                 {
-                    bool_MyReaderStatusPollThread_IsClosing = false;
                     // IsBackground lets the application close without waiting for this loop.
                     Thread t = new Thread(new ThreadStart(ReaderStatusPoll_Thread));
                     t.IsBackground = true;
@@ -996,7 +996,7 @@ namespace Priretra
         /// </summary>
         private int get_ConfigPlus_Value_from_Demo()
         {
-            return Convert.ToInt32(txt_ConfigPlus_set.Text);
+            return Convert.ToInt32((string)txt_ConfigPlus_set.Invoke(new Func<string>(() => txt_ConfigPlus_set.Text)));
         }
 
         /// <summary>
@@ -1090,9 +1090,9 @@ namespace Priretra
         {
             if (checkBox_FDX_ADV_Read_UID.Checked == true)
             {
+                bool_FDX_ADV_Read_UID_PollThread_IsClosing = false;
                 if (bool_FDX_ADV_Read_UID_PollThread_IsRunning == false)
                 {
-                    bool_FDX_ADV_Read_UID_PollThread_IsClosing = false;
                     Thread t = new Thread(new ThreadStart(FDX_ADV_Read_UID_PollThread));
                     t.IsBackground = true;
                     t.Start();
