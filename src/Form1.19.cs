@@ -63,14 +63,18 @@ namespace Priretra
 
             if (checkBox_HDX_ADV_Read_UID.Checked)
             {
-                if (!bool_HDX_ADV_Read_UID_PollThread_IsRunning)
+                lock (obj_HDX_ADV_Read_UID_PollThread_Lock)
                 {
                     bool_HDX_ADV_Read_UID_PollThread_IsClosing = false;
-                    objThread = new Thread(HDX_ADV_Read_UID_PollThread);
-                    // A background thread does not keep the process alive, so closing the window
-                    // ends the loop even while the box is still checked.
-                    objThread.IsBackground = true;
-                    objThread.Start();
+                    if (!bool_HDX_ADV_Read_UID_PollThread_IsRunning)
+                    {
+                        bool_HDX_ADV_Read_UID_PollThread_IsRunning = true;
+                        objThread = new Thread(HDX_ADV_Read_UID_PollThread);
+                        // A background thread does not keep the process alive, so closing the window
+                        // ends the loop even while the box is still checked.
+                        objThread.IsBackground = true;
+                        objThread.Start();
+                    }
                 }
             }
             else
@@ -92,7 +96,7 @@ namespace Priretra
             string str;
 
             ThreadSafe.Set_TextBox_Text(txt_HDX_ADV, "");
-            // Marked running once the thread is executing, so further checks of the box do not
+            // Already marked running by the handler before start, so further checks of the box do not
             // start a second loop while this one lives.
             bool_HDX_ADV_Read_UID_PollThread_IsRunning = true;
 
@@ -121,11 +125,27 @@ namespace Priretra
                 {
                     Thread.Sleep(1000);
                 }
-            }while(!bool_HDX_ADV_Read_UID_PollThread_IsClosing);
+            }while(!HDX_ADV_Read_UID_PollThread_Exit());
+        }
 
-            // Both flags are reset on exit, so the next check of the box starts a fresh thread.
-            bool_HDX_ADV_Read_UID_PollThread_IsClosing = false;
-            bool_HDX_ADV_Read_UID_PollThread_IsRunning = false;
+        private readonly object obj_HDX_ADV_Read_UID_PollThread_Lock = new object();
+
+        /// <summary>
+        /// Ends the loop only when a stop is still requested, checked together with the handler.
+        /// </summary>
+        private bool HDX_ADV_Read_UID_PollThread_Exit()
+        {
+            lock (obj_HDX_ADV_Read_UID_PollThread_Lock)
+            {
+                if (!bool_HDX_ADV_Read_UID_PollThread_IsClosing)
+                {
+                    return false;
+                }
+                // Both flags are reset on exit, so the next check of the box starts a fresh thread.
+                bool_HDX_ADV_Read_UID_PollThread_IsClosing = false;
+                bool_HDX_ADV_Read_UID_PollThread_IsRunning = false;
+                return true;
+            }
         }
 
 
