@@ -608,6 +608,14 @@ namespace Priretra
                 // way the result is -1.
                 if (bol_ShowTryCatchExeption) MessageBox.Show(ex.ToString());
             }
+            catch (FormatException ex)
+            {
+                if (bol_ShowTryCatchExeption) MessageBox.Show(ex.ToString());
+            }
+            catch (OverflowException ex)
+            {
+                if (bol_ShowTryCatchExeption) MessageBox.Show(ex.ToString());
+            }
             return -1;
         }
 
