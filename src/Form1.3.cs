@@ -645,11 +645,12 @@ namespace Priretra
             Set_GroupBox_Enabled(groupBox_RF_Startup_Delay, false);
             Set_GroupBox_Visible(groupBox_RF_Startup_Delay, false);
 
-            // Only visibility is set for the two RX sensitivity groups; their enabled state is not
-            // changed by this method.
+            // The two RX sensitivity groups are shown and enabled.
             Set_GroupBox_Visible(groupBox_RX_Sensitivity_FDX, true);
+            Set_GroupBox_Enabled(groupBox_RX_Sensitivity_FDX, true);
 
             Set_GroupBox_Visible(groupBox_RX_Sensitivity_HDX, true);
+            Set_GroupBox_Enabled(groupBox_RX_Sensitivity_HDX, true);
 
             // The function pin 4 and power sync groups are hidden here, but their enabled state is
             // left unchanged.

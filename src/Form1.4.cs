@@ -156,7 +156,9 @@ namespace Priretra
             // FDX and HDX receive sensitivity are both shown, while the function pin 4 and power
             // sync frequency groups stay hidden.
             Set_GroupBox_Visible(groupBox_RX_Sensitivity_FDX, true);
+            Set_GroupBox_Enabled(groupBox_RX_Sensitivity_FDX, true);
             Set_GroupBox_Visible(groupBox_RX_Sensitivity_HDX, true);
+            Set_GroupBox_Enabled(groupBox_RX_Sensitivity_HDX, true);
             Set_GroupBox_Visible(groupBox_Function_Pin_4, false);
             Set_GroupBox_Visible(groupBox_Power_SyncFrequenz, false);
 

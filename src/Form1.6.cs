@@ -640,8 +640,10 @@ namespace Priretra
             Set_GroupBox_Visible(groupBox_RF_Startup_Delay, false);
             // RX Sensitivity FDX
             Set_GroupBox_Visible(groupBox_RX_Sensitivity_FDX, true);
+            Set_GroupBox_Enabled(groupBox_RX_Sensitivity_FDX, true);
             // RX Sensitivity HDX
             Set_GroupBox_Visible(groupBox_RX_Sensitivity_HDX, true);
+            Set_GroupBox_Enabled(groupBox_RX_Sensitivity_HDX, true);
             // Function Mode Pin 4
             Set_GroupBox_Visible(groupBox_Function_Pin_4, false);
             // Power Frequency Sync
