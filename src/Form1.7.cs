@@ -464,9 +464,11 @@ namespace Priretra
             g_str_LogFileBuffer += str_NewTag;
             try
             {
-                StreamWriter sw_LogFile = new StreamWriter(g_File_W_Tag_List_FileName, true);
-                sw_LogFile.Write(g_str_LogFileBuffer);
-                sw_LogFile.Close();
+                using (StreamWriter sw_LogFile = new StreamWriter(g_File_W_Tag_List_FileName, true))
+                {
+                    sw_LogFile.Write(g_str_LogFileBuffer);
+                    sw_LogFile.Close();
+                }
                 g_str_LogFileBuffer = "";
             }
             catch (System.IO.IOException e)
@@ -483,9 +485,11 @@ namespace Priretra
         {
             if (g_File_W_Tag_List_FileName != null)
             {
-                StreamWriter sw_LogFile = new StreamWriter(g_File_W_Tag_List_FileName, true);
-                sw_LogFile.Write(g_str_LogFileBuffer);
-                sw_LogFile.Close();
+                using (StreamWriter sw_LogFile = new StreamWriter(g_File_W_Tag_List_FileName, true))
+                {
+                    sw_LogFile.Write(g_str_LogFileBuffer);
+                    sw_LogFile.Close();
+                }
                 g_File_W_Tag_List_FileName = null;
                 g_str_LogFileBuffer = "";
             }
@@ -560,14 +564,16 @@ namespace Priretra
                 g_str_DeBugInfo_Buffer += str_new_DeBugInfo;
 
                 // Writing to the file is slow, so the buffer is written at most every 10 seconds.
-                if ((curTime.Second > int_DeBugInfo_LastWrite && curTime.Second - int_DeBugInfo_LastWrite > 9)
-                    || (curTime.Second < int_DeBugInfo_LastWrite && int_DeBugInfo_LastWrite - curTime.Second > 9))
+                int int_SecondOfDay = (int)curTime.TimeOfDay.TotalSeconds;
+                if (Math.Abs(int_SecondOfDay - int_DeBugInfo_LastWrite) > 9)
                 {
-                    StreamWriter sw_DeBugInfoFile = new StreamWriter(g_DeBugInfo_FileName, true);
-                    sw_DeBugInfoFile.Write(g_str_DeBugInfo_Buffer);
-                    sw_DeBugInfoFile.Close();
+                    using (StreamWriter sw_DeBugInfoFile = new StreamWriter(g_DeBugInfo_FileName, true))
+                    {
+                        sw_DeBugInfoFile.Write(g_str_DeBugInfo_Buffer);
+                        sw_DeBugInfoFile.Close();
+                    }
                     g_str_DeBugInfo_Buffer = "";
-                    int_DeBugInfo_LastWrite = curTime.Second;
+                    int_DeBugInfo_LastWrite = int_SecondOfDay;
                 }
             }
             catch (System.IO.IOException e)
@@ -588,9 +594,11 @@ namespace Priretra
                 return;
             try
             {
-                StreamWriter sw_DeBugInfoFile = new StreamWriter(g_DeBugInfo_FileName, true);
-                sw_DeBugInfoFile.Write(g_str_DeBugInfo_Buffer);
-                sw_DeBugInfoFile.Close();
+                using (StreamWriter sw_DeBugInfoFile = new StreamWriter(g_DeBugInfo_FileName, true))
+                {
+                    sw_DeBugInfoFile.Write(g_str_DeBugInfo_Buffer);
+                    sw_DeBugInfoFile.Close();
+                }
                 g_str_DeBugInfo_Buffer = "";
             }
             catch (System.IO.IOException e)
@@ -705,6 +713,7 @@ namespace Priretra
             // 42 px and fills the circle completely.
             framePen.Width = 20;
             gfx.DrawEllipse(framePen, 12, 12, 20, 20);
+            framePen.Dispose();
 
         }
 
