@@ -157,9 +157,9 @@ namespace Priretra
         private string get_BT_PeerAddress_from_Demo()
         {
             string peerAddress = MyTools.Convert_String_to_HexString(txt_BT_PeerAddress.Text.ToUpper());
-            // A 13-character result loses its last character. A shorter one is padded on the right
+            // A longer result is cut to its first 12 characters. A shorter one is padded on the right
             // with '0', so "1A2B" becomes "1A2B00000000".
-            if (peerAddress.Length > 12) { peerAddress = peerAddress.Remove(12, 1); }
+            if (peerAddress.Length > 12) { peerAddress = peerAddress.Substring(0, 12); }
             if (peerAddress.Length < 12) { peerAddress = peerAddress.PadRight(12, '0'); }
 
             // This write must come before BtPeerAddToHistory, because the history entry is built
@@ -549,9 +549,9 @@ namespace Priretra
         private int set_BT_all()
         {
             int int_ReturnValue = MyEnums.DLE_RESULT.OK;
-            if (int_ReturnValue == MyEnums.DLE_RESULT.OK) { set_BT_Mode(); }
-            if (int_ReturnValue == MyEnums.DLE_RESULT.OK) { set_BT_PIN(); }
-            if (int_ReturnValue == MyEnums.DLE_RESULT.OK) { set_BT_PeerAddress(); }
+            if (int_ReturnValue == MyEnums.DLE_RESULT.OK) { int_ReturnValue = set_BT_Mode(); }
+            if (int_ReturnValue == MyEnums.DLE_RESULT.OK) { int_ReturnValue = set_BT_PIN(); }
+            if (int_ReturnValue == MyEnums.DLE_RESULT.OK) { int_ReturnValue = set_BT_PeerAddress(); }
 
             return int_ReturnValue;
         }
