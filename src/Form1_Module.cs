@@ -80,10 +80,9 @@ namespace Priretra
             bool visible_AET300 = false;
             bool visible_AAS050 = false;
             bool visible_ACM100 = false;
-            // Codes that get a label but no picture: off, AAS100, AAS200, AAS400 and none. A byte
-            // with no case in this switch shows ModulTyp.Error with every picture hidden. That
-            // includes the AWF200 codes, even though convert_Modul_Typ_to_String has cases for
-            // them.
+            // Codes that get a label but no picture: off, AAS100, AAS200, AAS400, none and the
+            // AWF200 codes. A byte with no case in this switch shows ModulTyp.Error with every
+            // picture hidden.
             switch (byt_Value)
             {
                 case (byte)MyEnums.ModulTyp.off: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.off); break;
@@ -91,6 +90,7 @@ namespace Priretra
                 case (byte)MyEnums.ModulTyp.AWF100off: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AWF100off); visible_AWF100 = true; break;
                 case (byte)MyEnums.ModulTyp.AET100off: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AET100off); visible_AET100 = true; break;
                 case (byte)MyEnums.ModulTyp.ABT200off: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.ABT200off); visible_ABT200 = true; break;
+                case (byte)MyEnums.ModulTyp.AWF200off: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AWF200off); break;
                 case (byte)MyEnums.ModulTyp.AET200off: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AET200off); visible_AET200 = true; break;
                 case (byte)MyEnums.ModulTyp.ACM100off: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.ACM100off); visible_ACM100 = true; break;
                 case (byte)MyEnums.ModulTyp.AET300off: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AET300off); visible_AET300 = true; break;
@@ -100,6 +100,7 @@ namespace Priretra
                 case (byte)MyEnums.ModulTyp.AWF100init: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AWF100init); visible_AWF100 = true; break;
                 case (byte)MyEnums.ModulTyp.AET100init: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AET100init); visible_AET100 = true; break;
                 case (byte)MyEnums.ModulTyp.ABT200init: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.ABT200init); visible_ABT200 = true; break;
+                case (byte)MyEnums.ModulTyp.AWF200init: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AWF200init); break;
                 case (byte)MyEnums.ModulTyp.AET200init: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AET200init); visible_AET200 = true; break;
                 case (byte)MyEnums.ModulTyp.ACM100init: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.ACM100init); visible_ACM100 = true; break;
                 case (byte)MyEnums.ModulTyp.AET300init: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AET300init); visible_AET300 = true; break;
@@ -112,6 +113,7 @@ namespace Priretra
                 case (byte)MyEnums.ModulTyp.AAS200: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AAS200); break;
                 case (byte)MyEnums.ModulTyp.AAS050: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AAS050); visible_AAS050 = true; break;
                 case (byte)MyEnums.ModulTyp.ABT200: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.ABT200); visible_ABT200 = true; break;
+                case (byte)MyEnums.ModulTyp.AWF200: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AWF200); break;
                 case (byte)MyEnums.ModulTyp.AET200: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AET200); visible_AET200 = true; break;
                 case (byte)MyEnums.ModulTyp.ACM100: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.ACM100); visible_ACM100 = true; break;
                 case (byte)MyEnums.ModulTyp.AAS400: ThreadSafe.Set_Label_Text(lab_Module_Info, ModulTyp.AAS400); break;
