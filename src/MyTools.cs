@@ -37,7 +37,7 @@ namespace Priretra
         /// </summary>
         public static bool ConfigSave(string strPath, string strFile, string[] strConfig) {
             string strTargetFile;
-            StreamWriter objTargetFile;
+            StreamWriter objTargetFile = null;
             bool bolSuccess;
             int i;
 
@@ -55,6 +55,9 @@ namespace Priretra
             }
             catch(IOException err) {
                 MessageBox.Show("ConfigSave: " + err.ToString());
+                if(objTargetFile != null) {
+                    try { objTargetFile.Dispose(); } catch(IOException) { }
+                }
                 bolSuccess = false;
             }
             return bolSuccess;
@@ -276,7 +279,7 @@ namespace Priretra
                 switch(int_Month) {
                     case 1: return "Jan";
                     case 2: return "Feb";
-                    case 3: return "Maz";
+                    case 3: return "Mar";
                     case 4: return "Apr";
                     case 5: return "May";
                     case 6: return "June";
@@ -1498,7 +1501,7 @@ namespace Priretra
             if(byt_Data == null) {
                 return -1;
             }
-            if(byt_Data.Length < int_Start) {
+            if(byt_Data.Length <= int_Start) {
                 return -1;
             }
             if(byt_Data.Length < int_Stop) {
@@ -1533,7 +1536,7 @@ namespace Priretra
             if(a_int_Data == null) {
                 return -1;
             }
-            if(a_int_Data.Length < int_Start) {
+            if(a_int_Data.Length <= int_Start) {
                 return -1;
             }
             if(a_int_Data.Length < int_Stop) {
@@ -1569,7 +1572,7 @@ namespace Priretra
             if(byt_Data == null) {
                 return -1;
             }
-            if(byt_Data.Length < int_Start) {
+            if(byt_Data.Length <= int_Start) {
                 return -1;
             }
             if(byt_Data.Length < int_Stop) {
@@ -1599,7 +1602,7 @@ namespace Priretra
             if(int_Data == null) {
                 return -1;
             }
-            if(int_Data.Length < int_Start) {
+            if(int_Data.Length <= int_Start) {
                 return -1;
             }
             if(int_Data.Length < int_Stop) {
@@ -1637,7 +1640,7 @@ namespace Priretra
             if(int_Data == null) {
                 return -1;
             }
-            if(int_Data.Length < int_Start) {
+            if(int_Data.Length <= int_Start) {
                 return -1;
             }
             if(int_Data.Length < int_Stop) {
@@ -1678,7 +1681,7 @@ namespace Priretra
             if(int_Data == null) {
                 return -1;
             }
-            if(int_Data.Length < int_Start) {
+            if(int_Data.Length <= int_Start) {
                 return -1;
             }
             if(int_Data.Length < int_Stop) {
@@ -1718,7 +1721,7 @@ namespace Priretra
             if(sby_Data == null) {
                 return -1;
             }
-            if(sby_Data.Length < int_Start) {
+            if(sby_Data.Length <= int_Start) {
                 return -1;
             }
             if(sby_Data.Length < int_Stop) {
@@ -1754,7 +1757,7 @@ namespace Priretra
             if(int_Data == null) {
                 return -1;
             }
-            if(int_Data.Length < int_Start) {
+            if(int_Data.Length <= int_Start) {
                 return -1;
             }
             if(int_Data.Length < int_Stop) {
