@@ -43,7 +43,7 @@ namespace Priretra
 
 		public static string GetSelectedVersion_fullName(string filePattern, string strPath = "", enum_selectionMode selectionMode = enum_selectionMode.LATEST_VERSION)
 		{
-			FileInfo fi = GetFile(filePattern, strPath, enum_selectionMode.USER);
+			FileInfo fi = GetFile(filePattern, strPath, selectionMode);
 			return fi != null ? fi.FullName : string.Empty;
 		}
 
@@ -110,7 +110,7 @@ namespace Priretra
 				if (fileName.Substring(7, 1) != ("V")) return false;
 				if (fileNameComp.Substring(7, 1) != ("V")) return false;
 
-				return (string.Compare(fileName.Substring(8, 3), fileNameComp.Substring(8, 3), true) > 0);
+				return (string.Compare(fileName.Substring(8, 4), fileNameComp.Substring(8, 4), true) > 0);
 			}
 			catch (Exception)
 			{ }
