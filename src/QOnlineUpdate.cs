@@ -234,6 +234,10 @@ namespace Priretra
 			{
 				QUtl.MsgBoxError(ex.Message);
 			}
+			finally
+			{
+				sha256.Dispose();
+			}
 
 			return computed;
 		}
