@@ -54,7 +54,7 @@ namespace Priretra
                 if (curLine.Trim().ToLower().StartsWith(keyToCompare))
                 {
                     // The rest of the line is trimmed, so "Port=3 " yields "3".
-                    return curLine.Substring(keyToCompare.Length).Trim();
+                    return curLine.Trim().Substring(keyToCompare.Length).Trim();
                 }
             }
 
