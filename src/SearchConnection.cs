@@ -32,8 +32,8 @@ namespace Priretra
         private DleProtocol MyDleDevice;
 
         /// <summary>
-        /// The search thread raises this after it has disconnected the main form and lowers it when
-        /// it finishes. The UI thread reads it to choose between starting and cancelling, and polls
+        /// The UI thread raises this before it starts the search thread, which lowers it when it
+        /// finishes. The UI thread reads it to choose between starting and cancelling, and polls
         /// it while waiting for the worker to end.
         /// </summary>
         public bool bool_MySearch_Thread_is_Running = false;
@@ -78,6 +78,7 @@ namespace Priretra
                 // A background thread does not keep the process alive, so closing the application
                 // does not wait for a search in progress.
                 myNewThread.IsBackground = true;
+                bool_MySearch_Thread_is_Running = true;
                 myNewThread.Start();
 
                 btn_Search.Text = "cancel";
@@ -290,7 +291,7 @@ namespace Priretra
         
         /// <summary>
         /// Same bounded wait as the double-click handler: a stop request, then up to 32 polls of
-        /// 100 ms.
+        /// 100 ms, with pending calls from the worker processed between polls.
         /// </summary>
         private void Form_Close()
         {
@@ -300,6 +301,7 @@ namespace Priretra
 
                 int i = 0;
                 do{
+                    Application.DoEvents();
                     Thread.Sleep(100);
                     if (i++ > 30) break;
                 }while(bool_MySearch_Thread_is_Running);
