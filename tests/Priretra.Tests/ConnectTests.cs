@@ -131,6 +131,7 @@ namespace Priretra.Tests
             program.Click("aSR650ToolStripMenuItem");
             Assert.Equal(13, Form1.config.Device);
             Assert.True(program.Do(() => tabs.TabPages.Contains(program.Get<TabPage>("tabPage_WLAN"))));
+            Assert.True(program.Do(() => program.Get<GroupBox>("groupBox_RX_Sensitivity_HDX").Enabled));     // the ABR200 layout disabled it
         }
 
         [Fact]

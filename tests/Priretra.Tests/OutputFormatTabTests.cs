@@ -40,6 +40,11 @@ namespace Priretra.Tests
             reader.Config[62] = 'A';
             p.Run("tabPage_Output_Format", "btn_OutputFormat_get_Start_character");
             Assert.Equal("A", p.App.Text("txt_OutputFormat_StartCharacter"));
+
+            p.Type("txt_OutputFormat_StartCharacter", "");                    // an empty box sends STX
+            p.Run("tabPage_Output_Format", "btn_OutputFormat_set_Start_character");
+            Assert.Equal(0x02, reader.Config[62]);
+            Assert.Equal("0x02", p.App.Text("txt_OutputFormat_StartCharacter"));
         }
 
         [Fact]

@@ -80,6 +80,18 @@ namespace Priretra.Tests
         }
 
         [Fact]
+        public void Start_WithAHandEditedSettingsFile_WhoseBaudRateIsNoNumber_UsesTheDefaults()
+        {
+            string[] settings = RunningProgram.Settings(1, "complete", false, 9);
+            settings[5] = "fast";
+            using (RunningProgram program = new RunningProgram(settings))
+            {
+                Assert.True(program.Do(() => program.Form.Visible));
+                Assert.Equal(13, Form1.config.Device);
+            }
+        }
+
+        [Fact]
         public void Start_ConnectedToAPortWhereNoReaderListens_ReportsItAndOpensTheConnectionWindow()
         {
             using (RunningProgram program = new RunningProgram(RunningProgram.Settings(1, "complete", true)))
