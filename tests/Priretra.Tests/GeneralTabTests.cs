@@ -8,7 +8,7 @@ using StandIn = standin::ReaderStandIn.Reader;
 namespace Priretra.Tests
 {
     /// <summary>
-    /// General tab (jobs 33-43) on an ASR650 V2 at level complete, as a user runs them: the
+    /// General tab on an ASR650 V2 at level complete, as a user runs them: the
     /// controls set, the button pressed, the result read from the controls and the stand-in.
     /// </summary>
     [Collection(Asr650Program.Name)]
@@ -20,7 +20,7 @@ namespace Priretra.Tests
         public GeneralTabTests(Asr650Program program) { p = program; }
 
         [Fact]
-        public void Job35_DeviceName_SetThenGet()
+        public void DeviceName_SetThenGet()
         {
             p.Type("txt_DeviceName", "Barn 7");
             p.Run("tabPage_Reader", "btn_set_DeviceName");
@@ -33,7 +33,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job36_DeviceAddress_SetThenGet()
+        public void DeviceAddress_SetThenGet()
         {
             try
             {
@@ -52,7 +52,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job37_OperatingMode_SetThenGet()
+        public void OperatingMode_SetThenGet()
         {
             try
             {
@@ -79,7 +79,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job38_TransponderTypes_SetThenGet()
+        public void TransponderTypes_SetThenGet()
         {
             p.Tick("checkBox_Transponder_FDX_B", false);
             p.Tick("checkBox_Transponder_HDX", true);
@@ -97,7 +97,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job39_Timing_SetGetAndOpenTheTimingWindow()
+        public void Timing_SetGetAndOpenTheTimingWindow()
         {
             p.Tick("radioButton_Timing_70ms_20ms");
             p.Run("tabPage_Reader", "btn_set_Timing");
@@ -113,7 +113,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job40_Baudrate_SetThenGet()
+        public void Baudrate_SetThenGet()
         {
             try
             {
@@ -132,7 +132,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job42_ProcessingPriority_SetThenGet()
+        public void ProcessingPriority_SetThenGet()
         {
             p.Tick("radioButton_ProcessingPriority_Communication");
             p.Run("tabPage_Reader", "btn_set_ProcessingPriority");
@@ -145,7 +145,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job43_DeviceCheck_ShowsTheReadersValues()
+        public void DeviceCheck_ShowsTheReadersValues()
         {
             p.Run("tabPage_Reader", "btn_Device_Check");
             Assert.Equal("12000 mV", p.App.Text("txt_Device_Check_Uin"));
@@ -205,7 +205,7 @@ namespace Priretra.Tests
         public GeneralTabAbr200Tests(Abr200Program program) { p = program; }
 
         [Fact]
-        public void Job33_VersionAndSerialNumber_AreRead()
+        public void VersionAndSerialNumber_AreRead()
         {
             p.Reader.Version = "ABR200 V2.45";
             p.Reader.SerialNr = 3000000001;
@@ -228,7 +228,7 @@ namespace Priretra.Tests
         public GeneralTabRm1Tests(Rm1Program program) { p = program; }
 
         [Fact]
-        public void Job38_TransponderTypes_BothBytesSetThenGet()
+        public void TransponderTypes_BothBytesSetThenGet()
         {
             p.Tick("checkBox_Transponder_FDX_B");
             p.Tick("checkBox_Transponder_HDX", false);
@@ -257,7 +257,7 @@ namespace Priretra.Tests
         public GeneralTabInternTests(Asr650InternProgram program) { p = program; }
 
         [Fact]
-        public void Job37_ModeDelayAndTimeout_EachSetOnItsOwn()
+        public void ModeDelayAndTimeout_EachSetOnItsOwn()
         {
             int int_Mode = p.Reader.Config[49];                        // the fixture's requested-ID mode
             try
@@ -282,7 +282,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job43_DeviceCheck_PhaseOutOfRangeIsOrange()
+        public void DeviceCheck_PhaseOutOfRangeIsOrange()
         {
             p.Reader.Cp = (byte)(p.Reader.CpResonance + 8);             // 45° off resonance
             p.Run("tabPage_Reader", "btn_Device_Check");

@@ -6,7 +6,7 @@ using StandIn = standin::ReaderStandIn.Reader;
 namespace Priretra.Tests
 {
     /// <summary>
-    /// Output Format tab (jobs 55-59) on an ASR650 V2 at level complete.
+    /// Output Format tab on an ASR650 V2 at level complete.
     /// </summary>
     [Collection(Asr650Program.Name)]
     public class OutputFormatTabTests
@@ -17,7 +17,7 @@ namespace Priretra.Tests
         public OutputFormatTabTests(Asr650Program program) { p = program; }
 
         [Fact]
-        public void Job55_OutputFormat_SetThenGet()
+        public void OutputFormat_SetThenGet()
         {
             p.Tick("radioButton_OutputFormat_NLIS");
             p.Run("tabPage_Output_Format", "btn_set_Output_Format");
@@ -30,7 +30,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job56_StartCharacter_SetThenGet()
+        public void StartCharacter_SetThenGet()
         {
             p.Tick("radioButton_OutputFormat_ISO24631");
             p.Type("txt_OutputFormat_StartCharacter", "0x0D");
@@ -48,7 +48,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job57_CustomFormat_ThreeBytesSetThenGet()
+        public void CustomFormat_ThreeBytesSetThenGet()
         {
             string[] byte0 = { "IdCode", "NumberFormat", "TagType", "ReservedField", "Retagging", "UserCode", "DataBlock" };
             string[] byte1 = { "ExtendedCode", "CountryCode", "LeadingZeros", "CommandPrompt", "AnimalFlag", "FieldDelimiter" };
@@ -73,7 +73,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job58_RssiOutput_SetThenGet()
+        public void RssiOutput_SetThenGet()
         {
             try
             {
@@ -94,7 +94,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job59_ZeroTagOutput_SetThenGet()
+        public void ZeroTagOutput_SetThenGet()
         {
             p.Tick("radioButton_Mode_Continuous_ID_output");             // zero-tag output is a continuous-mode switch
             p.Tick("checkBox_ZeroTagOutput_On");
@@ -120,7 +120,7 @@ namespace Priretra.Tests
         public OutputFormatTabAbr200Tests(Abr200Program program) { p = program; }
 
         [Fact]
-        public void Job60_TemperatureOutput_SetThenGet()
+        public void TemperatureOutput_SetThenGet()
         {
             p.Select("comboBox_TemperatureOutput", 2);
             p.Run("tabPage_Output_Format", "btn_OutputFormat_set_TemperatureOutput");

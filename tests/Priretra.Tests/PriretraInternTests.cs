@@ -8,7 +8,7 @@ using StandIn = standin::ReaderStandIn.Reader;
 namespace Priretra.Tests
 {
     /// <summary>
-    /// Jobs 71-75 and 81: the Priretra Intern tab and menu (access level "private priretra"),
+    /// The Priretra Intern tab and menu (access level "private priretra"),
     /// against the reader stand-in.
     /// </summary>
     [Collection(Asr650InternProgram.Name)]

@@ -7,7 +7,7 @@ using StandIn = standin::ReaderStandIn.Reader;
 namespace Priretra.Tests
 {
     /// <summary>
-    /// Job 70: the Reader Status tab (access level "private priretra") with the ASR650 panel, the
+    /// The Reader Status tab (access level "private priretra") with the ASR650 panel, the
     /// receiver groups and wireless sync, against the reader stand-in's readings. A program of its own:
     /// the Device menu's HPR-X layout hides intern buttons that the ASR650 layout does not show again.
     /// </summary>

@@ -5,7 +5,7 @@ using StandIn = standin::ReaderStandIn.Reader;
 namespace Priretra.Tests
 {
     /// <summary>
-    /// Synchronization tab (jobs 61-63) on an ASR650 V2 at level complete.
+    /// Synchronization tab on an ASR650 V2 at level complete.
     /// </summary>
     [Collection(Asr650Program.Name)]
     public class SynchronizationTabTests
@@ -16,7 +16,7 @@ namespace Priretra.Tests
         public SynchronizationTabTests(Asr650Program program) { p = program; }
 
         [Fact]
-        public void Job61_SyncMode_SetThenGet()
+        public void SyncMode_SetThenGet()
         {
             try
             {
@@ -37,7 +37,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job62_WirelessSyncLevel_SetThenGet()
+        public void WirelessSyncLevel_SetThenGet()
         {
             p.Tick("radioButton_SyncMode_WirelessSync");
             p.Slide("trackBar_WirelessSync_Level", 100);
@@ -51,7 +51,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job63_WiredSyncPhase_SetThenGet()
+        public void WiredSyncPhase_SetThenGet()
         {
             p.Tick("radioButton_SyncMode_WiredSync");
             p.Tick("radioButton_WiredSync_Degree_180");
@@ -76,7 +76,7 @@ namespace Priretra.Tests
         public SynchronizationTabInternTests(Asr650InternProgram program) { p = program; }
 
         [Fact]
-        public void Job63_InternPhases_SetThenGet()
+        public void InternPhases_SetThenGet()
         {
             p.Tick("radioButton_SyncMode_WiredSync");
             p.Tick("radioButton_WiredSync_Degree_270");

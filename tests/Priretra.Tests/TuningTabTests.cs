@@ -7,7 +7,7 @@ using StandIn = standin::ReaderStandIn.Reader;
 namespace Priretra.Tests
 {
     /// <summary>
-    /// Tuning tab (jobs 44-46; the tuning graph, job 47, is in ToolWindowTests) on an ASR650 V2 at level complete.
+    /// Tuning tab (the tuning graph is in ToolWindowTests) on an ASR650 V2 at level complete.
     /// </summary>
     [Collection(Asr650Program.Name)]
     public class TuningTabTests
@@ -18,7 +18,7 @@ namespace Priretra.Tests
         public TuningTabTests(Asr650Program program) { p = program; }
 
         [Fact]
-        public void Job44_PowerOnAndBackgroundTuning_SetThenGet()
+        public void PowerOnAndBackgroundTuning_SetThenGet()
         {
             p.Tick("radioButton_Power_on_Tuning_Amplitude");
             p.Run("tabPage_Tuning", "btn_set_Power_on_Tuning");
@@ -36,7 +36,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job45_StartTuning_TunesTheAntenna()
+        public void StartTuning_TunesTheAntenna()
         {
             reader.Cp = 0;
             p.Run("tabPage_Tuning", "btn_Start_Tuning");
@@ -48,7 +48,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job46_TuningData_GetAndPollUntilUnticked()
+        public void TuningData_GetAndPollUntilUnticked()
         {
             reader.Cp = (byte)(reader.CpResonance + 4);
             p.Run("tabPage_Tuning", "btn_Tuning_get_Tuning");
@@ -80,7 +80,7 @@ namespace Priretra.Tests
         public TuningTabInternTests(Asr650InternProgram program) { p = program; }
 
         [Fact]
-        public void Job46_SingleReads_UantPhaseCpAndInfo()
+        public void SingleReads_UantPhaseCpAndInfo()
         {
             reader.Cp = (byte)(reader.CpResonance - 8);
             p.Run("tabPage_Tuning", "btn_Tuning_get_Uant");
@@ -97,7 +97,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job48_CapacitorPatternTest_SetThenGet()
+        public void CapacitorPatternTest_SetThenGet()
         {
             p.Slide("trackBar_Tuning_CP_Test", 0);
             foreach (string c in new[] { "C0", "C1", "C2", "C3", "C4", "C5" }) p.Tick("checkBox_Tuning_" + c, false);

@@ -5,7 +5,7 @@ using StandIn = standin::ReaderStandIn.Reader;
 namespace Priretra.Tests
 {
     /// <summary>
-    /// TX/RX tab (jobs 49-52) on an ASR650 V2 at level complete.
+    /// TX/RX tab on an ASR650 V2 at level complete.
     /// </summary>
     [Collection(Asr650Program.Name)]
     public class TxRxTabTests
@@ -16,7 +16,7 @@ namespace Priretra.Tests
         public TxRxTabTests(Asr650Program program) { p = program; }
 
         [Fact]
-        public void Job49_RfActivation_SetThenGet()
+        public void RfActivation_SetThenGet()
         {
             try
             {
@@ -35,7 +35,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job50_RfPower_V2Steps_SetThenGet()
+        public void RfPower_V2Steps_SetThenGet()
         {
             try
             {
@@ -62,7 +62,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job51_StartupDelay_SetThenGet()
+        public void StartupDelay_SetThenGet()
         {
             p.App.Do(() => p.App.Get<System.Windows.Forms.NumericUpDown>("numericUpDown_RF_StartUp_Delay").Value = 30);
             p.Run("tabPage_TX_RX", "btn_set_RF_StartUp_Delay");
@@ -74,7 +74,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job52_RxSensitivity_SetGetAndAutoAdjust()
+        public void RxSensitivity_SetGetAndAutoAdjust()
         {
             p.Slide("trackBar_RX_Sensitivity_FDX", 35);
             p.Slide("trackBar_RX_Sensitivity_HDX", 65);
@@ -110,7 +110,7 @@ namespace Priretra.Tests
         public TxRxTabAbr200Tests(Abr200Program program) { p = program; }
 
         [Fact]
-        public void Job53_FunctionPin4_SetThenGet()
+        public void FunctionPin4_SetThenGet()
         {
             p.Select("comboBox_Function_Pin_4", 2);
             p.Run("tabPage_TX_RX", "btn_set_Function_Pin_4");
@@ -122,7 +122,7 @@ namespace Priretra.Tests
         }
 
         [Fact]
-        public void Job54_PowerSyncFrequency_SetThenGet()
+        public void PowerSyncFrequency_SetThenGet()
         {
             p.Select("comboBox_Power_SyncFreqeunz", 3);
             p.Run("tabPage_TX_RX", "btn_set_Power_SyncFreqeunz");
@@ -145,7 +145,7 @@ namespace Priretra.Tests
         public TxRxTabAsr650V1Tests(Asr650V1Program program) { p = program; }
 
         [Fact]
-        public void Job50_RfPower_V1Steps_SetThenGet()
+        public void RfPower_V1Steps_SetThenGet()
         {
             foreach (int step in new[] { 1, 2, 3, 4 })
             {
@@ -170,7 +170,7 @@ namespace Priretra.Tests
         public TxRxTabInternTests(Asr650InternProgram program) { p = program; }
 
         [Fact]
-        public void Job49_RfOffAndOn_Directly()
+        public void RfOffAndOn_Directly()
         {
             try
             {
