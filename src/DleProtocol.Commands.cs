@@ -3,8 +3,9 @@
  * the reader sends on its own (tags, alarms, debug text). This file holds values only, so the
  * reader stand-in (stubs/ReaderStandIn) links it and both sides use the same numbers.
  * Values from the first commit are kept: configuration numbers (Form1.STANDARD_CONFIG_INDEX),
- * reader-status ids (the poll table of Form1.18.cs), LAN record ids (Form1.15.cs) and the
- * ConfigType ids CFG_BT_MODE / CFG_BT_PEER_ADDRESS. All other codes are chosen here, once.
+ * reader-status ids (the poll table of Form1_ReaderStatus_Poll_and_FDX_ADV.cs), LAN record ids
+ * (Form1_LAN_and_WLAN.cs) and the ConfigType ids CFG_BT_MODE / CFG_BT_PEER_ADDRESS. All other
+ * codes are chosen here, once.
  */
 namespace Priretra
 {
@@ -114,7 +115,7 @@ namespace Priretra
         #endregion
 
         #region Record ids
-        // LAN (Form1.15.cs get_LAN_all)
+        // LAN (Form1_LAN_and_WLAN.cs get_LAN_all)
         public const byte REC_LAN_STATUS = 0x02;
         public const byte REC_LAN_MAC = 0x08;
         public const byte REC_LAN_VERSION = 0x09;

@@ -1,6 +1,6 @@
 /*
  * Sets and reads control properties from any thread. Every helper follows the pattern of the
- * form helpers in Form1.19.cs: off the UI thread InvokeRequired is true, so the helper runs itself
+ * form helpers in Form1_HDX_ADV_and_ThreadSafe_Setters.cs: off the UI thread InvokeRequired is true, so the helper runs itself
  * again through the control's Invoke, which blocks until the UI thread has applied the change; on
  * the UI thread it sets the property directly. The class is static, so the control's own Invoke
  * takes the place of the form's.
