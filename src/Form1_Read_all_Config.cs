@@ -31,8 +31,8 @@ namespace Priretra
       {
         // The alarm count read here bounds both display loops below. Zero selects the
         // resolved-alarm path.
-        int num = MyDleDevice.MyAlarms.get_Amount_of_Alarms();
-        if (num == 0)
+        int int_AmountOfAlarms = MyDleDevice.MyAlarms.get_Amount_of_Alarms();
+        if (int_AmountOfAlarms == 0)
         {
           // With no queued alarms, something is shown only when the store flags a resolved alarm;
           // otherwise the call does nothing.
@@ -64,20 +64,20 @@ namespace Priretra
         }
         else
         {
-          int num1 = 0;
+          int int_Index = 0;
           // The alarm list view is used when richTextBox_Alarms is visible; otherwise the alarm
           // goes into the tag result boxes.
           if (!richTextBox_Alarms.Visible)
           {
-            // A do-while runs its body before testing. That is acceptable here because num is
-            // nonzero in this branch, so index 0 is read on the first pass.
+            // A do-while runs its body before testing. That is acceptable here because
+            // int_AmountOfAlarms is nonzero in this branch, so index 0 is read on the first pass.
             do
             {
               // Each pass overwrites the same two boxes, so after the loop they hold only the last
               // buffered alarm. For example, with 3 alarms the boxes end up showing
               // AlarmEvent_Buffer[2].
-              ThreadSafe.Set_TextBox_Text(txt_Received_Tag_CountryCode, MyDleDevice.MyAlarms.convert_Code_to_String(MyDleDevice.MyAlarms.AlarmEvent_Buffer[num1].ss_Code));
-              ThreadSafe.Set_TextBox_Text(txt_Received_Tag_Id, MyDleDevice.MyAlarms.AlarmEvent_Buffer[num1].str_Text);
+              ThreadSafe.Set_TextBox_Text(txt_Received_Tag_CountryCode, MyDleDevice.MyAlarms.convert_Code_to_String(MyDleDevice.MyAlarms.AlarmEvent_Buffer[int_Index].ss_Code));
+              ThreadSafe.Set_TextBox_Text(txt_Received_Tag_Id, MyDleDevice.MyAlarms.AlarmEvent_Buffer[int_Index].str_Text);
               // The remaining tag fields are blanked so earlier tag data does not appear next to
               // the alarm text.
               ThreadSafe.Set_TextBox_Text(txt_Received_Tag_Typ, "");
@@ -88,9 +88,9 @@ namespace Priretra
               ThreadSafe.Set_TextBox_Text(txt_Received_Tag_data_Block_present, "");
               ThreadSafe.Set_TextBox_Text(txt_Received_Tag_AntennaNr, "");
               ThreadSafe.Set_TextBox_Text(txt_Received_Tag_SignalStrength, "");
-              num1++;
+              int_Index++;
             }
-            while (num1 < num);
+            while (int_Index < int_AmountOfAlarms);
           }
           else
           {
@@ -100,10 +100,10 @@ namespace Priretra
             {
               // Each alarm is appended as its converted code, " / ", then its text, one entry per
               // buffered alarm in buffer order.
-              ThreadSafe.Set_RichTextBox_Append_Text(richTextBox_Alarms, string.Concat(MyDleDevice.MyAlarms.convert_Code_to_String(MyDleDevice.MyAlarms.AlarmEvent_Buffer[num1].ss_Code), " / ", MyDleDevice.MyAlarms.AlarmEvent_Buffer[num1].str_Text));
-              num1++;
+              ThreadSafe.Set_RichTextBox_Append_Text(richTextBox_Alarms, string.Concat(MyDleDevice.MyAlarms.convert_Code_to_String(MyDleDevice.MyAlarms.AlarmEvent_Buffer[int_Index].ss_Code), " / ", MyDleDevice.MyAlarms.AlarmEvent_Buffer[int_Index].str_Text));
+              int_Index++;
             }
-            while (num1 < num);
+            while (int_Index < int_AmountOfAlarms);
           }
           // Clearing after display keeps the next call from showing the same alarms again.
           MyDleDevice.MyAlarms.clear_Alarms();
@@ -200,10 +200,10 @@ namespace Priretra
     {
       // The version is read before any model routine runs. A nonzero status stops here, so no
       // configuration is read.
-      int num = this.get_Version();
-      if (num != 0)
+      int int_errorcode = this.get_Version();
+      if (int_errorcode != 0)
       {
-        return num;
+        return int_errorcode;
       } else
       {
 
@@ -214,73 +214,73 @@ namespace Priretra
         {
           case (int)Defines.DEVICE_ABR200:
           case (int)Defines.DEVICE_ARM200:
-            if (num == 0) {
-              num = this.get_all_Config_from_ABR200();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_ABR200();
             }
             break;
           case (int)Defines.DEVICE_ASR550:
           case (int)Defines.DEVICE_ASR550C:
           case (int)Defines.DEVICE_ARR800V2:
-            if (num == 0) {
-              num = this.get_all_Config_from_ASR550();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_ASR550();
             }
             break;
           case (int)Defines.DEVICE_ASR650_V1:
-            if (num == 0) {
-              num = this.get_all_Config_from_ASR650_V1();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_ASR650_V1();
             }
             break;
           case (int)Defines.DEVICE_ASR650_V2:
           case (int)Defines.DEVICE_ASR850:
-            if (num == 0) {
-              num = this.get_all_Config_from_ASR650_V2();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_ASR650_V2();
             }
             break;
           case (int)Defines.DEVICE_AWR300:
-            if (num == 0) {
-              num = this.get_all_Config_from_AWR300();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_AWR300();
             }
             break;
           case (int)Defines.DEVICE_AWR251:
           case (int)Defines.DEVICE_AWR250:
-            if (num == 0) {
-              num = this.get_all_Config_from_AWR250();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_AWR250();
             }
             break;
           case (int)Defines.DEVICE_AST100:
-            if (num == 0) {
-              num = this.get_all_Config_from_AST100();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_AST100();
             }
             break;
           case (int)Defines.DEVICE_APR250:
-            if (num == 0) {
-              num = this.get_all_Config_from_APR250();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_APR250();
             }
             break;
           case (int)Defines.DEVICE_APR600:
-            if (num == 0) {
-              num = this.get_all_Config_from_APR600();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_APR600();
             }
             break;
           case (int)Defines.DEVICE_APR800:
-            if (num == 0) {
-              num = this.get_all_Config_from_APR800();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_APR800();
             }
             break;
           case (int)Defines.DEVICE_ARM1:
-            if (num == 0) {
-              num = this.get_all_Config_from_RM1();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_RM1();
             }
             break;
           case (int)Defines.DEVICE_AHPR:
-            if (num == 0) {
-              num = this.get_all_Config_from_HPR();
+            if (int_errorcode == 0) {
+              int_errorcode = this.get_all_Config_from_HPR();
             }
             break;
         }
-        // A device value that matches no case leaves num at 0, so after a successful version read
-        // the call reports success with no configuration read.
-        return num;
+        // A device value that matches no case leaves int_errorcode at 0, so after a successful
+        // version read the call reports success with no configuration read.
+        return int_errorcode;
       }
     }
     /// <summary>
@@ -291,13 +291,13 @@ namespace Priretra
     {
       // Starts as an empty array; get_Configuration replaces it through ref with the received
       // block.
-      byte[] numArray = new byte[0];
-      int num = MyDleDevice.get_Configuration(ref numArray);
-      if (num != 0)
+      byte[] MyBuffer = new byte[0];
+      int int_errorcode = MyDleDevice.get_Configuration(ref MyBuffer);
+      if (int_errorcode != 0)
       {
-        return num;
+        return int_errorcode;
       }
-      else if (numArray.Length < 27)
+      else if (MyBuffer.Length < 27)
       {
         // A block must have at least 27 bytes because the highest offset read below is 26. A
         // shorter reply returns status 1 before anything is displayed.
@@ -305,54 +305,54 @@ namespace Priretra
       }
       else
       {
-        if (num == 0)
+        if (int_errorcode == 0)
         {
           // The user ID is read before any setting is shown, and a failure returns at once.
-          num = this.get_UserId();
+          int_errorcode = this.get_UserId();
         }
-        if (num != 0)
+        if (int_errorcode != 0)
         {
-          return num;
+          return int_errorcode;
         }
         else
         {
           // Offsets are not in ascending order. For example, byte 5 goes to transponder types,
           // byte 3 to operating mode and byte 4 to output format.
-          this.get_TransponderTypes(numArray[5]);
-          this.get_Operating_Mode(numArray[3]);
-          this.get_Operating_Mode_Timeout(numArray[6]);
-          this.get_Operating_Mode_Delaytime(numArray[7]);
-          this.get_Device_Address(numArray[8]);
-          this.get_Power_SyncFreqeunz(numArray[9]);
-          this.get_Timing(numArray[11]);
-          this.get_Baudrate(numArray[10]);
-          if (num == 0)
+          this.get_TransponderTypes(MyBuffer[5]);
+          this.get_Operating_Mode(MyBuffer[3]);
+          this.get_Operating_Mode_Timeout(MyBuffer[6]);
+          this.get_Operating_Mode_Delaytime(MyBuffer[7]);
+          this.get_Device_Address(MyBuffer[8]);
+          this.get_Power_SyncFreqeunz(MyBuffer[9]);
+          this.get_Timing(MyBuffer[11]);
+          this.get_Baudrate(MyBuffer[10]);
+          if (int_errorcode == 0)
           {
             // Once a status read fails, the later guarded reads are skipped, but the unguarded
-            // byte-offset calls such as get_RF_Power still run from numArray.
-            num = this.get_RF_Activation();
+            // byte-offset calls such as get_RF_Power still run from MyBuffer.
+            int_errorcode = this.get_RF_Activation();
           }
-          if (num == 0)
+          if (int_errorcode == 0)
           {
-            num = this.get_SerialNumber();
+            int_errorcode = this.get_SerialNumber();
           }
-          this.get_RF_Power(numArray[23]);
-          if (num == 0)
+          this.get_RF_Power(MyBuffer[23]);
+          if (int_errorcode == 0)
           {
-            num = this.get_Function_Pin_4();
+            int_errorcode = this.get_Function_Pin_4();
           }
-          if (num == 0)
+          if (int_errorcode == 0)
           {
-            num = this.get_Tuning_Uant();
+            int_errorcode = this.get_Tuning_Uant();
           }
-          this.get_Output_Format(numArray[4]);
-          this.get_Start_character(numArray[16]);
+          this.get_Output_Format(MyBuffer[4]);
+          this.get_Start_character(MyBuffer[16]);
           // Custom format takes three consecutive bytes, 13 to 15, in one call.
-          this.get_Custom_Format(numArray[13], numArray[14], numArray[15]);
-          this.get_OutputFormat_TemperatureOutput(numArray[26]);
-          this.get_Sync_mode(numArray[20]);
-          this.get_Wirelesssync_Level(numArray[12]);
-          return num;
+          this.get_Custom_Format(MyBuffer[13], MyBuffer[14], MyBuffer[15]);
+          this.get_OutputFormat_TemperatureOutput(MyBuffer[26]);
+          this.get_Sync_mode(MyBuffer[20]);
+          this.get_Wirelesssync_Level(MyBuffer[12]);
+          return int_errorcode;
         }
       }
     }
@@ -366,246 +366,247 @@ namespace Priretra
       // The order of this list sets only the order of request slots. Values are found later by
       // code, not by position.
       byte[] options = { 51, 49, 52, 53, 48, 54, 57, 56, 64, 63, 69, 81, 82, 50, 62, 59, 60, 61, 66, 58, 67, 65, 68 };
-      DleProtocol.ConfigPlus[] f = new DleProtocol.ConfigPlus[options.Length];
+      DleProtocol.ConfigPlus[] config_plus = new DleProtocol.ConfigPlus[options.Length];
       for (int i = 0; i < options.Length; i++)
       {
-        f[i] = new DleProtocol.ConfigPlus(options[i]);
+        config_plus[i] = new DleProtocol.ConfigPlus(options[i]);
       }
 
-      // A single request fills all slots in f; a nonzero status returns before the user ID is
-      // read.
-      int num = MyDleDevice.get_ConfigurationPlus(ref f);
+      // A single request fills all slots in config_plus; a nonzero status returns before the user
+      // ID is read.
+      int int_errorcode = MyDleDevice.get_ConfigurationPlus(ref config_plus);
 
-      if (num != 0)
+      if (int_errorcode != 0)
       {
-        return num;
-      }
-
-      if (num == 0)
-      {
-        num = this.get_UserId();
-      }
-      if (num != 0)
-      {
-        return num;
+        return int_errorcode;
       }
 
-      // j is reused for every lookup. Each lookup writes the found slot into j, and the next
-      // guarded line reads f[j].
-      int j = 0;
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        // The lookup and its use follow one pattern: a failed lookup leaves num nonzero, and every
-        // remaining step is skipped.
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 51, ref j);
+        int_errorcode = this.get_UserId();
       }
-      if (num == 0)
+      if (int_errorcode != 0)
+      {
+        return int_errorcode;
+      }
+
+      // int_Index is reused for every lookup. Each lookup writes the found slot into int_Index, and
+      // the next guarded line reads config_plus[int_Index].
+      int int_Index = 0;
+      if (int_errorcode == 0)
+      {
+        // The lookup and its use follow one pattern: a failed lookup leaves int_errorcode nonzero,
+        // and every remaining step is skipped.
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 51, ref int_Index);
+      }
+      if (int_errorcode == 0)
       {
         // int_Value is cast to byte, so only its low 8 bits reach the display method. For example,
         // 300 would arrive as 44.
-        this.get_TransponderTypes((byte)f[j].int_Value);
+        this.get_TransponderTypes((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 49, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 49, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Operating_Mode((byte)f[j].int_Value);
+        this.get_Operating_Mode((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 52, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 52, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Operating_Mode_Timeout((byte)f[j].int_Value);
+        this.get_Operating_Mode_Timeout((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 53, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 53, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Operating_Mode_Delaytime((byte)f[j].int_Value);
+        this.get_Operating_Mode_Delaytime((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 48, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 48, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Zero_Tag_Output((byte)f[j].int_Value);
+        this.get_Zero_Tag_Output((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 54, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 54, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Device_Address((byte)f[j].int_Value);
+        this.get_Device_Address((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 57, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 57, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Timing((byte)f[j].int_Value);
+        this.get_Timing((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
         // Device check is a separate status read placed between the option lookups. A failure
         // there also stops the later lookups.
-        num = this.get_Device_Check();
+        int_errorcode = this.get_Device_Check();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 56, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 56, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Baudrate((byte)f[j].int_Value);
+        this.get_Baudrate((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_SerialNumber();
+        int_errorcode = this.get_SerialNumber();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 64, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 64, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Power_on_Tuning((byte)f[j].int_Value);
+        this.get_Power_on_Tuning((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 63, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 63, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Backround_Tuning((byte)f[j].int_Value);
+        this.get_Backround_Tuning((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_Tuning();
+        int_errorcode = this.get_Tuning();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_RF_Activation();
+        int_errorcode = this.get_RF_Activation();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 69, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 69, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_RF_Power((byte)f[j].int_Value);
+        this.get_RF_Power((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 81, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 81, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_RX_Sensitivity_FDX((byte)f[j].int_Value);
+        this.get_RX_Sensitivity_FDX((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 82, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 82, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_RX_Sensitivity_HDX((byte)f[j].int_Value);
+        this.get_RX_Sensitivity_HDX((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 50, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 50, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Output_Format((byte)f[j].int_Value);
+        this.get_Output_Format((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 62, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 62, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Start_character((byte)f[j].int_Value);
+        this.get_Start_character((byte)config_plus[int_Index].int_Value);
       }
       // Custom format needs three slots at once, so each gets its own index variable instead of
-      // reusing j. For example, if f still holds the codes in the order of options, code 59 sits
-      // at position 15 and num4 becomes 15.
-      int num4 = 0;
-      int num5 = 0;
-      int num6 = 0;
-      if (num == 0)
+      // reusing int_Index. For example, if config_plus still holds the codes in the order of
+      // options, code 59 sits at position 15 and int_configindex_0 becomes 15.
+      int int_configindex_0 = 0;
+      int int_configindex_1 = 0;
+      int int_configindex_2 = 0;
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 59, ref num4);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 59, ref int_configindex_0);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 60, ref num5);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 60, ref int_configindex_1);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 61, ref num6);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 61, ref int_configindex_2);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        // This runs only after all three lookups succeed, since any failure leaves num nonzero.
-        this.get_Custom_Format((byte)f[num4].int_Value, (byte)f[num5].int_Value, (byte)f[num6].int_Value);
+        // This runs only after all three lookups succeed, since any failure leaves int_errorcode
+        // nonzero.
+        this.get_Custom_Format((byte)config_plus[int_configindex_0].int_Value, (byte)config_plus[int_configindex_1].int_Value, (byte)config_plus[int_configindex_2].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 66, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 66, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Sync_mode((byte)f[j].int_Value);
+        this.get_Sync_mode((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 58, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 58, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Wirelesssync_Level((byte)f[j].int_Value);
+        this.get_Wirelesssync_Level((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 67, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 67, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Wiredsync_Degree((byte)f[j].int_Value);
+        this.get_Wiredsync_Degree((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
         // Called without taking a status, so it cannot stop the chain.
         this.get_Modul_Type();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
         // The Bluetooth, LAN and multiplexer groups come after all option values, and each still
         // needs every earlier step to have returned 0.
-        num = this.get_BT_all();
+        int_errorcode = this.get_BT_all();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_LAN_all();
+        int_errorcode = this.get_LAN_all();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_Mux_Antenna_States();
+        int_errorcode = this.get_Mux_Antenna_States();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_Mux_Speed();
+        int_errorcode = this.get_Mux_Speed();
       }
-      return num;
+      return int_errorcode;
     }
     /// <summary>
     /// Uses a raw configuration block of at least 24 bytes. Bluetooth settings are read one by one
@@ -613,88 +614,88 @@ namespace Priretra
     /// </summary>
     private int get_all_Config_from_ASR650_V1()
     {
-      byte[] numArray = new byte[0];
-      int num = MyDleDevice.get_Configuration(ref numArray);
-      if (num != 0)
+      byte[] MyBuffer = new byte[0];
+      int int_errorcode = MyDleDevice.get_Configuration(ref MyBuffer);
+      if (int_errorcode != 0)
       {
-        return num;
+        return int_errorcode;
       }
-      else if (numArray.Length < 24)
+      else if (MyBuffer.Length < 24)
       {
         // 24 bytes are needed because the highest offset read below is 23.
         return 1;
       }
       else
       {
-        if (num == 0)
+        if (int_errorcode == 0)
         {
           // A failed user ID read does not return here. Its status only blocks the later guarded
           // reads, while the byte-offset display calls below still run.
-          num = this.get_UserId();
+          int_errorcode = this.get_UserId();
         }
-        this.get_TransponderTypes(numArray[5]);
-        this.get_Operating_Mode(numArray[3]);
-        this.get_Operating_Mode_Timeout(numArray[6]);
-        this.get_Operating_Mode_Delaytime(numArray[7]);
-        this.get_Device_Address(numArray[8]);
-        this.get_Timing(numArray[11]);
-        if (num == 0)
+        this.get_TransponderTypes(MyBuffer[5]);
+        this.get_Operating_Mode(MyBuffer[3]);
+        this.get_Operating_Mode_Timeout(MyBuffer[6]);
+        this.get_Operating_Mode_Delaytime(MyBuffer[7]);
+        this.get_Device_Address(MyBuffer[8]);
+        this.get_Timing(MyBuffer[11]);
+        if (int_errorcode == 0)
         {
-          num = this.get_Device_Check();
+          int_errorcode = this.get_Device_Check();
         }
-        this.get_Baudrate(numArray[10]);
-        if (num == 0)
+        this.get_Baudrate(MyBuffer[10]);
+        if (int_errorcode == 0)
         {
-          num = this.get_RF_Activation();
+          int_errorcode = this.get_RF_Activation();
         }
-        if (num == 0)
+        if (int_errorcode == 0)
         {
-          num = this.get_SerialNumber();
+          int_errorcode = this.get_SerialNumber();
         }
-        this.get_RF_Power(numArray[23]);
-        this.get_Power_on_Tuning(numArray[18]);
-        this.get_Backround_Tuning(numArray[17]);
-        if (num == 0)
+        this.get_RF_Power(MyBuffer[23]);
+        this.get_Power_on_Tuning(MyBuffer[18]);
+        this.get_Backround_Tuning(MyBuffer[17]);
+        if (int_errorcode == 0)
         {
-          num = this.get_Tuning();
+          int_errorcode = this.get_Tuning();
         }
-        this.get_Output_Format(numArray[4]);
-        this.get_Start_character(numArray[16]);
-        this.get_Custom_Format(numArray[13], numArray[14], numArray[15]);
-        this.get_Sync_mode(numArray[20]);
-        this.get_Wirelesssync_Level(numArray[12]);
-        this.get_Wiredsync_Degree(numArray[21]);
-        if (num == 0)
+        this.get_Output_Format(MyBuffer[4]);
+        this.get_Start_character(MyBuffer[16]);
+        this.get_Custom_Format(MyBuffer[13], MyBuffer[14], MyBuffer[15]);
+        this.get_Sync_mode(MyBuffer[20]);
+        this.get_Wirelesssync_Level(MyBuffer[12]);
+        this.get_Wiredsync_Degree(MyBuffer[21]);
+        if (int_errorcode == 0)
         {
           // Each Bluetooth read is guarded by the previous status, so the first failure skips the
           // rest of them and the multiplexer reads.
-          num = this.get_BT_Mode();
+          int_errorcode = this.get_BT_Mode();
         }
-        if (num == 0)
+        if (int_errorcode == 0)
         {
-          num = this.get_BT_PIN();
+          int_errorcode = this.get_BT_PIN();
         }
-        if (num == 0)
+        if (int_errorcode == 0)
         {
-          num = this.get_BT_PeerAddress();
+          int_errorcode = this.get_BT_PeerAddress();
         }
-        if (num == 0)
+        if (int_errorcode == 0)
         {
-          num = this.get_BT_Version();
+          int_errorcode = this.get_BT_Version();
         }
-        if (num == 0)
+        if (int_errorcode == 0)
         {
-          num = this.get_BT_BdAddress();
+          int_errorcode = this.get_BT_BdAddress();
         }
-        if (num == 0)
+        if (int_errorcode == 0)
         {
-          num = this.get_Mux_Antenna_States();
+          int_errorcode = this.get_Mux_Antenna_States();
         }
-        if (num == 0)
+        if (int_errorcode == 0)
         {
-          num = this.get_Mux_Speed();
+          int_errorcode = this.get_Mux_Speed();
         }
-        return num;
+        return int_errorcode;
       }
     }
     /// <summary>
@@ -704,268 +705,268 @@ namespace Priretra
     private int get_all_Config_from_ASR650_V2()
     {
       byte[] options = { 51, 49, 52, 53, 48, 54, 57, 56, 70, 64, 63, 69, 84, 81, 82, 50, 62, 59, 60, 61, 66, 58, 67, 65, 68, 71 };
-      DleProtocol.ConfigPlus[] f = new DleProtocol.ConfigPlus[options.Length];
+      DleProtocol.ConfigPlus[] config_plus = new DleProtocol.ConfigPlus[options.Length];
       for (int i = 0; i < options.Length; i++)
       {
-        f[i] = new DleProtocol.ConfigPlus(options[i]);
+        config_plus[i] = new DleProtocol.ConfigPlus(options[i]);
       }
 
-      int num = MyDleDevice.get_ConfigurationPlus(ref f);
-      if (num != 0)
+      int int_errorcode = MyDleDevice.get_ConfigurationPlus(ref config_plus);
+      if (int_errorcode != 0)
       {
-        return num;
+        return int_errorcode;
       }
 
-      if (num == 0)
+      if (int_errorcode == 0)
       {
         // The serial number comes first here, right after the configuration exchange. No user ID
         // is read for these models.
-        num = this.get_SerialNumber();
+        int_errorcode = this.get_SerialNumber();
       }
 
-      int j = 0;
-      if (num == 0)
+      int int_Index = 0;
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 51, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 51, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_TransponderTypes((byte)f[j].int_Value);
+        this.get_TransponderTypes((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 49, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 49, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Operating_Mode((byte)f[j].int_Value);
+        this.get_Operating_Mode((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 52, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 52, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Operating_Mode_Timeout((byte)f[j].int_Value);
+        this.get_Operating_Mode_Timeout((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 53, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 53, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Operating_Mode_Delaytime((byte)f[j].int_Value);
+        this.get_Operating_Mode_Delaytime((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 54, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 54, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Device_Address((byte)f[j].int_Value);
+        this.get_Device_Address((byte)config_plus[int_Index].int_Value);
       }
 
-      if (num == 0)
+      if (int_errorcode == 0)
       {
         // Device name is read between the address and the timing values, and its status gates all
         // later steps.
-        num = get_DeviceName();
+        int_errorcode = get_DeviceName();
       }
 
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 57, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 57, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Timing((byte)f[j].int_Value);
+        this.get_Timing((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_Device_Check();
+        int_errorcode = this.get_Device_Check();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 56, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 56, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Baudrate((byte)f[j].int_Value);
+        this.get_Baudrate((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 70, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 70, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
         // The value found for code 70 goes to processing priority; the ASR550 list does not
         // request this code.
-        this.get_ProcessingPriority((byte)f[j].int_Value);
+        this.get_ProcessingPriority((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 48, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 48, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Zero_Tag_Output((byte)f[j].int_Value);
+        this.get_Zero_Tag_Output((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 64, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 64, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Power_on_Tuning((byte)f[j].int_Value);
+        this.get_Power_on_Tuning((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 63, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 63, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Backround_Tuning((byte)f[j].int_Value);
+        this.get_Backround_Tuning((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_Tuning();
+        int_errorcode = this.get_Tuning();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_RF_Activation();
+        int_errorcode = this.get_RF_Activation();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 69, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 69, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_RF_Power((byte)f[j].int_Value);
+        this.get_RF_Power((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 84, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 84, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
         // The value found for code 84 goes to RF startup delay.
-        this.get_RF_StartUp_Delay((byte)f[j].int_Value);
+        this.get_RF_StartUp_Delay((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 81, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 81, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_RX_Sensitivity_FDX((byte)f[j].int_Value);
+        this.get_RX_Sensitivity_FDX((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 82, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 82, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_RX_Sensitivity_HDX((byte)f[j].int_Value);
+        this.get_RX_Sensitivity_HDX((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 50, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 50, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Output_Format((byte)f[j].int_Value);
+        this.get_Output_Format((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 62, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 62, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Start_character((byte)f[j].int_Value);
+        this.get_Start_character((byte)config_plus[int_Index].int_Value);
       }
-      int num4 = 0;
-      int num5 = 0;
-      int num6 = 0;
-      if (num == 0)
+      int int_configindex_0 = 0;
+      int int_configindex_1 = 0;
+      int int_configindex_2 = 0;
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 59, ref num4);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 59, ref int_configindex_0);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 60, ref num5);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 60, ref int_configindex_1);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 61, ref num6);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 61, ref int_configindex_2);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Custom_Format((byte)f[num4].int_Value, (byte)f[num5].int_Value, (byte)f[num6].int_Value);
+        this.get_Custom_Format((byte)config_plus[int_configindex_0].int_Value, (byte)config_plus[int_configindex_1].int_Value, (byte)config_plus[int_configindex_2].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 71, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 71, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
         // The value found for code 71 goes to RSSI output, after custom format and before sync
         // mode.
-        this.get_RSSI_Output((byte)f[j].int_Value);
+        this.get_RSSI_Output((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 66, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 66, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Sync_mode((byte)f[j].int_Value);
+        this.get_Sync_mode((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 58, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 58, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Wirelesssync_Level((byte)f[j].int_Value);
+        this.get_Wirelesssync_Level((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = MyDleDevice.get_ConfigurationPlusIndex(ref f, 67, ref j);
+        int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 67, ref int_Index);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        this.get_Wiredsync_Degree((byte)f[j].int_Value);
+        this.get_Wiredsync_Degree((byte)config_plus[int_Index].int_Value);
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
         this.get_Modul_Type();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_BT_all();
+        int_errorcode = this.get_BT_all();
       }
 
-      if (num == 0)
+      if (int_errorcode == 0)
       {
         // WLAN settings are read between Bluetooth and LAN, so a WLAN failure also skips the LAN
         // and multiplexer reads.
-        num = this.get_WLAN_all();
+        int_errorcode = this.get_WLAN_all();
       }
 
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_LAN_all();
+        int_errorcode = this.get_LAN_all();
       }
 
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_Mux_Antenna_States();
+        int_errorcode = this.get_Mux_Antenna_States();
       }
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_Mux_Speed();
+        int_errorcode = this.get_Mux_Speed();
       }
-      return num;
+      return int_errorcode;
     }
     /// <summary>
     /// Uses a raw configuration block of at least 24 bytes, with the highest offset read being 23.
@@ -973,58 +974,58 @@ namespace Priretra
     /// </summary>
     private int get_all_Config_from_AWR300()
     {
-      byte[] numArray = new byte[0];
-      int num = MyDleDevice.get_Configuration(ref numArray);
-      if (num != 0)
+      byte[] MyBuffer = new byte[0];
+      int int_errorcode = MyDleDevice.get_Configuration(ref MyBuffer);
+      if (int_errorcode != 0)
       {
-        return num;
+        return int_errorcode;
       }
-      else if (numArray.Length < 24)
+      else if (MyBuffer.Length < 24)
       {
         return 1;
       }
       else
       {
-        if (num == 0)
+        if (int_errorcode == 0)
         {
-          num = this.get_UserId();
+          int_errorcode = this.get_UserId();
         }
-        if (num != 0)
+        if (int_errorcode != 0)
         {
-          return num;
+          return int_errorcode;
         }
         else
         {
-          this.get_TransponderTypes(numArray[5]);
-          this.get_Operating_Mode(numArray[3]);
-          this.get_Operating_Mode_Timeout(numArray[6]);
-          this.get_Operating_Mode_Delaytime(numArray[7]);
-          this.get_Device_Address(numArray[8]);
-          this.get_Timing(numArray[11]);
-          this.get_Baudrate(numArray[10]);
-          if (num == 0)
+          this.get_TransponderTypes(MyBuffer[5]);
+          this.get_Operating_Mode(MyBuffer[3]);
+          this.get_Operating_Mode_Timeout(MyBuffer[6]);
+          this.get_Operating_Mode_Delaytime(MyBuffer[7]);
+          this.get_Device_Address(MyBuffer[8]);
+          this.get_Timing(MyBuffer[11]);
+          this.get_Baudrate(MyBuffer[10]);
+          if (int_errorcode == 0)
           {
-            num = this.get_SerialNumber();
+            int_errorcode = this.get_SerialNumber();
           }
           // Byte offsets are displayed even after a failed serial number read; only the guarded
           // reads such as get_Tuning and get_BT_all are skipped.
-          this.get_RF_Power(numArray[23]);
-          this.get_Power_on_Tuning(numArray[18]);
-          this.get_Backround_Tuning(numArray[17]);
-          if (num == 0)
+          this.get_RF_Power(MyBuffer[23]);
+          this.get_Power_on_Tuning(MyBuffer[18]);
+          this.get_Backround_Tuning(MyBuffer[17]);
+          if (int_errorcode == 0)
           {
-            num = this.get_Tuning();
+            int_errorcode = this.get_Tuning();
           }
-          this.get_Output_Format(numArray[4]);
-          this.get_Start_character(numArray[16]);
-          this.get_Custom_Format(numArray[13], numArray[14], numArray[15]);
-          this.get_Sync_mode(numArray[20]);
-          this.get_Wirelesssync_Level(numArray[12]);
-          if (num == 0)
+          this.get_Output_Format(MyBuffer[4]);
+          this.get_Start_character(MyBuffer[16]);
+          this.get_Custom_Format(MyBuffer[13], MyBuffer[14], MyBuffer[15]);
+          this.get_Sync_mode(MyBuffer[20]);
+          this.get_Wirelesssync_Level(MyBuffer[12]);
+          if (int_errorcode == 0)
           {
-            num = this.get_BT_all();
+            int_errorcode = this.get_BT_all();
           }
-          return num;
+          return int_errorcode;
         }
       }
     }
@@ -1033,56 +1034,56 @@ namespace Priretra
     /// </summary>
     private int get_all_Config_from_AWR250()
     {
-      byte[] numArray = new byte[0];
-      int num = MyDleDevice.get_Configuration(ref numArray);
-      if (num != 0)
+      byte[] MyBuffer = new byte[0];
+      int int_errorcode = MyDleDevice.get_Configuration(ref MyBuffer);
+      if (int_errorcode != 0)
       {
-        return num;
+        return int_errorcode;
       }
-      else if (numArray.Length < 24)
+      else if (MyBuffer.Length < 24)
       {
         return 1;
       }
       else
       {
-        if (num == 0)
+        if (int_errorcode == 0)
         {
-          num = this.get_UserId();
+          int_errorcode = this.get_UserId();
         }
-        if (num != 0)
+        if (int_errorcode != 0)
         {
-          return num;
+          return int_errorcode;
         }
         else
         {
-          this.get_TransponderTypes(numArray[5]);
-          this.get_Operating_Mode(numArray[3]);
-          this.get_Operating_Mode_Timeout(numArray[6]);
-          this.get_Operating_Mode_Delaytime(numArray[7]);
-          this.get_Device_Address(numArray[8]);
-          this.get_Timing(numArray[11]);
-          this.get_Baudrate(numArray[10]);
-          if (num == 0)
+          this.get_TransponderTypes(MyBuffer[5]);
+          this.get_Operating_Mode(MyBuffer[3]);
+          this.get_Operating_Mode_Timeout(MyBuffer[6]);
+          this.get_Operating_Mode_Delaytime(MyBuffer[7]);
+          this.get_Device_Address(MyBuffer[8]);
+          this.get_Timing(MyBuffer[11]);
+          this.get_Baudrate(MyBuffer[10]);
+          if (int_errorcode == 0)
           {
-            num = this.get_SerialNumber();
+            int_errorcode = this.get_SerialNumber();
           }
-          this.get_RF_Power(numArray[23]);
-          this.get_Power_on_Tuning(numArray[18]);
-          this.get_Backround_Tuning(numArray[17]);
-          if (num == 0)
+          this.get_RF_Power(MyBuffer[23]);
+          this.get_Power_on_Tuning(MyBuffer[18]);
+          this.get_Backround_Tuning(MyBuffer[17]);
+          if (int_errorcode == 0)
           {
-            num = this.get_Tuning();
+            int_errorcode = this.get_Tuning();
           }
-          this.get_Output_Format(numArray[4]);
-          this.get_Start_character(numArray[16]);
-          this.get_Custom_Format(numArray[13], numArray[14], numArray[15]);
-          this.get_Sync_mode(numArray[20]);
-          this.get_Wirelesssync_Level(numArray[12]);
-          if (num == 0)
+          this.get_Output_Format(MyBuffer[4]);
+          this.get_Start_character(MyBuffer[16]);
+          this.get_Custom_Format(MyBuffer[13], MyBuffer[14], MyBuffer[15]);
+          this.get_Sync_mode(MyBuffer[20]);
+          this.get_Wirelesssync_Level(MyBuffer[12]);
+          if (int_errorcode == 0)
           {
-            num = this.get_BT_all();
+            int_errorcode = this.get_BT_all();
           }
-          return num;
+          return int_errorcode;
         }
       }
     }
@@ -1093,18 +1094,18 @@ namespace Priretra
     /// </summary>
     private int get_all_Config_from_AST100()
     {
-      int num = 0;
+      int int_errorcode = 0;
 
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_SerialNumber();
+        int_errorcode = this.get_SerialNumber();
       }
 
-      if (num == 0)
+      if (int_errorcode == 0)
       {
-        num = this.get_BT_all();
+        int_errorcode = this.get_BT_all();
       }
-      return num;
+      return int_errorcode;
     }
     #endregion
 
@@ -1116,129 +1117,107 @@ namespace Priretra
     {
       // The array size must match the number of codes filled below; a tenth entry would be out of
       // range.
-      DleProtocol.ConfigPlus[] configPlus = new DleProtocol.ConfigPlus[9];
-      int num = 0;
-      // Each numN captures the slot about to be filled while num counts up. For example, num1 = 0
-      // and num2 = 1, up to num9 = 8. Some of these variables are later reused as lookup results.
-      int num1 = num;
-      num = num1 + 1;
-      configPlus[num1] = new DleProtocol.ConfigPlus(51);
-      int num2 = num;
-      num = num2 + 1;
-      configPlus[num2] = new DleProtocol.ConfigPlus(57);
-      int num3 = num;
-      num = num3 + 1;
-      configPlus[num3] = new DleProtocol.ConfigPlus(50);
-      int num4 = num;
-      num = num4 + 1;
-      configPlus[num4] = new DleProtocol.ConfigPlus(62);
-      int num5 = num;
-      num = num5 + 1;
-      configPlus[num5] = new DleProtocol.ConfigPlus(59);
-      int num6 = num;
-      num = num6 + 1;
-      configPlus[num6] = new DleProtocol.ConfigPlus(60);
-      int num7 = num;
-      num = num7 + 1;
-      configPlus[num7] = new DleProtocol.ConfigPlus(61);
-      int num8 = num;
-      num = num8 + 1;
-      configPlus[num8] = new DleProtocol.ConfigPlus(66);
-      int num9 = num;
-      num = num9 + 1;
-      configPlus[num9] = new DleProtocol.ConfigPlus(58);
-      // num10 holds the status from here on; num only counted slots while filling.
-      int num10 = MyDleDevice.get_ConfigurationPlus(ref configPlus);
-      if (num10 != 0)
+      DleProtocol.ConfigPlus[] config_plus = new DleProtocol.ConfigPlus[9];
+      // int_Index is the fill cursor here and a lookup result afterwards.
+      int int_Index = 0;
+      config_plus[int_Index++] = new DleProtocol.ConfigPlus(51);
+      config_plus[int_Index++] = new DleProtocol.ConfigPlus(57);
+      config_plus[int_Index++] = new DleProtocol.ConfigPlus(50);
+      config_plus[int_Index++] = new DleProtocol.ConfigPlus(62);
+      config_plus[int_Index++] = new DleProtocol.ConfigPlus(59);
+      config_plus[int_Index++] = new DleProtocol.ConfigPlus(60);
+      config_plus[int_Index++] = new DleProtocol.ConfigPlus(61);
+      config_plus[int_Index++] = new DleProtocol.ConfigPlus(66);
+      config_plus[int_Index++] = new DleProtocol.ConfigPlus(58);
+      int int_errorcode = MyDleDevice.get_ConfigurationPlus(ref config_plus);
+      if (int_errorcode != 0)
       {
-        return num10;
+        return int_errorcode;
       }
       else
       {
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          num10 = this.get_SerialNumber();
+          int_errorcode = this.get_SerialNumber();
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          // The lookup overwrites num1 with the slot where code 51 was found, and that slot's
+          // The lookup overwrites int_Index with the slot where code 51 was found, and that slot's
           // value is then displayed.
-          num10 = MyDleDevice.get_ConfigurationPlusIndex(ref configPlus, 51, ref num1);
+          int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 51, ref int_Index);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          this.get_TransponderTypes((byte)configPlus[num1].int_Value);
+          this.get_TransponderTypes((byte)config_plus[int_Index].int_Value);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
           // Tuning is a separate status read placed between the option lookups.
-          num10 = this.get_Tuning();
+          int_errorcode = this.get_Tuning();
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          num10 = MyDleDevice.get_ConfigurationPlusIndex(ref configPlus, 50, ref num2);
+          int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 50, ref int_Index);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          this.get_Output_Format((byte)configPlus[num2].int_Value);
+          this.get_Output_Format((byte)config_plus[int_Index].int_Value);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          num10 = MyDleDevice.get_ConfigurationPlusIndex(ref configPlus, 62, ref num3);
+          int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 62, ref int_Index);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          this.get_Start_character((byte)configPlus[num3].int_Value);
+          this.get_Start_character((byte)config_plus[int_Index].int_Value);
         }
-        int num11 = 0;
-        int num12 = 0;
-        int num13 = 0;
-        // Custom format uses three new index variables so all three slots are known before the
-        // single display call.
-        if (num10 == 0)
+        int int_configindex_0 = 0;
+        int int_configindex_1 = 0;
+        int int_configindex_2 = 0;
+        // Custom format uses three index variables so all three slots are known before the single
+        // display call.
+        if (int_errorcode == 0)
         {
-          num10 = MyDleDevice.get_ConfigurationPlusIndex(ref configPlus, 59, ref num11);
+          int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 59, ref int_configindex_0);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          num10 = MyDleDevice.get_ConfigurationPlusIndex(ref configPlus, 60, ref num12);
+          int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 60, ref int_configindex_1);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          num10 = MyDleDevice.get_ConfigurationPlusIndex(ref configPlus, 61, ref num13);
+          int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 61, ref int_configindex_2);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          this.get_Custom_Format((byte)configPlus[num11].int_Value, (byte)configPlus[num12].int_Value, (byte)configPlus[num13].int_Value);
+          this.get_Custom_Format((byte)config_plus[int_configindex_0].int_Value, (byte)config_plus[int_configindex_1].int_Value, (byte)config_plus[int_configindex_2].int_Value);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          // num4 and num5 are reused here as lookup results for codes 66 and 58; their fill-time
-          // values no longer matter.
-          num10 = MyDleDevice.get_ConfigurationPlusIndex(ref configPlus, 66, ref num4);
+          int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 66, ref int_Index);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          this.get_Sync_mode((byte)configPlus[num4].int_Value);
+          this.get_Sync_mode((byte)config_plus[int_Index].int_Value);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          num10 = MyDleDevice.get_ConfigurationPlusIndex(ref configPlus, 58, ref num5);
+          int_errorcode = MyDleDevice.get_ConfigurationPlusIndex(ref config_plus, 58, ref int_Index);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          this.get_Wirelesssync_Level((byte)configPlus[num5].int_Value);
+          this.get_Wirelesssync_Level((byte)config_plus[int_Index].int_Value);
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
           // Bluetooth and then WLAN are read last, each only while every earlier step returned 0.
-          num10 = this.get_BT_all();
+          int_errorcode = this.get_BT_all();
         }
-        if (num10 == 0)
+        if (int_errorcode == 0)
         {
-          num10 = this.get_WLAN_all();
+          int_errorcode = this.get_WLAN_all();
         }
-        return num10;
+        return int_errorcode;
       }
     }
 
