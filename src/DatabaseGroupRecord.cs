@@ -61,7 +61,7 @@ namespace Priretra
             this.MyTag = new RFID_Tag();
             this.MyTag.Data64Bit = byt_TagBuf;
 
-            this.byt_TagType = (byte)byt_Data[8];
+            this.byt_TagType = byt_Data[8];
 
             int ptr = 9;
             int int_strSize = MyTools.str_Lenght(ref byt_Data, ptr);

@@ -212,67 +212,67 @@ namespace Priretra
         switch
           (config.Device)
         {
-          case (int)Defines.DEVICE_ABR200:
-          case (int)Defines.DEVICE_ARM200:
+          case Defines.DEVICE_ABR200:
+          case Defines.DEVICE_ARM200:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_ABR200();
             }
             break;
-          case (int)Defines.DEVICE_ASR550:
-          case (int)Defines.DEVICE_ASR550C:
-          case (int)Defines.DEVICE_ARR800V2:
+          case Defines.DEVICE_ASR550:
+          case Defines.DEVICE_ASR550C:
+          case Defines.DEVICE_ARR800V2:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_ASR550();
             }
             break;
-          case (int)Defines.DEVICE_ASR650_V1:
+          case Defines.DEVICE_ASR650_V1:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_ASR650_V1();
             }
             break;
-          case (int)Defines.DEVICE_ASR650_V2:
-          case (int)Defines.DEVICE_ASR850:
+          case Defines.DEVICE_ASR650_V2:
+          case Defines.DEVICE_ASR850:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_ASR650_V2();
             }
             break;
-          case (int)Defines.DEVICE_AWR300:
+          case Defines.DEVICE_AWR300:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_AWR300();
             }
             break;
-          case (int)Defines.DEVICE_AWR251:
-          case (int)Defines.DEVICE_AWR250:
+          case Defines.DEVICE_AWR251:
+          case Defines.DEVICE_AWR250:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_AWR250();
             }
             break;
-          case (int)Defines.DEVICE_AST100:
+          case Defines.DEVICE_AST100:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_AST100();
             }
             break;
-          case (int)Defines.DEVICE_APR250:
+          case Defines.DEVICE_APR250:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_APR250();
             }
             break;
-          case (int)Defines.DEVICE_APR600:
+          case Defines.DEVICE_APR600:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_APR600();
             }
             break;
-          case (int)Defines.DEVICE_APR800:
+          case Defines.DEVICE_APR800:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_APR800();
             }
             break;
-          case (int)Defines.DEVICE_ARM1:
+          case Defines.DEVICE_ARM1:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_RM1();
             }
             break;
-          case (int)Defines.DEVICE_AHPR:
+          case Defines.DEVICE_AHPR:
             if (int_errorcode == 0) {
               int_errorcode = this.get_all_Config_from_HPR();
             }
