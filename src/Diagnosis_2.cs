@@ -2129,15 +2129,7 @@ namespace Priretra
                     {
                         if ((int_Sample_Source == SOURCE_HDX) && (int_Samples_Amount < 100))
                         {
-                            // The 512 sample columns of the row are written here, followed by the
-                            // delay and divider columns.
-                            for (int i = 0; i < 512; i++)
-                            {
-                                Sampels[int_Sampels_Pointer, i] = s[i];
-                            }
-                            Sampels[int_Sampels_Pointer, 512] = (byte)(shr_DelayUs >> 8);
-                            Sampels[int_Sampels_Pointer, 513] = (byte)(shr_DelayUs);
-                            Sampels[int_Sampels_Pointer, 514] = byt_DiagnoseFrequenzDivider;
+                            set_Sample_to_Samples(ref Sampels, ref s, int_Sampels_Pointer, shr_DelayUs, byt_DiagnoseFrequenzDivider);
                             int_Samples_Amount++;
                             int_Sampels_Pointer++;
                             try
