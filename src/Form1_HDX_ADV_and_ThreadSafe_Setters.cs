@@ -96,9 +96,6 @@ namespace Priretra
             string str;
 
             ThreadSafe.Set_TextBox_Text(txt_HDX_ADV, "");
-            // Already marked running by the handler before start, so further checks of the box do not
-            // start a second loop while this one lives.
-            bool_HDX_ADV_Read_UID_PollThread_IsRunning = true;
 
             do
             {

@@ -96,8 +96,6 @@ namespace Priretra
 
             m_form1.Disconnect();
 
-            bool_MySearch_Thread_is_Running = true;
-
             Set_ListBox_ItemsClear(listBox_Devices);
             Set_ProgressBar_Value(progressBar_Search, 0);            
             // Forces serial mode in the shared config. PortName is then overwritten for each port
