@@ -162,6 +162,7 @@ namespace Priretra
             this.lab_CustomFormat_Initial = new System.Windows.Forms.Label();
             this.lab_CustomFormat_Number = new System.Windows.Forms.Label();
             this.lab_CustomFormat_Command_Prompt = new System.Windows.Forms.Label();
+            this.lab_CustomFormat_Example = new System.Windows.Forms.Label();
             this.groupBox_OutputFormat = new System.Windows.Forms.GroupBox();
             this.radioButton_OutputFormat_TIRIS = new System.Windows.Forms.RadioButton();
             this.radioButton_OutputFormat_ASCII_SCP = new System.Windows.Forms.RadioButton();

@@ -433,6 +433,7 @@ namespace Priretra
 			this.groupBox_Custom_Format.Controls.Add(this.lab_CustomFormat_Initial);
 			this.groupBox_Custom_Format.Controls.Add(this.lab_CustomFormat_Number);
 			this.groupBox_Custom_Format.Controls.Add(this.lab_CustomFormat_Command_Prompt);
+			this.groupBox_Custom_Format.Controls.Add(this.lab_CustomFormat_Example);
 			this.groupBox_Custom_Format.Enabled = false;
 			this.groupBox_Custom_Format.Location = new System.Drawing.Point(339, 7);
 			this.groupBox_Custom_Format.Margin = new Padding(4);
@@ -859,6 +860,15 @@ namespace Priretra
 			this.lab_CustomFormat_Command_Prompt.Size = new System.Drawing.Size(124, 17);
 			this.lab_CustomFormat_Command_Prompt.TabIndex = 96;
 			this.lab_CustomFormat_Command_Prompt.Text = "Command Prompt:";
+			//
+			//lab_CustomFormat_Example
+			//
+			this.lab_CustomFormat_Example.AutoSize = true;
+			this.lab_CustomFormat_Example.Location = new System.Drawing.Point(8, 314);
+			this.lab_CustomFormat_Example.Margin = new Padding(4, 0, 4, 0);
+			this.lab_CustomFormat_Example.Name = "lab_CustomFormat_Example";
+			this.lab_CustomFormat_Example.Size = new System.Drawing.Size(0, 17);
+			this.lab_CustomFormat_Example.TabIndex = 97;
 			//
 			//groupBox_OutputFormat
 			//

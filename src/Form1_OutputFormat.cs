@@ -867,11 +867,12 @@ namespace Priretra
         /// </summary> 
         private void Custom_Output_Format_Changed()
         {
-            // Builds an example line only while custom format is checked. Pieces are appended in
-            // the order prompt, initial character, antenna, then either the fixed ID text or the
-            // flag fields and number, with Filed_delimiter after each field except the final
-            // number. E.g. prompt on, initial "#", ID 1, tag type 1, delimiter index 2, all other
-            // flags 0, number format 0 and leading zeros 0 give ">#T;10010224".
+            // Builds an example line only while custom format is checked and shows it in
+            // lab_CustomFormat_Example. Pieces are appended in the order prompt, initial character,
+            // antenna, then either the fixed ID text or the flag fields and number, with
+            // Filed_delimiter after each field except the final number. E.g. prompt on, initial
+            // "#", ID 1, tag type 1, delimiter index 2, all other flags 0, number format 0 and
+            // leading zeros 0 give ">#T;10010224".
             if (radioButton_OutputFormat_CustomFormat.Checked == true)
             {
                 string Temp = "";
@@ -986,6 +987,7 @@ namespace Priretra
                         }
                     }
                 }
+                lab_CustomFormat_Example.Text = "Example: " + Temp;
             }
         }
 

@@ -292,6 +292,7 @@ namespace Priretra
         private System.Windows.Forms.Label lab_CustomFormat_Initial;
         private System.Windows.Forms.Label lab_CustomFormat_Number;
         private System.Windows.Forms.Label lab_CustomFormat_Command_Prompt;
+        private System.Windows.Forms.Label lab_CustomFormat_Example;
         /// <summary>
         /// Output format choices as RadioButtons. WinForms only makes RadioButtons mutually
         /// exclusive when they share a parent container. Any button placed in a different container

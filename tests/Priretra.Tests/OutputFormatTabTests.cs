@@ -70,6 +70,7 @@ namespace Priretra.Tests
             Assert.Equal(3, p.Index("comboBox_CustomFormat_InitialCharacter"));
             Assert.Equal("X", p.App.Text("txt_CustomFormat_InitialCharacter"));
             Assert.Equal(0, p.Index("comboBox_CustomFormat_AntennaNr"));
+            Assert.Equal("Example: XT;RR;000010010224", p.App.Text("lab_CustomFormat_Example"));
         }
 
         [Fact]
