@@ -677,8 +677,8 @@ namespace Priretra
         /// <summary>
         /// Runs on the UI thread. Forces the text box to exactly 48 characters, converts them to
         /// hex strings, and copies those into the byte cells of blocks 04h to 0Fh. Only cells whose
-        /// text differs are changed and painted orange; the tag itself changes only when Write Tag
-        /// runs.
+        /// text differs are changed, painted orange and their row flagged for writing; the tag
+        /// itself changes only when Write Tag runs.
         /// </summary>
         private void btn_Text_to_Memory_Click(object sender, EventArgs e)
         {
@@ -724,10 +724,10 @@ namespace Priretra
                             // keep their color and raise no value-change event.
                             if (dataGridView_TagData.Rows[j].Cells[5 - x].Value.ToString() != str_HexArray[(i-4) * 4 + x])
                             {
-                                // Assigning Value raises CellValueChanged, and that handler's own
-                                // selection checks decide whether this row gets a write flag.
+                                // The row gets its write flag here, whatever cells are selected.
                                 dataGridView_TagData.Rows[j].Cells[5 - x].Value = str_HexArray[(i-4) * 4 + x];
                                 dataGridView_TagData.Rows[j].Cells[5 - x].Style.BackColor = Color.Orange;
+                                int_WriteToBlock |= (1 << j);
                             }
                         }
                         // Each address has one row, so the search stops at the first match.

@@ -60,8 +60,8 @@ namespace Priretra
         /// <summary>
         /// Bit mask of grid rows edited since the last one-shot read; bit n set means
         /// HdxAdv_Write_Tag sends block n. The cell handler only ever sets bits 4 to 13; for
-        /// example, editing rows 4 and 6 gives 0x50. The mask is cleared only by btn_Read_Tag_Click
-        /// and stays set after a write.
+        /// example, editing rows 4 and 6 gives 0x50. The mask is cleared by btn_Read_Tag_Click and
+        /// wherever the continuous reader clears the grid, and stays set after a write.
         /// </summary>
         private int int_WriteToBlock = 0x00;
 
@@ -341,6 +341,7 @@ namespace Priretra
             bool_ThreadIsRunning = true;
             bool_Thread_Stop = false;
             Set_DataGridView_ClearRows(dataGridView_TagData);
+            int_WriteToBlock = 0x0000;
             clear_Labels();
 
             int int_Info = 0;
@@ -365,6 +366,7 @@ namespace Priretra
                 if (int_Info != 0x00)
                 {
                     Set_DataGridView_ClearRows(dataGridView_TagData);
+                    int_WriteToBlock = 0x0000;
                     clear_Labels();
                     byt_Block_No = 0;
                     MyTools.Array_set(ref aTmp_Uid, 0);
@@ -380,6 +382,7 @@ namespace Priretra
                     // separated by spaces and start over at block 0.
                     MyTools.Array_cpy(ref aTmp_Uid, ref aUid);
                     Set_DataGridView_ClearRows(dataGridView_TagData);
+                    int_WriteToBlock = 0x0000;
                     clear_Labels();
                     Set_Label_Text(lab_ISO14223_Uid, MyTools.Convert_BYTE_to_HEX(aUid[0]) + " " +
                                                     MyTools.Convert_BYTE_to_HEX(aUid[1]) + " " +
@@ -834,7 +837,7 @@ namespace Priretra
 
         /// <summary>
         /// Turns the text box into user memory bytes and puts them into the grid cells of rows 4 to
-        /// 13, marking every changed cell orange.
+        /// 13, marking every changed cell orange and flagging its block for writing.
         /// </summary>
         private void btn_Text_to_Memory_Click(object sender, EventArgs e)
         {
@@ -871,12 +874,13 @@ namespace Priretra
                 // Byte0 up to Byte3. For example, ct 0 goes to row 4 column 5 (Byte0), ct 3 to row
                 // 4 column 2 (Byte3), ct 4 to row 5 column 5, and ct 39 to row 13 column 2.
                 cellNr = 5 - (ct % 4);
-                // Only cells whose text differs are replaced and marked orange, so bytes that
-                // already match keep their colour.
+                // Only cells whose text differs are replaced, marked orange and their block flagged
+                // for writing, so bytes that already match keep their colour.
                 if (dataGridView_TagData.Rows[4 + (ct / 4)].Cells[cellNr].Value.ToString() != aHexStringArray[ct])
                 {
                     dataGridView_TagData.Rows[4 + (ct / 4)].Cells[cellNr].Value = aHexStringArray[ct];
                     dataGridView_TagData.Rows[4 + (ct / 4)].Cells[cellNr].Style.BackColor = Color.Orange;
+                    int_WriteToBlock |= (1 << (4 + (ct / 4)));
                 }
             }
         }

@@ -275,6 +275,7 @@ namespace Priretra.Tests
 
                 string str_Text = "Cow 4711, born 2024, barn 3";
                 run.Do(() => Harness.Find<TextBox>(window, "txt_MemoryText").Text = str_Text);
+                run.Do(() => grid.SelectAll());                                 // several cells selected
                 run.Do(() => Harness.Find<Button>(window, "btn_Text_to_Memory").PerformClick());
                 click_and_Wait(window, "btn_Write_Tag", info, "Info: write FDX-ADV Tag: success");
                 Assert.Equal(str_Text.PadRight(48), System.Text.Encoding.ASCII.GetString(tag.Memory, 4 * 4, 48));
@@ -327,6 +328,7 @@ namespace Priretra.Tests
 
                 string str_Text = "Cow 4711, born 2024";
                 run.Do(() => Harness.Find<TextBox>(window, "txt_MemoryText").Text = str_Text);
+                run.Do(() => grid.SelectAll());                                 // several cells selected
                 run.Do(() => Harness.Find<Button>(window, "btn_Text_to_Memory").PerformClick());
                 click_and_Wait(window, "btn_Write_Tag", info, "Info: write HDX-ADV Tag: success");
                 Assert.Equal(str_Text.PadRight(40), System.Text.Encoding.ASCII.GetString(tag.Memory, 4 * 4, 40));
@@ -343,9 +345,20 @@ namespace Priretra.Tests
                 Edit(grid, "8", 5, "A5");
                 click_and_Wait(window, "btn_Write_Tag", info, "Info: write HDX-ADV Tag: failed");
                 Assert.Equal((byte)str_Text[12], tag.Memory[7 * 4]);
+
+                // continuous reading with no tag answering empties the grid: the edits went with it
+                reader.Answer = StandIn.AnswerMode.Nak;
+                run.Do(() => start.PerformClick());
+                Assert.True(Harness.WaitFor(() => run.Do(() => info.Text).Contains("(Read UID)") && run.Do(() => grid.RowCount) == 0));
+                run.Do(() => start.PerformClick());
+                Assert.True(Harness.WaitFor(() => !(bool)typeof(HDX_ADV).GetField("bool_ThreadIsRunning", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
+                reader.Answer = StandIn.AnswerMode.Normal;
+                click_and_Wait(window, "btn_Write_Tag", info, "Info: write HDX-ADV Tag: success");
+                Assert.Equal(0xE1, tag.Memory[6 * 4]);
             }
             finally
             {
+                reader.Answer = StandIn.AnswerMode.Normal;
                 run.Do(() => window.Close());
             }
         }
