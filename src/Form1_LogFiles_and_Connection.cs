@@ -467,7 +467,6 @@ namespace Priretra
                 using (StreamWriter sw_LogFile = new StreamWriter(g_File_W_Tag_List_FileName, true))
                 {
                     sw_LogFile.Write(g_str_LogFileBuffer);
-                    sw_LogFile.Close();
                 }
                 g_str_LogFileBuffer = "";
             }
@@ -488,7 +487,6 @@ namespace Priretra
                 using (StreamWriter sw_LogFile = new StreamWriter(g_File_W_Tag_List_FileName, true))
                 {
                     sw_LogFile.Write(g_str_LogFileBuffer);
-                    sw_LogFile.Close();
                 }
                 g_File_W_Tag_List_FileName = null;
                 g_str_LogFileBuffer = "";
@@ -570,7 +568,6 @@ namespace Priretra
                     using (StreamWriter sw_DeBugInfoFile = new StreamWriter(g_DeBugInfo_FileName, true))
                     {
                         sw_DeBugInfoFile.Write(g_str_DeBugInfo_Buffer);
-                        sw_DeBugInfoFile.Close();
                     }
                     g_str_DeBugInfo_Buffer = "";
                     int_DeBugInfo_LastWrite = int_SecondOfDay;
@@ -597,7 +594,6 @@ namespace Priretra
                 using (StreamWriter sw_DeBugInfoFile = new StreamWriter(g_DeBugInfo_FileName, true))
                 {
                     sw_DeBugInfoFile.Write(g_str_DeBugInfo_Buffer);
-                    sw_DeBugInfoFile.Close();
                 }
                 g_str_DeBugInfo_Buffer = "";
             }
